@@ -10,7 +10,7 @@ namespace SteamKit2.Internal
         /// <summary>
         /// Presence bits, one per optional scalar: bit 0 for priority, bit 1 for
         /// perform_encryption. A field is written only when its bit is set, so zero and absent stay
-        /// distinguishable once set to non-zero.
+        /// distinguishable.
         /// </summary>
         private ulong _bitField;
 
@@ -23,14 +23,14 @@ namespace SteamKit2.Internal
             set
             {
                 _priority = value;
-                // Setting zero never sets the bit and never clears it either. Assigning 5 then 0
-                // leaves the bit on and writes priority = 0; only Resetpriority clears it.
-                _bitField |= (value != (uint)0 ? ((ulong)1) : 0UL) << 0;
+                // Any assignment, zero included, marks the field present; only Resetpriority
+                // clears it.
+                _bitField |= ((ulong)1) << 0;
             }
         }
 
         /// <summary>
-        /// True only after a non-zero value was assigned or read and not reset since.
+        /// True after a value was assigned or read and not reset since.
         /// </summary>
         public bool ShouldSerializepriority() => (_bitField & (((ulong)1) << 0)) != 0;
         public void Resetpriority() => _bitField &= ~(((ulong)1) << 0);
@@ -44,9 +44,8 @@ namespace SteamKit2.Internal
             set
             {
                 _perform_encryption = value;
-                // Same rule as priority: assigning false alone never marks the field present, so
-                // false is omitted on write unless true was assigned earlier.
-                _bitField |= (value != default ? ((ulong)1) : 0UL) << 1;
+                // Same rule as priority: assigning false marks the field present too.
+                _bitField |= ((ulong)1) << 1;
             }
         }
 
@@ -171,8 +170,7 @@ namespace SteamKit2.Internal
     internal partial class COffline_OfflineLogonTicket : global::ProtoBuf.IExtensible
     {
         /// <summary>
-        /// Bit 0 tracks accountid, bit 1 tracks rtime32_creation_time; set only by non-zero
-        /// assignments.
+        /// Bit 0 tracks accountid, bit 1 tracks rtime32_creation_time; set by any assignment.
         /// </summary>
         private ulong _bitField;
 
@@ -185,9 +183,8 @@ namespace SteamKit2.Internal
             set
             {
                 _accountid = value;
-                // An account id of 0 is never marked present by assignment, so it is omitted on
-                // write unless a non-zero id was set first.
-                _bitField |= (value != (uint)0 ? ((ulong)1) : 0UL) << 0;
+                // An account id of 0, once assigned, is present and written.
+                _bitField |= ((ulong)1) << 0;
             }
         }
 
@@ -207,8 +204,8 @@ namespace SteamKit2.Internal
             set
             {
                 _rtime32_creation_time = value;
-                // A zero creation time leaves the bit unchanged, as for accountid.
-                _bitField |= (value != (uint)0 ? ((ulong)1) : 0UL) << 1;
+                // A zero creation time is marked present, as for accountid.
+                _bitField |= ((ulong)1) << 1;
             }
         }
 

@@ -1,0 +1,234 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using SteamKit2.Internal;
+using Xunit;
+
+namespace Messages.Tests;
+
+public class ModelRoundTripTests
+{
+    const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+    public static TheoryData<string> ModelNames()
+    {
+        var data = new TheoryData<string>();
+        foreach ( var model in ProtobufModels.All )
+        {
+            data.Add( model.GetType().FullName );
+        }
+        return data;
+    }
+
+    /// <summary>
+    /// Every type a model names, filled with non-default values, reads back the same through
+    /// protobuf-net's reflection model, and the model reads back what the reflection model writes.
+    /// </summary>
+    [Theory]
+    [MemberData( nameof( ModelNames ) )]
+    public void ModelAgreesWithReflectionModel( string modelName )
+    {
+        var model = ProtobufModels.All.Single( m => m.GetType().FullName == modelName );
+        var reflection = RuntimeTypeModel.Create();
+        var failures = new List<string>();
+        foreach ( var attribute in model.GetType().GetCustomAttributes<ProtoSerializableAttribute>() )
+        {
+            var type = attribute.Type;
+            try
+            {
+                var message = new Filler().Fill( type );
+
+                var written = Write( model, message );
+                var readByReflection = reflection.Deserialize( type, written.AsMemory() );
+                Compare( message, readByReflection, type.Name, failures );
+
+                var writtenByReflection = Write( reflection, message );
+                var readByModel = model.Deserialize( type, writtenByReflection.AsMemory() );
+                Compare( message, readByModel, type.Name, failures );
+            }
+            catch ( Exception e )
+            {
+                failures.Add( $"{type.FullName}: {e.GetType().Name}: {e.Message}" );
+            }
+        }
+        Assert.True( failures.Count == 0, string.Join( Environment.NewLine, failures.Distinct() ) );
+    }
+
+    [Fact]
+    public void UnknownFieldSurvivesReadAndWrite()
+    {
+        // Field 1 = 5 (known), then field 99 = 7 (unknown to the message).
+        byte[] input = [ 0x08, 0x05, 0x98, 0x06, 0x07 ];
+        var message = ProtobufModels.Deserialize<COffline_GetOfflineLogonTicket_Request>( input );
+        Assert.Equal( 5u, message.priority );
+        Assert.Equal( input, ProtobufModels.Serialize( message ) );
+    }
+
+    [Fact]
+    public void PresenceTrackedFieldSetToDefaultIsWrittenAndUnsetIsNot()
+    {
+        var set = new COffline_GetOfflineLogonTicket_Request { priority = 0 };
+        Assert.Equal( new byte[] { 0x08, 0x00 }, ProtobufModels.Serialize( set ) );
+        Assert.Empty( ProtobufModels.Serialize( new COffline_GetOfflineLogonTicket_Request() ) );
+
+        set.Resetpriority();
+        Assert.Empty( ProtobufModels.Serialize( set ) );
+    }
+
+    [Fact]
+    public void TypeNoModelServesIsAnError()
+    {
+        Assert.Throws<InvalidOperationException>( () => ProtobufModels.Serialize( new ModelRoundTripTests() ) );
+    }
+
+    static byte[] Write( TypeModel model, object message )
+    {
+        using var stream = new MemoryStream();
+        model.Serialize( stream, message );
+        return stream.ToArray();
+    }
+
+    static IEnumerable<MemberInfo> ProtoMembers( Type type )
+    {
+        for ( var t = type; t != null && t != typeof( object ); t = t.BaseType )
+        {
+            foreach ( var member in t.GetMembers( Members | BindingFlags.DeclaredOnly ) )
+            {
+                if ( member is ( PropertyInfo or FieldInfo ) && member.IsDefined( typeof( ProtoMemberAttribute ) ) )
+                {
+                    yield return member;
+                }
+            }
+        }
+    }
+
+    static Type TypeOf( MemberInfo member ) => member is PropertyInfo p ? p.PropertyType : ( (FieldInfo)member ).FieldType;
+
+    static object Get( MemberInfo member, object target ) => member is PropertyInfo p ? p.GetValue( target ) : ( (FieldInfo)member ).GetValue( target );
+
+    static bool IsMessage( Type type ) => type.IsDefined( typeof( ProtoContractAttribute ) ) && !type.IsEnum;
+
+    static Type ElementType( Type type )
+    {
+        if ( type == typeof( byte[] ) || type == typeof( string ) ) return null;
+        if ( type.IsArray ) return type.GetElementType();
+        var list = type.GetInterfaces().Append( type ).FirstOrDefault( i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof( ICollection<> ) );
+        return list?.GetGenericArguments()[ 0 ];
+    }
+
+    static void Compare( object expected, object actual, string path, List<string> failures )
+    {
+        if ( expected is null || actual is null )
+        {
+            if ( !( expected is null && actual is null ) ) failures.Add( $"{path}: expected {expected ?? "null"}, got {actual ?? "null"}" );
+            return;
+        }
+        var type = expected.GetType();
+        if ( IsMessage( type ) )
+        {
+            foreach ( var member in ProtoMembers( type ) )
+            {
+                Compare( Get( member, expected ), Get( member, actual ), path + "." + member.Name, failures );
+            }
+        }
+        else if ( expected is byte[] bytes )
+        {
+            if ( !bytes.SequenceEqual( (byte[])actual ) ) failures.Add( $"{path}: bytes differ" );
+        }
+        else if ( expected is IEnumerable sequence && expected is not string )
+        {
+            var left = sequence.Cast<object>().ToList();
+            var right = ( (IEnumerable)actual ).Cast<object>().ToList();
+            if ( left.Count != right.Count )
+            {
+                failures.Add( $"{path}: expected {left.Count} items, got {right.Count}" );
+                return;
+            }
+            for ( var i = 0; i < left.Count; i++ ) Compare( left[ i ], right[ i ], $"{path}[{i}]", failures );
+        }
+        else if ( !expected.Equals( actual ) )
+        {
+            failures.Add( $"{path}: expected {expected}, got {actual}" );
+        }
+    }
+
+    /// <summary>
+    /// Fills every proto member with a non-default value; nested messages are filled down to a
+    /// type already being filled, which is left empty to end recursion.
+    /// </summary>
+    sealed class Filler
+    {
+        int counter;
+        readonly Stack<Type> filling = new();
+
+        public object Fill( Type type )
+        {
+            var message = Activator.CreateInstance( type, nonPublic: true );
+            filling.Push( type );
+            foreach ( var member in ProtoMembers( type ) )
+            {
+                var memberType = TypeOf( member );
+                var elementType = ElementType( memberType );
+                if ( elementType != null && !memberType.IsArray )
+                {
+                    var collection = Get( member, message );
+                    if ( collection == null )
+                    {
+                        collection = Activator.CreateInstance( memberType );
+                        Set( member, message, collection );
+                    }
+                    var add = memberType.GetMethod( "Add", [ elementType ] ) ?? typeof( ICollection<> ).MakeGenericType( elementType ).GetMethod( "Add" );
+                    for ( var i = 0; i < 2; i++ )
+                    {
+                        var item = Make( elementType );
+                        if ( item != null ) add.Invoke( collection, [ item ] );
+                    }
+                }
+                else
+                {
+                    var value = Make( memberType );
+                    if ( value != null ) Set( member, message, value );
+                }
+            }
+            filling.Pop();
+            return message;
+        }
+
+        static void Set( MemberInfo member, object target, object value )
+        {
+            if ( member is PropertyInfo p ) p.SetValue( target, value );
+            else ( (FieldInfo)member ).SetValue( target, value );
+        }
+
+        object Make( Type type )
+        {
+            type = Nullable.GetUnderlyingType( type ) ?? type;
+            var n = ++counter;
+            if ( type.IsEnum )
+            {
+                var values = Enum.GetValues( type ).Cast<object>().ToArray();
+                var nonZero = values.Where( v => Convert.ToInt64( v ) != 0 ).ToArray();
+                return nonZero.Length > 0 ? nonZero[ n % nonZero.Length ] : Enum.ToObject( type, 1 );
+            }
+            if ( type == typeof( string ) ) return "s" + n;
+            if ( type == typeof( byte[] ) ) return new byte[] { 1, 2, (byte)n };
+            if ( type == typeof( bool ) ) return true;
+            if ( type == typeof( float ) ) return n + 0.5f;
+            if ( type == typeof( double ) ) return n + 0.25;
+            if ( type.IsPrimitive ) return Convert.ChangeType( n % 100 + 1, type );
+            if ( type.IsArray )
+            {
+                var array = Array.CreateInstance( type.GetElementType(), 2 );
+                for ( var i = 0; i < 2; i++ ) array.SetValue( Make( type.GetElementType() ), i );
+                return array;
+            }
+            if ( IsMessage( type ) ) return filling.Contains( type ) ? null : Fill( type );
+            throw new NotSupportedException( $"no value for {type}" );
+        }
+    }
+}
