@@ -140,6 +140,11 @@ public class ModelRoundTripTests
         {
             if ( !bytes.SequenceEqual( (byte[])actual ) ) failures.Add( $"{path}: bytes differ" );
         }
+        else if ( type.IsGenericType && type.GetGenericTypeDefinition() == typeof( KeyValuePair<,> ) )
+        {
+            Compare( type.GetProperty( "Key" ).GetValue( expected ), type.GetProperty( "Key" ).GetValue( actual ), path + ".Key", failures );
+            Compare( type.GetProperty( "Value" ).GetValue( expected ), type.GetProperty( "Value" ).GetValue( actual ), path + ".Value", failures );
+        }
         else if ( expected is IEnumerable sequence && expected is not string )
         {
             var left = sequence.Cast<object>().ToList();
@@ -228,6 +233,12 @@ public class ModelRoundTripTests
                 return array;
             }
             if ( IsMessage( type ) ) return filling.Contains( type ) ? null : Fill( type );
+            if ( type.IsGenericType && type.GetGenericTypeDefinition() == typeof( KeyValuePair<,> ) )
+            {
+                var args = type.GetGenericArguments();
+                var v = Make( args[ 1 ] );
+                return v == null ? null : Activator.CreateInstance( type, Make( args[ 0 ] ), v );
+            }
             throw new NotSupportedException( $"no value for {type}" );
         }
     }
