@@ -379,7 +379,7 @@ namespace SteamKit2.GC.Dota.Internal
                             var keys = value.keys;
                             // Repeated fields are read into the list that already exists, so a
                             // field that appears several times keeps appending. The feature value
-                            // chosen for scalar lists must match the one used in Write, at 360
+                            // chosen for scalar lists must match the one used in Write, at 144
                             // here.
                             keys = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<ulong>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)144, keys, null);
                             // Stored through the backing-field accessor because keys has no
