@@ -19,6 +19,8 @@ namespace SteamKit2.Internal
         internal static readonly TypeModel[] All =
         [
             OfflineProtobufModel.Instance,
+            GC.Deadlock.Internal.SteamLearnProtobufModel.Instance,
+            GC.Dota.Internal.SteamLearnProtobufModel.Instance,
         ];
 
         static readonly Dictionary<Type, TypeModel> ModelByType = BuildIndex();
