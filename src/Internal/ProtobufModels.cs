@@ -19,6 +19,27 @@ namespace SteamKit2.Internal
         internal static readonly TypeModel[] All =
         [
             OfflineProtobufModel.Instance,
+            ChatUsabilityClientProtobufModel.Instance,
+            FamilyGroupsProtobufModel.Instance,
+            GameNetworkingProtobufModel.Instance,
+            GameNotificationsClientProtobufModel.Instance,
+            GameNotificationsProtobufModel.Instance,
+            GameServerClientProtobufModel.Instance,
+            GameServersProtobufModel.Instance,
+            InventoryClientProtobufModel.Instance,
+            InventoryProtobufModel.Instance,
+            ParentalProtobufModel.Instance,
+            PartiesProtobufModel.Instance,
+            PartnerAppsProtobufModel.Instance,
+            PlayerClientProtobufModel.Instance,
+            QueuedMatchmakingGameHostProtobufModel.Instance,
+            RemoteClientProtobufModel.Instance,
+            RemoteClientSteamClientProtobufModel.Instance,
+            SecretsProtobufModel.Instance,
+            ShaderProtobufModel.Instance,
+            TimedTrialProtobufModel.Instance,
+            UserAccountProtobufModel.Instance,
+            ValveHWSurveyProtobufModel.Instance,
         ];
 
         static readonly Dictionary<Type, TypeModel> ModelByType = BuildIndex();
