@@ -85,7 +85,7 @@ namespace SteamKit2.Internal
             global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CAccountHardware_VRCompatibilityCheck_Response>,
             global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CAccountHardware_VRCompatibilityCheck_Response.ComponentDisplay>,
             global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CAccountHardware_VRCompatibilityCheck_Response.Pair>,
-            global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.UserSystemInformation>
+            global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.UserSystemInformation>
         {
             global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CAccountHardware_CompleteSteamControllerRegistration_Request>.Features
                 => (global::ProtoBuf.Serializers.SerializerFeatures)82;
@@ -846,8 +846,8 @@ namespace SteamKit2.Internal
                                 value.friendly_name = val_friendly_name;
                             break;
                         case 2:
-                            global::SteamKit2.Internal.UserSystemInformation ref_system_info = value.system_info;
-                            ref_system_info = state.ReadMessage<global::SteamKit2.Internal.UserSystemInformation>((global::ProtoBuf.Serializers.SerializerFeatures)0, ref_system_info, this)!;
+                            global::SteamKit2.WebUI.Internal.UserSystemInformation ref_system_info = value.system_info;
+                            ref_system_info = state.ReadMessage<global::SteamKit2.WebUI.Internal.UserSystemInformation>((global::ProtoBuf.Serializers.SerializerFeatures)0, ref_system_info, this)!;
                             if (ref_system_info is not null)
                                 value.system_info = ref_system_info;
                             break;
@@ -866,8 +866,8 @@ namespace SteamKit2.Internal
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype<global::SteamKit2.Internal.CAccountHardware_SaveHardware_Request>(value);
                 if (value.ShouldSerializefriendly_name())
                     state.WriteString(1, value.friendly_name);
-                if (value.system_info is UserSystemInformation __pbn__system_info)
-                    state.WriteMessage<global::SteamKit2.Internal.UserSystemInformation>(2, (global::ProtoBuf.Serializers.SerializerFeatures)0, __pbn__system_info, this);
+                if (value.system_info is global::SteamKit2.WebUI.Internal.UserSystemInformation __pbn__system_info)
+                    state.WriteMessage<global::SteamKit2.WebUI.Internal.UserSystemInformation>(2, (global::ProtoBuf.Serializers.SerializerFeatures)0, __pbn__system_info, this);
                 if (value.ShouldSerializebackfill_user_reviews())
                 {
                     state.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint);
@@ -933,8 +933,8 @@ namespace SteamKit2.Internal
                             value.hardware_cluster_id = state.ReadUInt64();
                             break;
                         case 5:
-                            global::SteamKit2.Internal.UserSystemInformation ref_system_info = value.system_info;
-                            ref_system_info = state.ReadMessage<global::SteamKit2.Internal.UserSystemInformation>((global::ProtoBuf.Serializers.SerializerFeatures)0, ref_system_info, this)!;
+                            global::SteamKit2.WebUI.Internal.UserSystemInformation ref_system_info = value.system_info;
+                            ref_system_info = state.ReadMessage<global::SteamKit2.WebUI.Internal.UserSystemInformation>((global::ProtoBuf.Serializers.SerializerFeatures)0, ref_system_info, this)!;
                             if (ref_system_info is not null)
                                 value.system_info = ref_system_info;
                             break;
@@ -965,8 +965,8 @@ namespace SteamKit2.Internal
                     state.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint);
                     state.WriteUInt64(value.hardware_cluster_id);
                 }
-                if (value.system_info is UserSystemInformation __pbn__system_info)
-                    state.WriteMessage<global::SteamKit2.Internal.UserSystemInformation>(5, (global::ProtoBuf.Serializers.SerializerFeatures)0, __pbn__system_info, this);
+                if (value.system_info is global::SteamKit2.WebUI.Internal.UserSystemInformation __pbn__system_info)
+                    state.WriteMessage<global::SteamKit2.WebUI.Internal.UserSystemInformation>(5, (global::ProtoBuf.Serializers.SerializerFeatures)0, __pbn__system_info, this);
                 state.AppendExtensionData(value);
             }
             global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CAccountHardware_SetPersonalizationFile_Request>.Features
@@ -1635,12 +1635,12 @@ namespace SteamKit2.Internal
                     state.WriteString(2, value.value);
                 state.AppendExtensionData(value);
             }
-            global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.UserSystemInformation>.Features
+            global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.UserSystemInformation>.Features
                 => (global::ProtoBuf.Serializers.SerializerFeatures)82;
 
-            global::SteamKit2.Internal.UserSystemInformation global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.UserSystemInformation>.Read(ref global::ProtoBuf.ProtoReader.State state, global::SteamKit2.Internal.UserSystemInformation? value)
+            global::SteamKit2.WebUI.Internal.UserSystemInformation global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.UserSystemInformation>.Read(ref global::ProtoBuf.ProtoReader.State state, global::SteamKit2.WebUI.Internal.UserSystemInformation? value)
             {
-                value ??= new global::SteamKit2.Internal.UserSystemInformation();
+                value ??= new global::SteamKit2.WebUI.Internal.UserSystemInformation();
                 int fieldNumber;
                 while ((fieldNumber = state.ReadFieldHeader()) > 0)
                 {
@@ -1740,9 +1740,9 @@ namespace SteamKit2.Internal
                 }
                 return value;
             }
-            void global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.UserSystemInformation>.Write(ref global::ProtoBuf.ProtoWriter.State state, global::SteamKit2.Internal.UserSystemInformation value)
+            void global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.UserSystemInformation>.Write(ref global::ProtoBuf.ProtoWriter.State state, global::SteamKit2.WebUI.Internal.UserSystemInformation value)
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype<global::SteamKit2.Internal.UserSystemInformation>(value);
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype<global::SteamKit2.WebUI.Internal.UserSystemInformation>(value);
                 if (value.ShouldSerializemanufacturer())
                     state.WriteString(1, value.manufacturer);
                 if (value.ShouldSerializemodel())

@@ -71,7 +71,7 @@ namespace SteamKit2.Internal
             pbs::SerializerFeatures pbs::ISerializer<global::SteamKit2.Internal.CFamilyGroupsClient_GroupChanged_Notification>.Features
                 => (pbs::SerializerFeatures)82;
 
-            global::SteamKit2.Internal.CFamilyGroupsClient_GroupChanged_Notification pbs::ISerializer<global::SteamKit2.Internal.CFamilyGroupsClient_GroupChanged_Notification>.Read(ref pbr::State state, global::SteamKit2.Internal.CFamilyGroupsClient_GroupChanged_Notification value)
+            global::SteamKit2.Internal.CFamilyGroupsClient_GroupChanged_Notification pbs::ISerializer<global::SteamKit2.Internal.CFamilyGroupsClient_GroupChanged_Notification>.Read(ref pbr.State state, global::SteamKit2.Internal.CFamilyGroupsClient_GroupChanged_Notification value)
             {
                 // Creates a new object when none is passed; otherwise fields read are merged into
                 // the given instance.
@@ -96,7 +96,7 @@ namespace SteamKit2.Internal
                 return value;
             }
 
-            void pbs::ISerializer<global::SteamKit2.Internal.CFamilyGroupsClient_GroupChanged_Notification>.Write(ref pbw::State state, global::SteamKit2.Internal.CFamilyGroupsClient_GroupChanged_Notification value)
+            void pbs::ISerializer<global::SteamKit2.Internal.CFamilyGroupsClient_GroupChanged_Notification>.Write(ref pbw.State state, global::SteamKit2.Internal.CFamilyGroupsClient_GroupChanged_Notification value)
             {
                 // Rejects values of a derived type, since this writer only knows this exact type's
                 // fields.
@@ -115,7 +115,7 @@ namespace SteamKit2.Internal
             pbs::SerializerFeatures pbs::ISerializer<global::SteamKit2.Internal.CFamilyGroupsClient_InviteStatus_Notification>.Features
                 => (pbs::SerializerFeatures)82;
 
-            global::SteamKit2.Internal.CFamilyGroupsClient_InviteStatus_Notification pbs::ISerializer<global::SteamKit2.Internal.CFamilyGroupsClient_InviteStatus_Notification>.Read(ref pbr::State state, global::SteamKit2.Internal.CFamilyGroupsClient_InviteStatus_Notification value)
+            global::SteamKit2.Internal.CFamilyGroupsClient_InviteStatus_Notification pbs::ISerializer<global::SteamKit2.Internal.CFamilyGroupsClient_InviteStatus_Notification>.Read(ref pbr.State state, global::SteamKit2.Internal.CFamilyGroupsClient_InviteStatus_Notification value)
             {
                 if (value is null) value = new CFamilyGroupsClient_InviteStatus_Notification();
                 int field;
@@ -127,7 +127,7 @@ namespace SteamKit2.Internal
                 return value;
             }
 
-            void pbs::ISerializer<global::SteamKit2.Internal.CFamilyGroupsClient_InviteStatus_Notification>.Write(ref pbw::State state, global::SteamKit2.Internal.CFamilyGroupsClient_InviteStatus_Notification value)
+            void pbs::ISerializer<global::SteamKit2.Internal.CFamilyGroupsClient_InviteStatus_Notification>.Write(ref pbw.State state, global::SteamKit2.Internal.CFamilyGroupsClient_InviteStatus_Notification value)
             {
                 pbm::TypeModel.ThrowUnexpectedSubtype<global::SteamKit2.Internal.CFamilyGroupsClient_InviteStatus_Notification>(value);
                 state.AppendExtensionData(value);
@@ -136,7 +136,7 @@ namespace SteamKit2.Internal
             pbs::SerializerFeatures pbs::ISerializer<global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification>.Features
                 => (pbs::SerializerFeatures)82;
 
-            global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification pbs::ISerializer<global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification>.Read(ref pbr::State state, global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification value)
+            global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification pbs::ISerializer<global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification>.Read(ref pbr.State state, global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification value)
             {
                 if (value is null) value = new CFamilyGroupsClient_NotifyRunningApps_Notification();
                 int field;
@@ -165,7 +165,7 @@ namespace SteamKit2.Internal
                 return value;
             }
 
-            void pbs::ISerializer<global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification>.Write(ref pbw::State state, global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification value)
+            void pbs::ISerializer<global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification>.Write(ref pbw.State state, global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification value)
             {
                 pbm::TypeModel.ThrowUnexpectedSubtype<global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification>(value);
                 // family_groupid is a varint here while the member ids below are fixed 64-bit.
@@ -187,7 +187,7 @@ namespace SteamKit2.Internal
             pbs::SerializerFeatures pbs::ISerializer<global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification.PlayingMember>.Features
                 => (pbs::SerializerFeatures)82;
 
-            global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification.PlayingMember pbs::ISerializer<global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification.PlayingMember>.Read(ref pbr::State state, global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification.PlayingMember value)
+            global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification.PlayingMember pbs::ISerializer<global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification.PlayingMember>.Read(ref pbr.State state, global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification.PlayingMember value)
             {
                 if (value is null) value = new CFamilyGroupsClient_NotifyRunningApps_Notification.PlayingMember();
                 int field;
@@ -211,7 +211,7 @@ namespace SteamKit2.Internal
                 return value;
             }
 
-            void pbs::ISerializer<global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification.PlayingMember>.Write(ref pbw::State state, global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification.PlayingMember value)
+            void pbs::ISerializer<global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification.PlayingMember>.Write(ref pbw.State state, global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification.PlayingMember value)
             {
                 pbm::TypeModel.ThrowUnexpectedSubtype<global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification.PlayingMember>(value);
                 if (value.ShouldSerializemember_steamid())
@@ -233,7 +233,7 @@ namespace SteamKit2.Internal
             pbs::SerializerFeatures pbs::ISerializer<global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification.RunningApp>.Features
                 => (pbs::SerializerFeatures)82;
 
-            global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification.RunningApp pbs::ISerializer<global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification.RunningApp>.Read(ref pbr::State state, global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification.RunningApp value)
+            global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification.RunningApp pbs::ISerializer<global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification.RunningApp>.Read(ref pbr.State state, global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification.RunningApp value)
             {
                 if (value is null) value = new CFamilyGroupsClient_NotifyRunningApps_Notification.RunningApp();
                 int field;
@@ -264,7 +264,7 @@ namespace SteamKit2.Internal
                 return value;
             }
 
-            void pbs::ISerializer<global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification.RunningApp>.Write(ref pbw::State state, global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification.RunningApp value)
+            void pbs::ISerializer<global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification.RunningApp>.Write(ref pbw.State state, global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification.RunningApp value)
             {
                 pbm::TypeModel.ThrowUnexpectedSubtype<global::SteamKit2.Internal.CFamilyGroupsClient_NotifyRunningApps_Notification.RunningApp>(value);
                 if (value.ShouldSerializeappid())

@@ -19,6 +19,25 @@ namespace SteamKit2.Internal
         internal static readonly TypeModel[] All =
         [
             OfflineProtobufModel.Instance,
+            AccountHardwareProtobufModel.Instance,
+            AuthenticationProtobufModel.Instance,
+            AuthenticationSupportProtobufModel.Instance,
+            ChatRoomClientProtobufModel.Instance,
+            ChatUsabilityProtobufModel.Instance,
+            ClanChatRoomsProtobufModel.Instance,
+            ClientMetricsProtobufModel.Instance,
+            CloudClientProtobufModel.Instance,
+            CloudProtobufModel.Instance,
+            ContentBuilderProtobufModel.Instance,
+            ContentServerDirectoryProtobufModel.Instance,
+            CredentialsProtobufModel.Instance,
+            DataPublisherProtobufModel.Instance,
+            DepotContentDetectionProtobufModel.Instance,
+            EconProtobufModel.Instance,
+            FamilyGroupsClientProtobufModel.Instance,
+            FriendMessagesClientProtobufModel.Instance,
+            FriendMessagesProtobufModel.Instance,
+            TwoFactorProtobufModel.Instance,
         ];
 
         static readonly Dictionary<Type, TypeModel> ModelByType = BuildIndex();

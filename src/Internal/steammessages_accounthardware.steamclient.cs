@@ -885,10 +885,10 @@ namespace SteamKit2.Internal
     public bool ShouldSerializefriendly_name() => _friendly_name != null;
     public void Resetfriendly_name() => _friendly_name = null;
 
-    private global::SteamKit2.Internal.UserSystemInformation? _system_info;
+    private global::SteamKit2.WebUI.Internal.UserSystemInformation? _system_info;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"system_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::SteamKit2.Internal.UserSystemInformation system_info
+    public global::SteamKit2.WebUI.Internal.UserSystemInformation system_info
     {
       get => _system_info;
       set => _system_info = value;
@@ -976,10 +976,10 @@ namespace SteamKit2.Internal
     public bool ShouldSerializehardware_cluster_id() => _hardware_cluster_id != null;
     public void Resethardware_cluster_id() => _hardware_cluster_id = null;
 
-    private global::SteamKit2.Internal.UserSystemInformation? _system_info;
+    private global::SteamKit2.WebUI.Internal.UserSystemInformation? _system_info;
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"system_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::SteamKit2.Internal.UserSystemInformation system_info
+    public global::SteamKit2.WebUI.Internal.UserSystemInformation system_info
     {
       get => _system_info;
       set => _system_info = value;
