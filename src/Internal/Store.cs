@@ -16,53 +16,170 @@ namespace SteamKit2.Internal
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetAllReservationPositionMessages_Request")]
     public partial class CStore_GetAllReservationPositionMessages_Request : global::ProtoBuf.IExtensible
     {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetAllReservationPositionMessages_Response")]
     public partial class CStore_GetAllReservationPositionMessages_Response : global::ProtoBuf.IExtensible
     {
+        [global::ProtoBuf.ProtoMember(1, Name = @"settings")]
+        public global::System.Collections.Generic.List<CReservationPositionMessage> settings { get; } = new();
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetDiscoveryQueueSettings_Request")]
     public partial class CStore_GetDiscoveryQueueSettings_Request : global::ProtoBuf.IExtensible
     {
+        private EStoreDiscoveryQueueType? _queue_type;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"queue_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(EStoreDiscoveryQueueType))]
+        public EStoreDiscoveryQueueType queue_type
+        {
+            get { return _queue_type ?? default(EStoreDiscoveryQueueType); }
+            set { _queue_type = value; }
+        }
+        public bool ShouldSerializequeue_type() => _queue_type != null;
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetDiscoveryQueueSettings_Response")]
     public partial class CStore_GetDiscoveryQueueSettings_Response : global::ProtoBuf.IExtensible
     {
-        private uint? _available_rerolls;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"available_rerolls", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(typeof(uint), "0")]
-        public uint available_rerolls
+        private string _country_code;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"country_code", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string country_code
         {
-            get { return _available_rerolls ?? default(uint); }
-            set { _available_rerolls = value; }
+            get { return _country_code ?? ""; }
+            set { _country_code = value; }
         }
-        public bool ShouldSerializeavailable_rerolls() => _available_rerolls != null;
-        public void Resetavailable_rerolls() => _available_rerolls = null;
+        public bool ShouldSerializecountry_code() => _country_code != null;
 
+        [global::ProtoBuf.ProtoMember(2, Name = @"settings")]
+        public CStoreDiscoveryQueueSettings settings { get; set; }
 
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetDiscoveryQueueSkippedApps_Request")]
     public partial class CStore_GetDiscoveryQueueSkippedApps_Request : global::ProtoBuf.IExtensible
     {
+        private ulong? _steamid;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"steamid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+        [global::System.ComponentModel.DefaultValue(default(ulong))]
+        public ulong steamid
+        {
+            get { return _steamid ?? default(ulong); }
+            set { _steamid = value; }
+        }
+        public bool ShouldSerializesteamid() => _steamid != null;
+
+        private EStoreDiscoveryQueueType? _queue_type;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"queue_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(EStoreDiscoveryQueueType))]
+        public EStoreDiscoveryQueueType queue_type
+        {
+            get { return _queue_type ?? default(EStoreDiscoveryQueueType); }
+            set { _queue_type = value; }
+        }
+        public bool ShouldSerializequeue_type() => _queue_type != null;
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetDiscoveryQueueSkippedApps_Response")]
     public partial class CStore_GetDiscoveryQueueSkippedApps_Response : global::ProtoBuf.IExtensible
     {
+        [global::ProtoBuf.ProtoMember(1, Name = @"appids", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
+        public global::System.Collections.Generic.List<uint> appids { get; } = new();
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetDiscoveryQueue_Request")]
     public partial class CStore_GetDiscoveryQueue_Request : global::ProtoBuf.IExtensible
     {
+        private EStoreDiscoveryQueueType? _queue_type;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"queue_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(EStoreDiscoveryQueueType))]
+        public EStoreDiscoveryQueueType queue_type
+        {
+            get { return _queue_type ?? default(EStoreDiscoveryQueueType); }
+            set { _queue_type = value; }
+        }
+        public bool ShouldSerializequeue_type() => _queue_type != null;
+
+        private uint? _app_types;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"app_types", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint app_types
+        {
+            get { return _app_types ?? default(uint); }
+            set { _app_types = value; }
+        }
+        public bool ShouldSerializeapp_types() => _app_types != null;
+
+        private uint? _user_tag_blacklist;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"user_tag_blacklist", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint user_tag_blacklist
+        {
+            get { return _user_tag_blacklist ?? default(uint); }
+            set { _user_tag_blacklist = value; }
+        }
+        public bool ShouldSerializeuser_tag_blacklist() => _user_tag_blacklist != null;
+
+        private uint? _user_content_descriptor_blacklist;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"user_content_descriptor_blacklist", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint user_content_descriptor_blacklist
+        {
+            get { return _user_content_descriptor_blacklist ?? default(uint); }
+            set { _user_content_descriptor_blacklist = value; }
+        }
+        public bool ShouldSerializeuser_content_descriptor_blacklist() => _user_content_descriptor_blacklist != null;
+
+        private bool? _include_queue_meta;
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"include_queue_meta", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool include_queue_meta
+        {
+            get { return _include_queue_meta ?? default(bool); }
+            set { _include_queue_meta = value; }
+        }
+        public bool ShouldSerializeinclude_queue_meta() => _include_queue_meta != null;
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetDiscoveryQueue_Response")]
     public partial class CStore_GetDiscoveryQueue_Response : global::ProtoBuf.IExtensible
     {
+        [global::ProtoBuf.ProtoMember(1, Name = @"appids", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
+        public global::System.Collections.Generic.List<uint> appids { get; } = new();
+
+        [global::ProtoBuf.ProtoMember(2, Name = @"queue_settings")]
+        public CStoreDiscoveryQueueSettings queue_settings { get; set; }
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetGamesFollowedCount_Request")]
@@ -92,140 +209,801 @@ namespace SteamKit2.Internal
             get { return _include_upcoming; }
             set { _include_upcoming = value; }
         }
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetGamesFollowedCount_Response")]
     public partial class CStore_GetGamesFollowedCount_Response : global::ProtoBuf.IExtensible
     {
+        private uint? _followed_game_count;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"followed_game_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint followed_game_count
+        {
+            get { return _followed_game_count ?? default(uint); }
+            set { _followed_game_count = value; }
+        }
+        public bool ShouldSerializefollowed_game_count() => _followed_game_count != null;
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetGamesFollowed_Request")]
     public partial class CStore_GetGamesFollowed_Request : global::ProtoBuf.IExtensible
     {
+        private ulong? _steamid;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"steamid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+        [global::System.ComponentModel.DefaultValue(default(ulong))]
+        public ulong steamid
+        {
+            get { return _steamid ?? default(ulong); }
+            set { _steamid = value; }
+        }
+        public bool ShouldSerializesteamid() => _steamid != null;
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetGamesFollowed_Response")]
     public partial class CStore_GetGamesFollowed_Response : global::ProtoBuf.IExtensible
     {
+        [global::ProtoBuf.ProtoMember(1, Name = @"appids", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
+        public global::System.Collections.Generic.List<uint> appids { get; } = new();
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetLocalizedNameForTags_Request")]
     public partial class CStore_GetLocalizedNameForTags_Request : global::ProtoBuf.IExtensible
     {
+        private string _language;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"language", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string language
+        {
+            get { return _language ?? ""; }
+            set { _language = value; }
+        }
+        public bool ShouldSerializelanguage() => _language != null;
+
+        [global::ProtoBuf.ProtoMember(2, Name = @"tagids", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
+        public global::System.Collections.Generic.List<uint> tagids { get; } = new();
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetLocalizedNameForTags_Response")]
     public partial class CStore_GetLocalizedNameForTags_Response : global::ProtoBuf.IExtensible
     {
+        [global::ProtoBuf.ProtoMember(1, Name = @"tags")]
+        public global::System.Collections.Generic.List<CStore_GetLocalizedNameForTags_Response.Tag> tags { get; } = new();
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
         [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Tag")]
         public partial class Tag : global::ProtoBuf.IExtensible
         {
+            private uint? _tagid;
+            [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"tagid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(uint))]
+            public uint tagid
+            {
+                get { return _tagid ?? default(uint); }
+                set { _tagid = value; }
+            }
+            public bool ShouldSerializetagid() => _tagid != null;
+
+            private string _english_name;
+            [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"english_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string english_name
+            {
+                get { return _english_name ?? ""; }
+                set { _english_name = value; }
+            }
+            public bool ShouldSerializeenglish_name() => _english_name != null;
+
+            private string _name;
+            [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string name
+            {
+                get { return _name ?? ""; }
+                set { _name = value; }
+            }
+            public bool ShouldSerializename() => _name != null;
+
+            private string _normalized_name;
+            [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"normalized_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string normalized_name
+            {
+                get { return _normalized_name ?? ""; }
+                set { _normalized_name = value; }
+            }
+            public bool ShouldSerializenormalized_name() => _normalized_name != null;
+
+            private global::ProtoBuf.IExtension __pbn__extensionData;
+            global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+                => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
         }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetMostPopularTags_Request")]
     public partial class CStore_GetMostPopularTags_Request : global::ProtoBuf.IExtensible
     {
+        private string _language;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"language", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string language
+        {
+            get { return _language ?? ""; }
+            set { _language = value; }
+        }
+        public bool ShouldSerializelanguage() => _language != null;
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetMostPopularTags_Response")]
     public partial class CStore_GetMostPopularTags_Response : global::ProtoBuf.IExtensible
     {
+        [global::ProtoBuf.ProtoMember(1, Name = @"tags")]
+        public global::System.Collections.Generic.List<CStore_GetMostPopularTags_Response.Tag> tags { get; } = new();
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
         [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Tag")]
         public partial class Tag : global::ProtoBuf.IExtensible
         {
+            private uint? _tagid;
+            [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"tagid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(uint))]
+            public uint tagid
+            {
+                get { return _tagid ?? default(uint); }
+                set { _tagid = value; }
+            }
+            public bool ShouldSerializetagid() => _tagid != null;
+
+            private string _name;
+            [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string name
+            {
+                get { return _name ?? ""; }
+                set { _name = value; }
+            }
+            public bool ShouldSerializename() => _name != null;
+
+            private global::ProtoBuf.IExtension __pbn__extensionData;
+            global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+                => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
         }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetRecommendedTagsForUser_Request")]
     public partial class CStore_GetRecommendedTagsForUser_Request : global::ProtoBuf.IExtensible
     {
+        private string _language;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"language", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string language
+        {
+            get { return _language ?? ""; }
+            set { _language = value; }
+        }
+        public bool ShouldSerializelanguage() => _language != null;
+
+        private string _country_code;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"country_code", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string country_code
+        {
+            get { return _country_code ?? ""; }
+            set { _country_code = value; }
+        }
+        public bool ShouldSerializecountry_code() => _country_code != null;
+
+        private bool? _favor_rarer_tags;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"favor_rarer_tags", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool favor_rarer_tags
+        {
+            get { return _favor_rarer_tags ?? default(bool); }
+            set { _favor_rarer_tags = value; }
+        }
+        public bool ShouldSerializefavor_rarer_tags() => _favor_rarer_tags != null;
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetRecommendedTagsForUser_Response")]
     public partial class CStore_GetRecommendedTagsForUser_Response : global::ProtoBuf.IExtensible
     {
+        [global::ProtoBuf.ProtoMember(1, Name = @"tags")]
+        public global::System.Collections.Generic.List<CStore_GetRecommendedTagsForUser_Response.Tag> tags { get; } = new();
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
         [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Tag")]
         public partial class Tag : global::ProtoBuf.IExtensible
         {
+            private uint? _tagid;
+            [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"tagid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(uint))]
+            public uint tagid
+            {
+                get { return _tagid ?? default(uint); }
+                set { _tagid = value; }
+            }
+            public bool ShouldSerializetagid() => _tagid != null;
+
+            private string _name;
+            [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string name
+            {
+                get { return _name ?? ""; }
+                set { _name = value; }
+            }
+            public bool ShouldSerializename() => _name != null;
+
+            private float? _weight;
+            [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"weight", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+            [global::System.ComponentModel.DefaultValue(default(float))]
+            public float weight
+            {
+                get { return _weight ?? default(float); }
+                set { _weight = value; }
+            }
+            public bool ShouldSerializeweight() => _weight != null;
+
+            private global::ProtoBuf.IExtension __pbn__extensionData;
+            global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+                => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
         }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetStorePreferences_Request")]
     public partial class CStore_GetStorePreferences_Request : global::ProtoBuf.IExtensible
     {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetStorePreferences_Response")]
     public partial class CStore_GetStorePreferences_Response : global::ProtoBuf.IExtensible
     {
+        [global::ProtoBuf.ProtoMember(1, Name = @"preferences")]
+        public CStore_UserPreferences preferences { get; set; }
+
+        [global::ProtoBuf.ProtoMember(2, Name = @"tag_preferences")]
+        public CStore_UserTagPreferences tag_preferences { get; set; }
+
+        [global::ProtoBuf.ProtoMember(3, Name = @"content_descriptor_preferences")]
+        public UserContentDescriptorPreferences content_descriptor_preferences { get; set; }
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetTagList_Request")]
     public partial class CStore_GetTagList_Request : global::ProtoBuf.IExtensible
     {
+        private string _language;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"language", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string language
+        {
+            get { return _language ?? ""; }
+            set { _language = value; }
+        }
+        public bool ShouldSerializelanguage() => _language != null;
+
+        private string _have_version_hash;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"have_version_hash", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string have_version_hash
+        {
+            get { return _have_version_hash ?? ""; }
+            set { _have_version_hash = value; }
+        }
+        public bool ShouldSerializehave_version_hash() => _have_version_hash != null;
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetTagList_Response")]
     public partial class CStore_GetTagList_Response : global::ProtoBuf.IExtensible
     {
+        private string _version_hash;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"version_hash", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string version_hash
+        {
+            get { return _version_hash ?? ""; }
+            set { _version_hash = value; }
+        }
+        public bool ShouldSerializeversion_hash() => _version_hash != null;
+
+        [global::ProtoBuf.ProtoMember(2, Name = @"tags")]
+        public global::System.Collections.Generic.List<CStore_GetTagList_Response.Tag> tags { get; } = new();
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
         [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Tag")]
         public partial class Tag : global::ProtoBuf.IExtensible
         {
+            private uint? _tagid;
+            [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"tagid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(uint))]
+            public uint tagid
+            {
+                get { return _tagid ?? default(uint); }
+                set { _tagid = value; }
+            }
+            public bool ShouldSerializetagid() => _tagid != null;
+
+            private string _name;
+            [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string name
+            {
+                get { return _name ?? ""; }
+                set { _name = value; }
+            }
+            public bool ShouldSerializename() => _name != null;
+
+            private global::ProtoBuf.IExtension __pbn__extensionData;
+            global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+                => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
         }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetTrendingAppsAmongFriends_Request")]
     public partial class CStore_GetTrendingAppsAmongFriends_Request : global::ProtoBuf.IExtensible
     {
+        private uint? _num_apps;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"num_apps", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint num_apps
+        {
+            get { return _num_apps ?? default(uint); }
+            set { _num_apps = value; }
+        }
+        public bool ShouldSerializenum_apps() => _num_apps != null;
+
+        private uint? _num_top_friends;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"num_top_friends", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint num_top_friends
+        {
+            get { return _num_top_friends ?? default(uint); }
+            set { _num_top_friends = value; }
+        }
+        public bool ShouldSerializenum_top_friends() => _num_top_friends != null;
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetTrendingAppsAmongFriends_Response")]
     public partial class CStore_GetTrendingAppsAmongFriends_Response : global::ProtoBuf.IExtensible
     {
+        [global::ProtoBuf.ProtoMember(1, Name = @"trending_apps")]
+        public global::System.Collections.Generic.List<CStore_GetTrendingAppsAmongFriends_Response.TrendingAppData> trending_apps { get; } = new();
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
         [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"TrendingAppData")]
         public partial class TrendingAppData : global::ProtoBuf.IExtensible
         {
+            private uint? _appid;
+            [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"appid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(uint))]
+            public uint appid
+            {
+                get { return _appid ?? default(uint); }
+                set { _appid = value; }
+            }
+            public bool ShouldSerializeappid() => _appid != null;
+
+            [global::ProtoBuf.ProtoMember(2, Name = @"steamids_top_friends", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
+            public global::System.Collections.Generic.List<ulong> steamids_top_friends { get; } = new();
+
+            private uint? _total_friends;
+            [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"total_friends", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(uint))]
+            public uint total_friends
+            {
+                get { return _total_friends ?? default(uint); }
+                set { _total_friends = value; }
+            }
+            public bool ShouldSerializetotal_friends() => _total_friends != null;
+
+            private global::ProtoBuf.IExtension __pbn__extensionData;
+            global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+                => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
         }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetUserGameInterestState_Request")]
     public partial class CStore_GetUserGameInterestState_Request : global::ProtoBuf.IExtensible
     {
+        private uint? _appid;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"appid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint appid
+        {
+            get { return _appid ?? default(uint); }
+            set { _appid = value; }
+        }
+        public bool ShouldSerializeappid() => _appid != null;
+
+        private uint? _store_appid;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"store_appid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint store_appid
+        {
+            get { return _store_appid ?? default(uint); }
+            set { _store_appid = value; }
+        }
+        public bool ShouldSerializestore_appid() => _store_appid != null;
+
+        private uint? _beta_appid;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"beta_appid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint beta_appid
+        {
+            get { return _beta_appid ?? default(uint); }
+            set { _beta_appid = value; }
+        }
+        public bool ShouldSerializebeta_appid() => _beta_appid != null;
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetUserGameInterestState_Response")]
     public partial class CStore_GetUserGameInterestState_Response : global::ProtoBuf.IExtensible
     {
+        private bool? _owned;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"owned", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool owned
+        {
+            get { return _owned ?? default(bool); }
+            set { _owned = value; }
+        }
+        public bool ShouldSerializeowned() => _owned != null;
+
+        private bool? _wishlist;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"wishlist", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool wishlist
+        {
+            get { return _wishlist ?? default(bool); }
+            set { _wishlist = value; }
+        }
+        public bool ShouldSerializewishlist() => _wishlist != null;
+
+        private bool? _ignored;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"ignored", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool ignored
+        {
+            get { return _ignored ?? default(bool); }
+            set { _ignored = value; }
+        }
+        public bool ShouldSerializeignored() => _ignored != null;
+
+        private bool? _following;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"following", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool following
+        {
+            get { return _following ?? default(bool); }
+            set { _following = value; }
+        }
+        public bool ShouldSerializefollowing() => _following != null;
+
+        [global::ProtoBuf.ProtoMember(5, Name = @"in_queues", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
+        public global::System.Collections.Generic.List<EStoreDiscoveryQueueType> in_queues { get; } = new();
+
+        [global::ProtoBuf.ProtoMember(6, Name = @"queues_with_skip", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
+        public global::System.Collections.Generic.List<EStoreDiscoveryQueueType> queues_with_skip { get; } = new();
+
+        [global::ProtoBuf.ProtoMember(7, Name = @"queue_items_remaining", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
+        public global::System.Collections.Generic.List<int> queue_items_remaining { get; } = new();
+
+        [global::ProtoBuf.ProtoMember(8, Name = @"queue_items_next_appid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
+        public global::System.Collections.Generic.List<uint> queue_items_next_appid { get; } = new();
+
+        private bool? _temporarily_owned;
+        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"temporarily_owned", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool temporarily_owned
+        {
+            get { return _temporarily_owned ?? default(bool); }
+            set { _temporarily_owned = value; }
+        }
+        public bool ShouldSerializetemporarily_owned() => _temporarily_owned != null;
+
+        [global::ProtoBuf.ProtoMember(10, Name = @"queues")]
+        public global::System.Collections.Generic.List<CStore_GetUserGameInterestState_Response.InQueue> queues { get; } = new();
+
+        private int? _ignored_reason;
+        [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name = @"ignored_reason", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int ignored_reason
+        {
+            get { return _ignored_reason ?? default(int); }
+            set { _ignored_reason = value; }
+        }
+        public bool ShouldSerializeignored_reason() => _ignored_reason != null;
+
+        private EPlaytestStatus? _beta_status;
+        [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name = @"beta_status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(EPlaytestStatus))]
+        public EPlaytestStatus beta_status
+        {
+            get { return _beta_status ?? default(EPlaytestStatus); }
+            set { _beta_status = value; }
+        }
+        public bool ShouldSerializebeta_status() => _beta_status != null;
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
         [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"InQueue")]
         public partial class InQueue : global::ProtoBuf.IExtensible
         {
+            private EStoreDiscoveryQueueType? _type;
+            [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(EStoreDiscoveryQueueType))]
+            public EStoreDiscoveryQueueType type
+            {
+                get { return _type ?? default(EStoreDiscoveryQueueType); }
+                set { _type = value; }
+            }
+            public bool ShouldSerializetype() => _type != null;
+
+            private bool? _skipped;
+            [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"skipped", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(bool))]
+            public bool skipped
+            {
+                get { return _skipped ?? default(bool); }
+                set { _skipped = value; }
+            }
+            public bool ShouldSerializeskipped() => _skipped != null;
+
+            private int? _items_remaining;
+            [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"items_remaining", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int items_remaining
+            {
+                get { return _items_remaining ?? default(int); }
+                set { _items_remaining = value; }
+            }
+            public bool ShouldSerializeitems_remaining() => _items_remaining != null;
+
+            private uint? _next_appid;
+            [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"next_appid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(uint))]
+            public uint next_appid
+            {
+                get { return _next_appid ?? default(uint); }
+                set { _next_appid = value; }
+            }
+            public bool ShouldSerializenext_appid() => _next_appid != null;
+
+            private uint? _experimental_cohort;
+            [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"experimental_cohort", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(uint))]
+            public uint experimental_cohort
+            {
+                get { return _experimental_cohort ?? default(uint); }
+                set { _experimental_cohort = value; }
+            }
+            public bool ShouldSerializeexperimental_cohort() => _experimental_cohort != null;
+
+            private global::ProtoBuf.IExtension __pbn__extensionData;
+            global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+                => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
         }
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetWishlistDemoEmailStatus_Request")]
     public partial class CStore_GetWishlistDemoEmailStatus_Request : global::ProtoBuf.IExtensible
     {
+        private uint? _appid;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"appid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint appid
+        {
+            get { return _appid ?? default(uint); }
+            set { _appid = value; }
+        }
+        public bool ShouldSerializeappid() => _appid != null;
+
+        private uint? _demo_appid;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"demo_appid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint demo_appid
+        {
+            get { return _demo_appid ?? default(uint); }
+            set { _demo_appid = value; }
+        }
+        public bool ShouldSerializedemo_appid() => _demo_appid != null;
+
+        private bool? _allow_late_firing;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"allow_late_firing", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool allow_late_firing
+        {
+            get { return _allow_late_firing ?? default(bool); }
+            set { _allow_late_firing = value; }
+        }
+        public bool ShouldSerializeallow_late_firing() => _allow_late_firing != null;
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetWishlistDemoEmailStatus_Response")]
     public partial class CStore_GetWishlistDemoEmailStatus_Response : global::ProtoBuf.IExtensible
     {
+        private bool? _can_fire;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"can_fire", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool can_fire
+        {
+            get { return _can_fire ?? default(bool); }
+            set { _can_fire = value; }
+        }
+        public bool ShouldSerializecan_fire() => _can_fire != null;
+
+        private uint? _time_staged;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"time_staged", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint time_staged
+        {
+            get { return _time_staged ?? default(uint); }
+            set { _time_staged = value; }
+        }
+        public bool ShouldSerializetime_staged() => _time_staged != null;
+
+        private uint? _demo_release_date;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"demo_release_date", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint demo_release_date
+        {
+            get { return _demo_release_date ?? default(uint); }
+            set { _demo_release_date = value; }
+        }
+        public bool ShouldSerializedemo_release_date() => _demo_release_date != null;
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_MigratePartnerLinkTracking_Notification")]
     public partial class CStore_MigratePartnerLinkTracking_Notification : global::ProtoBuf.IExtensible
     {
+        private uint? _accountid;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"accountid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint accountid
+        {
+            get { return _accountid ?? default(uint); }
+            set { _accountid = value; }
+        }
+        public bool ShouldSerializeaccountid() => _accountid != null;
+
+        private ulong? _browserid;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"browserid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(ulong))]
+        public ulong browserid
+        {
+            get { return _browserid ?? default(ulong); }
+            set { _browserid = value; }
+        }
+        public bool ShouldSerializebrowserid() => _browserid != null;
+
+        private EPartnerLinkTrackingBackfillSource? _backfill_source;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"backfill_source", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(EPartnerLinkTrackingBackfillSource))]
+        public EPartnerLinkTrackingBackfillSource backfill_source
+        {
+            get { return _backfill_source ?? default(EPartnerLinkTrackingBackfillSource); }
+            set { _backfill_source = value; }
+        }
+        public bool ShouldSerializebackfill_source() => _backfill_source != null;
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_QueueWishlistDemoEmailToFire_Request")]
     public partial class CStore_QueueWishlistDemoEmailToFire_Request : global::ProtoBuf.IExtensible
     {
+        private uint? _appid;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"appid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint appid
+        {
+            get { return _appid ?? default(uint); }
+            set { _appid = value; }
+        }
+        public bool ShouldSerializeappid() => _appid != null;
+
+        private uint? _demo_appid;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"demo_appid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint demo_appid
+        {
+            get { return _demo_appid ?? default(uint); }
+            set { _demo_appid = value; }
+        }
+        public bool ShouldSerializedemo_appid() => _demo_appid != null;
+
+        private bool? _allow_late_firing;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"allow_late_firing", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool allow_late_firing
+        {
+            get { return _allow_late_firing ?? default(bool); }
+            set { _allow_late_firing = value; }
+        }
+        public bool ShouldSerializeallow_late_firing() => _allow_late_firing != null;
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_QueueWishlistDemoEmailToFire_Response")]
     public partial class CStore_QueueWishlistDemoEmailToFire_Response : global::ProtoBuf.IExtensible
     {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_RegisterCDKey_Request")]
@@ -261,6 +1039,9 @@ namespace SteamKit2.Internal
             set { _is_request_from_client = value; }
         }
         public bool ShouldSerializeis_request_from_client() => _is_request_from_client != null;
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_RegisterCDKey_Response")]
@@ -278,11 +1059,17 @@ namespace SteamKit2.Internal
 
         [global::ProtoBuf.ProtoMember(2, Name = @"purchase_receipt_info")]
         public CStore_PurchaseReceiptInfo purchase_receipt_info { get; set; }
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_ReloadAllReservationPositionMessages_Notification")]
     public partial class CStore_ReloadAllReservationPositionMessages_Notification : global::ProtoBuf.IExtensible
     {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_ReportApp_Request")]
@@ -319,11 +1106,17 @@ namespace SteamKit2.Internal
         }
         public bool ShouldSerializereport() => _report != null;
         public void Resetreport() => _report = null;
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_ReportApp_Response")]
     public partial class CStore_ReportApp_Response : global::ProtoBuf.IExtensible
     {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_SetReservationPositionMessage_Request")]
@@ -331,51 +1124,200 @@ namespace SteamKit2.Internal
     {
         [global::ProtoBuf.ProtoMember(1, Name = @"settings", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<CReservationPositionMessage> settings { get; } = new();
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_SetReservationPositionMessage_Response")]
     public partial class CStore_SetReservationPositionMessage_Response : global::ProtoBuf.IExtensible
     {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_SkipDiscoveryQueueItem_Request")]
     public partial class CStore_SkipDiscoveryQueueItem_Request : global::ProtoBuf.IExtensible
     {
+        private EStoreDiscoveryQueueType? _queue_type;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"queue_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(EStoreDiscoveryQueueType))]
+        public EStoreDiscoveryQueueType queue_type
+        {
+            get { return _queue_type ?? default(EStoreDiscoveryQueueType); }
+            set { _queue_type = value; }
+        }
+        public bool ShouldSerializequeue_type() => _queue_type != null;
+
+        private uint? _appid;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"appid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint appid
+        {
+            get { return _appid ?? default(uint); }
+            set { _appid = value; }
+        }
+        public bool ShouldSerializeappid() => _appid != null;
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_SkipDiscoveryQueueItem_Response")]
     public partial class CStore_SkipDiscoveryQueueItem_Response : global::ProtoBuf.IExtensible
     {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_UpdatePackageReservations_Request")]
     public partial class CStore_UpdatePackageReservations_Request : global::ProtoBuf.IExtensible
     {
+        [global::ProtoBuf.ProtoMember(1, Name = @"packages_to_reserve", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
+        public global::System.Collections.Generic.List<uint> packages_to_reserve { get; } = new();
+
+        [global::ProtoBuf.ProtoMember(2, Name = @"packages_to_unreserve", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
+        public global::System.Collections.Generic.List<uint> packages_to_unreserve { get; } = new();
+
+        private string _country_code;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"country_code", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string country_code
+        {
+            get { return _country_code ?? ""; }
+            set { _country_code = value; }
+        }
+        public bool ShouldSerializecountry_code() => _country_code != null;
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_UpdatePackageReservations_Response")]
     public partial class CStore_UpdatePackageReservations_Response : global::ProtoBuf.IExtensible
     {
+        [global::ProtoBuf.ProtoMember(1, Name = @"reservation_status")]
+        public global::System.Collections.Generic.List<CPackageReservationStatus> reservation_status { get; } = new();
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CSteamDeckCompatibility_SetFeedback_Request")]
     public partial class CSteamDeckCompatibility_SetFeedback_Request : global::ProtoBuf.IExtensible
     {
+        private uint? _appid;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"appid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint appid
+        {
+            get { return _appid ?? default(uint); }
+            set { _appid = value; }
+        }
+        public bool ShouldSerializeappid() => _appid != null;
+
+        private ESteamDeckCompatibilityFeedback? _feedback;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"feedback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(ESteamDeckCompatibilityFeedback))]
+        public ESteamDeckCompatibilityFeedback feedback
+        {
+            get { return _feedback ?? default(ESteamDeckCompatibilityFeedback); }
+            set { _feedback = value; }
+        }
+        public bool ShouldSerializefeedback() => _feedback != null;
+
+        private uint? _feedback_details;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"feedback_details", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint feedback_details
+        {
+            get { return _feedback_details ?? default(uint); }
+            set { _feedback_details = value; }
+        }
+        public bool ShouldSerializefeedback_details() => _feedback_details != null;
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CSteamDeckCompatibility_SetFeedback_Response")]
     public partial class CSteamDeckCompatibility_SetFeedback_Response : global::ProtoBuf.IExtensible
     {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CSteamDeckCompatibility_ShouldPrompt_Request")]
     public partial class CSteamDeckCompatibility_ShouldPrompt_Request : global::ProtoBuf.IExtensible
     {
+        private uint? _appid;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"appid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint appid
+        {
+            get { return _appid ?? default(uint); }
+            set { _appid = value; }
+        }
+        public bool ShouldSerializeappid() => _appid != null;
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CSteamDeckCompatibility_ShouldPrompt_Response")]
     public partial class CSteamDeckCompatibility_ShouldPrompt_Response : global::ProtoBuf.IExtensible
     {
+        private bool? _should_prompt;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"should_prompt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool should_prompt
+        {
+            get { return _should_prompt ?? default(bool); }
+            set { _should_prompt = value; }
+        }
+        public bool ShouldSerializeshould_prompt() => _should_prompt != null;
+
+        private string _override_text;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"override_text", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string override_text
+        {
+            get { return _override_text ?? ""; }
+            set { _override_text = value; }
+        }
+        public bool ShouldSerializeoverride_text() => _override_text != null;
+
+        private string _hover_text;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"hover_text", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string hover_text
+        {
+            get { return _hover_text ?? ""; }
+            set { _hover_text = value; }
+        }
+        public bool ShouldSerializehover_text() => _hover_text != null;
+
+        private string _modal_text;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"modal_text", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string modal_text
+        {
+            get { return _modal_text ?? ""; }
+            set { _modal_text = value; }
+        }
+        public bool ShouldSerializemodal_text() => _modal_text != null;
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
     }
 }
 #pragma warning restore CS1591
