@@ -60,7 +60,7 @@ namespace SteamKit2.Internal
       /// Every message type is declared as length-delimited (WireTypeString), which is the wire
       /// form protobuf uses for embedded messages.
       /// </summary>
-      ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CStore_StorePreferencesChanged_Notification>.Features => ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+      ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CStore_StorePreferencesChanged_Notification>.Features => ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
 
       SteamKit2.Internal.CStore_StorePreferencesChanged_Notification global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CStore_StorePreferencesChanged_Notification>.Read(ref ProtoBuf.ProtoReader.State state, global::SteamKit2.Internal.CStore_StorePreferencesChanged_Notification value)
       {
@@ -125,7 +125,7 @@ namespace SteamKit2.Internal
         state.AppendExtensionData(value);
       }
 
-      ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CStore_UserPreferences>.Features => ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+      ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CStore_UserPreferences>.Features => ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
 
       SteamKit2.Internal.CStore_UserPreferences global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CStore_UserPreferences>.Read(ref ProtoBuf.ProtoReader.State state, global::SteamKit2.Internal.CStore_UserPreferences value)
       {
@@ -318,7 +318,7 @@ namespace SteamKit2.Internal
         state.AppendExtensionData(value);
       }
 
-      ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CStore_UserTagPreferences>.Features => ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+      ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CStore_UserTagPreferences>.Features => ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
 
       SteamKit2.Internal.CStore_UserTagPreferences global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CStore_UserTagPreferences>.Read(ref ProtoBuf.ProtoReader.State state, global::SteamKit2.Internal.CStore_UserTagPreferences value)
       {
@@ -361,7 +361,7 @@ namespace SteamKit2.Internal
         state.AppendExtensionData(value);
       }
 
-      ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CStore_UserTagPreferences.Tag>.Features => ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+      ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CStore_UserTagPreferences.Tag>.Features => ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
 
       SteamKit2.Internal.CStore_UserTagPreferences.Tag global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CStore_UserTagPreferences.Tag>.Read(ref ProtoBuf.ProtoReader.State state, global::SteamKit2.Internal.CStore_UserTagPreferences.Tag value)
       {
@@ -420,7 +420,7 @@ namespace SteamKit2.Internal
         state.AppendExtensionData(value);
       }
 
-      ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.UserContentDescriptorPreferences>.Features => ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+      ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.UserContentDescriptorPreferences>.Features => ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
 
       SteamKit2.Internal.UserContentDescriptorPreferences global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.UserContentDescriptorPreferences>.Read(ref ProtoBuf.ProtoReader.State state, global::SteamKit2.Internal.UserContentDescriptorPreferences value)
       {
@@ -462,7 +462,7 @@ namespace SteamKit2.Internal
         state.AppendExtensionData(value);
       }
 
-      ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.UserContentDescriptorPreferences.ContentDescriptor>.Features => ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+      ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.UserContentDescriptorPreferences.ContentDescriptor>.Features => ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
 
       SteamKit2.Internal.UserContentDescriptorPreferences.ContentDescriptor global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.UserContentDescriptorPreferences.ContentDescriptor>.Read(ref ProtoBuf.ProtoReader.State state, global::SteamKit2.Internal.UserContentDescriptorPreferences.ContentDescriptor value)
       {

@@ -19,6 +19,7 @@ namespace SteamKit2.Internal
         internal static readonly TypeModel[] All =
         [
             OfflineProtobufModel.Instance,
+            StoreClientProtobufModel.Instance,
         ];
 
         static readonly Dictionary<Type, TypeModel> ModelByType = BuildIndex();

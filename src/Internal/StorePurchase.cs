@@ -67,18 +67,12 @@ namespace SteamKit2.Internal
         /// <summary>
         /// A read-only list, so it cannot be swapped out; fill it in place. An empty list writes
         /// nothing.
-        /// </summary>
-        private readonly global::System.Collections.Generic.List<uint> _excluded_tagids = new global::System.Collections.Generic.List<uint>();
-        /// <summary>
         /// Packed with TwosComplement, so each tag id is a varint: 5 takes 1 byte, 300 takes 2, and
         /// ids of 2^28 or more take 5. The FixedSize lists in StoreItem use 4 bytes for every id
         /// instead. The two packed encodings cannot be read as one another.
         /// </summary>
         [global::ProtoBuf.ProtoMember(21, IsPacked=true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public global::System.Collections.Generic.List<uint> excluded_tagids
-        {
-            get { return _excluded_tagids; }
-        }
+        public global::System.Collections.Generic.List<uint> excluded_tagids { get; } = new global::System.Collections.Generic.List<uint>();
             
         [global::ProtoBuf.ProtoMember(22)]
         [global::System.ComponentModel.DefaultValue(default(bool))]
@@ -100,16 +94,12 @@ namespace SteamKit2.Internal
         public bool nonpreferred_product_vr { get; set; } = default(bool);
         public bool ShouldSerializenonpreferred_product_vr() { return nonpreferred_product_vr != default(bool); }
             
-        private readonly global::System.Collections.Generic.List<EContentDescriptorID> _excluded_content_descriptorids = new global::System.Collections.Generic.List<EContentDescriptorID>();
         /// <summary>
         /// Packed enum values, each written as a varint of its underlying number; an empty list
         /// writes nothing.
         /// </summary>
         [global::ProtoBuf.ProtoMember(30, IsPacked=true)]
-        public global::System.Collections.Generic.List<EContentDescriptorID> excluded_content_descriptorids
-        {
-            get { return _excluded_content_descriptorids; }
-        }
+        public global::System.Collections.Generic.List<EContentDescriptorID> excluded_content_descriptorids { get; } = new global::System.Collections.Generic.List<EContentDescriptorID>();
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
@@ -237,31 +227,31 @@ namespace SteamKit2.Internal
 
     /// <summary>
     /// No member has the value 0, and 0 is what filter_failure holds when nothing was set. Values 1
-    /// to 10 run without gaps. The wire carries the ProtoEnum Value, and the C# name drops the
+    /// to 10 run without gaps. The wire carries the enum's numeric value, and the C# name drops the
     /// prefix used in the schema name.
     /// </summary>
     [global::ProtoBuf.ProtoContract(Name = @"EStoreBrowseFilterFailure")]
     public enum EStoreBrowseFilterFailure
     {
-        [global::ProtoBuf.ProtoEnum(Name = @"EStoreBrowseFilterFailure_DateRange", Value = 1)]
+        [global::ProtoBuf.ProtoEnum(Name = @"EStoreBrowseFilterFailure_DateRange")]
         DateRange = 1,
-        [global::ProtoBuf.ProtoEnum(Name = @"EStoreBrowseFilterFailure_Tags", Value = 2)]
+        [global::ProtoBuf.ProtoEnum(Name = @"EStoreBrowseFilterFailure_Tags")]
         Tags = 2,
-        [global::ProtoBuf.ProtoEnum(Name = @"EStoreBrowseFilterFailure_Platforms", Value = 3)]
+        [global::ProtoBuf.ProtoEnum(Name = @"EStoreBrowseFilterFailure_Platforms")]
         Platforms = 3,
-        [global::ProtoBuf.ProtoEnum(Name = @"EStoreBrowseFilterFailure_CommunityTags", Value = 4)]
+        [global::ProtoBuf.ProtoEnum(Name = @"EStoreBrowseFilterFailure_CommunityTags")]
         CommunityTags = 4,
-        [global::ProtoBuf.ProtoEnum(Name = @"EStoreBrowseFilterFailure_Languages", Value = 5)]
+        [global::ProtoBuf.ProtoEnum(Name = @"EStoreBrowseFilterFailure_Languages")]
         Languages = 5,
-        [global::ProtoBuf.ProtoEnum(Name = @"EStoreBrowseFilterFailure_ReleaseType", Value = 6)]
+        [global::ProtoBuf.ProtoEnum(Name = @"EStoreBrowseFilterFailure_ReleaseType")]
         ReleaseType = 6,
-        [global::ProtoBuf.ProtoEnum(Name = @"EStoreBrowseFilterFailure_IncludeEarlyAccess", Value = 7)]
+        [global::ProtoBuf.ProtoEnum(Name = @"EStoreBrowseFilterFailure_IncludeEarlyAccess")]
         IncludeEarlyAccess = 7,
-        [global::ProtoBuf.ProtoEnum(Name = @"EStoreBrowseFilterFailure_OwnedLibrary", Value = 8)]
+        [global::ProtoBuf.ProtoEnum(Name = @"EStoreBrowseFilterFailure_OwnedLibrary")]
         OwnedLibrary = 8,
-        [global::ProtoBuf.ProtoEnum(Name = @"EStoreBrowseFilterFailure_VRSupport", Value = 9)]
+        [global::ProtoBuf.ProtoEnum(Name = @"EStoreBrowseFilterFailure_VRSupport")]
         VRSupport = 9,
-        [global::ProtoBuf.ProtoEnum(Name = @"EStoreBrowseFilterFailure_RegionBlocked", Value = 10)]
+        [global::ProtoBuf.ProtoEnum(Name = @"EStoreBrowseFilterFailure_RegionBlocked")]
         RegionBlocked = 10,
     }
 }
