@@ -14,15 +14,27 @@ namespace SteamKit2.Internal;
 [global::ProtoBuf.ProtoContract()]
 public enum EStoreAppType {
 
-    [global::ProtoBuf.ProtoEnum(Name = @"k_EStoreAppType_Game")]
-    KEStoreAppTypeGame = 1,
+    [global::ProtoBuf.ProtoEnum(Name = @"E_APP_TYPE_GAME")]
+    k_EStoreAppTypeGame = 1,
 
-    [global::ProtoBuf.ProtoEnum(Name = @"k_EStoreAppType_DLC")]
-    KEStoreAppTypeDLC = 2,
+    [global::ProtoBuf.ProtoEnum(Name = @"E_APP_TYPE_APPLICATION")]
+    EAppTypeApplication = 2,
 
-    [global::ProtoBuf.ProtoEnum(Name = @"k_EStoreAppType_Music")]
-    KEStoreAppTypeMusic = 4,
+    [global::ProtoBuf.ProtoEnum(Name = @"E_APP_TYPE_TOOL")]
+    EAppTypeTool = 4,
 
-    [global::ProtoBuf.ProtoEnum(Name = @"k_EStoreAppType_Video")]
-    KEStoreAppTypeVideo = 8
+    [global::ProtoBuf.ProtoEnum(Name = @"E_APP_TYPE_DEMO")]
+    EAppTypeDemo = 8,
+
+    [global::ProtoBuf.ProtoEnum(Name = @"E_APP_TYPE_DLC")]
+    EAppTypeDlc = 32,
+
+    [global::ProtoBuf.ProtoEnum(Name = @"E_APP_TYPE_MOVIE")]
+    EAppTypeMovie = 64,
+
+    [global::ProtoBuf.ProtoEnum(Name = @"E_APP_TYPE_VIDEO")]
+    EAppTypeVideo = 128,
+
+    [global::ProtoBuf.ProtoEnum(Name = @"E_APP_TYPE_PLAYTEST")]
+    EAppTypePlaytest = 512
 }
