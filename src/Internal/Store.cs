@@ -45,6 +45,9 @@ namespace SteamKit2.Internal
         }
         public bool ShouldSerializequeue_type() => _queue_type != null;
 
+        [global::ProtoBuf.ProtoMember(2, Name = @"store_page_filter")]
+        public CStorePageFilter store_page_filter { get; set; }
+
         private global::ProtoBuf.IExtension __pbn__extensionData;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
@@ -93,6 +96,9 @@ namespace SteamKit2.Internal
             set { _queue_type = value; }
         }
         public bool ShouldSerializequeue_type() => _queue_type != null;
+
+        [global::ProtoBuf.ProtoMember(3, Name = @"store_page_filter")]
+        public CStorePageFilter store_page_filter { get; set; }
 
         private global::ProtoBuf.IExtension __pbn__extensionData;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -1159,6 +1165,9 @@ namespace SteamKit2.Internal
             set { _appid = value; }
         }
         public bool ShouldSerializeappid() => _appid != null;
+
+        [global::ProtoBuf.ProtoMember(3, Name = @"store_page_filter")]
+        public CStorePageFilter store_page_filter { get; set; }
 
         private global::ProtoBuf.IExtension __pbn__extensionData;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
