@@ -387,59 +387,6 @@ namespace SteamKit2.Internal {
                     return ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
                 }
             }
-
-            /// <summary>
-            /// PressReview has only a Write method shown; fields are written in number order from 1
-            /// to 6, with unknown fields last.
-            /// </summary>
-            void global::ProtoBuf.Serializers.ISerializer<StoreItem.ExtraDetails.PressReview>.Write(ref ProtoBuf.ProtoWriter.State state, StoreItem.ExtraDetails.PressReview value) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype<StoreItem.ExtraDetails.PressReview>(value);
-                if (value.ShouldSerializetitle()) {
-                    string title = value.title;
-
-                    state.WriteString(1, title, null);
-                }
-
-                if (value.ShouldSerializeurl()) {
-                    string url = value.url;
-
-                    state.WriteString(2, url, null);
-                }
-
-                if (value.ShouldSerializesource()) {
-                    string source = value.source;
-
-                    state.WriteString(3, source, null);
-                }
-
-                if (value.ShouldSerializereviewer()) {
-                    string reviewer = value.reviewer;
-
-                    state.WriteString(4, reviewer, null);
-                }
-
-                if (value.ShouldSerializescore_string()) {
-                    string scoreString = value.score_string;
-
-                    state.WriteString(5, scoreString, null);
-                }
-
-                if (value.ShouldSerializebest_rating()) {
-                    double bestRating = value.best_rating;
-
-                    // A double uses the fixed 64-bit wire type, so the value takes eight bytes
-                    // after the header whatever its size. Writing a varint header here would make
-                    // readers misread the bytes that follow.
-                    state.WriteFieldHeader(6, ProtoBuf.WireType.Fixed64);
-                    // The value is written with no rounding or scaling, so a best rating such as
-                    // 10.0 or 5.5 is kept exactly as the double holds it.
-                    state.WriteDouble(bestRating);
-                }
-
-                // This must come last so that any stored unknown fields follow the known fields 1
-                // to 6.
-                state.AppendExtensionData(value);
-            }
         }
     }
 }

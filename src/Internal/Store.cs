@@ -259,7 +259,7 @@ namespace SteamKit2.Internal
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetGamesFollowed_Response")]
     public partial class CStore_GetGamesFollowed_Response : global::ProtoBuf.IExtensible
     {
-        [global::ProtoBuf.ProtoMember(1, Name = @"appids", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
+        [global::ProtoBuf.ProtoMember(1, Name = @"appids", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<uint> appids { get; } = new();
 
         private global::ProtoBuf.IExtension __pbn__extensionData;
@@ -280,7 +280,7 @@ namespace SteamKit2.Internal
         }
         public bool ShouldSerializelanguage() => _language != null;
 
-        [global::ProtoBuf.ProtoMember(2, Name = @"tagids", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
+        [global::ProtoBuf.ProtoMember(2, Name = @"tagids", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<uint> tagids { get; } = new();
 
         private global::ProtoBuf.IExtension __pbn__extensionData;
@@ -494,6 +494,16 @@ namespace SteamKit2.Internal
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_GetStorePreferences_Request")]
     public partial class CStore_GetStorePreferences_Request : global::ProtoBuf.IExtensible
     {
+        private string _country_code;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"country_code", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string country_code
+        {
+            get { return _country_code ?? ""; }
+            set { _country_code = value; }
+        }
+        public bool ShouldSerializecountry_code() => _country_code != null;
+
         private global::ProtoBuf.IExtension __pbn__extensionData;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
@@ -644,7 +654,7 @@ namespace SteamKit2.Internal
             }
             public bool ShouldSerializeappid() => _appid != null;
 
-            [global::ProtoBuf.ProtoMember(2, Name = @"steamids_top_friends", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
+            [global::ProtoBuf.ProtoMember(2, Name = @"steamids_top_friends", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
             public global::System.Collections.Generic.List<ulong> steamids_top_friends { get; } = new();
 
             private uint? _total_friends;
@@ -1185,10 +1195,10 @@ namespace SteamKit2.Internal
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CStore_UpdatePackageReservations_Request")]
     public partial class CStore_UpdatePackageReservations_Request : global::ProtoBuf.IExtensible
     {
-        [global::ProtoBuf.ProtoMember(1, Name = @"packages_to_reserve", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
+        [global::ProtoBuf.ProtoMember(1, Name = @"packages_to_reserve", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<uint> packages_to_reserve { get; } = new();
 
-        [global::ProtoBuf.ProtoMember(2, Name = @"packages_to_unreserve", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
+        [global::ProtoBuf.ProtoMember(2, Name = @"packages_to_unreserve", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<uint> packages_to_unreserve { get; } = new();
 
         private string _country_code;

@@ -226,7 +226,7 @@ namespace SteamKit2.Internal {
           case 1:
             // The raw int32 is cast straight to EStoreLinkType without a range check. A number the
             // enum does not define is kept as that number, and is written back unchanged.
-            value.link_type = (SteamKit2.EStoreLinkType)state.ReadInt32();
+            value.link_type = (EStoreLinkType)state.ReadInt32();
             break;
           case 2:
             string __row12564 = state.ReadString();
@@ -391,16 +391,16 @@ namespace SteamKit2.Internal {
             // Fields 11 to 14 are read as raw int32 casts. Fields 11, 13 and 14 all use
             // ESteamDeckCompatibilityCategory, and field 12 uses ESteamOSCompatibilityCategory.
             // Keep each field number matched to its enum type when editing.
-            value.steam_deck_compat_category = (SteamKit2.ESteamDeckCompatibilityCategory)state.ReadInt32();
+            value.steam_deck_compat_category = (ESteamDeckCompatibilityCategory)state.ReadInt32();
             break;
           case 12:
-            value.steam_os_compat_category = (SteamKit2.ESteamOSCompatibilityCategory)state.ReadInt32();
+            value.steam_os_compat_category = (ESteamOSCompatibilityCategory)state.ReadInt32();
             break;
           case 13:
-            value.steam_frame_compat_category = (SteamKit2.ESteamDeckCompatibilityCategory)state.ReadInt32();
+            value.steam_frame_compat_category = (ESteamDeckCompatibilityCategory)state.ReadInt32();
             break;
           case 14:
-            value.steam_machine_compat_category = (SteamKit2.ESteamDeckCompatibilityCategory)state.ReadInt32();
+            value.steam_machine_compat_category = (ESteamDeckCompatibilityCategory)state.ReadInt32();
             break;
           default:
             state.AppendExtensionData(value);

@@ -322,15 +322,6 @@ namespace SteamKit2.Internal {
             #endregion
             #region ISerializer<StoreItem.PurchaseOption.Discount>
             /// <summary>
-            /// Binds to the compiler-generated backing field of active_discounts so the list read
-            /// from the wire can be stored even though the property exposes no setter to this
-            /// class; the field name must match the auto-property exactly or the accessor fails at
-            /// runtime.
-            /// </summary>
-            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "<" + nameof(global::SteamKit2.Internal.StoreItem.PurchaseOption.active_discounts) + ">k__BackingField")]
-            private static extern ref global::System.Collections.Generic.List<global::SteamKit2.Internal.StoreItem.PurchaseOption.Discount> Field_SteamKit2_Internal_StoreItem_PurchaseOption_active_discounts(global::SteamKit2.Internal.StoreItem.PurchaseOption target);
-
-            /// <summary>
             /// Discount is advertised as a length-delimited message, which is what the repeated
             /// reader and writer for field 20 expect from this serializer.
             /// </summary>

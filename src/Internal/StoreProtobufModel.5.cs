@@ -1,4 +1,3 @@
-#nullable enable
 #pragma warning disable CS1591 // Missing XML comment for publicly visible type or member
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
