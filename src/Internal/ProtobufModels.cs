@@ -20,6 +20,7 @@ namespace SteamKit2.Internal
         [
             OfflineProtobufModel.Instance,
             StoreClientProtobufModel.Instance,
+            StoreProtobufModel.Instance,
         ];
 
         static readonly Dictionary<Type, TypeModel> ModelByType = BuildIndex();
