@@ -1,3 +1,4 @@
+#nullable enable
 #pragma warning disable CS1591 // Missing XML comment for publicly visible type or member
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
