@@ -49,6 +49,7 @@ namespace SteamKit2.Internal
             }
 
             SerializerFeatures ISerializer<CStorePageFilter.ContentHubFilter>.Features => SerializerFeatures.CategoryMessage | SerializerFeatures.WireTypeString;
+
             SerializerFeatures ISerializer<CStoreDiscoveryQueueSettings>.Features => SerializerFeatures.CategoryMessage | SerializerFeatures.WireTypeString;
             CStoreDiscoveryQueueSettings ISerializer<CStoreDiscoveryQueueSettings>.Read(ref ProtoReader.State state, CStoreDiscoveryQueueSettings value)
             {
@@ -278,6 +279,7 @@ namespace SteamKit2.Internal
             }
 
             SerializerFeatures ISerializer<CStore_GetGamesFollowedCount_Response>.Features => SerializerFeatures.CategoryMessage | SerializerFeatures.WireTypeString;
+
             void ISerializer<CSteamDeckCompatibility_ShouldPrompt_Request>.Write(ref ProtoWriter.State state, CSteamDeckCompatibility_ShouldPrompt_Request value)
             {
                 TypeModel.ThrowUnexpectedSubtype<CSteamDeckCompatibility_ShouldPrompt_Request>(value);
