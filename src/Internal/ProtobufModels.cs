@@ -61,6 +61,8 @@ namespace SteamKit2.Internal
             FriendMessagesClientProtobufModel.Instance,
             FriendMessagesProtobufModel.Instance,
             TwoFactorProtobufModel.Instance,
+            StoreClientProtobufModel.Instance,
+            StoreProtobufModel.Instance,
         ];
 
         static readonly Dictionary<Type, TypeModel> ModelByType = BuildIndex();
