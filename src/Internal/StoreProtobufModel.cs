@@ -51,6 +51,7 @@ namespace SteamKit2.Internal
     [global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CSteamDeckCompatibility_SetFeedback_Response))]
     [global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CSteamDeckCompatibility_ShouldPrompt_Request))]
     [global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CSteamDeckCompatibility_ShouldPrompt_Response))]
+    [global::ProtoBuf.ProtoModel]
     internal sealed partial class StoreProtobufModel : global::ProtoBuf.Meta.TypeModel
     {
         private StoreProtobufModel()
