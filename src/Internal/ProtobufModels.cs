@@ -20,6 +20,16 @@ namespace SteamKit2.Internal
         [
             OfflineProtobufModel.Instance,
             StoreClientProtobufModel.Instance,
+            WebUI.Internal.AccountCartProtobufModel.Instance,
+            WebUI.Internal.CheckoutProtobufModel.Instance,
+            WebUI.Internal.CommunityProtobufModel.Instance,
+            WebUI.Internal.FriendsListClientProtobufModel.Instance,
+            WebUI.Internal.LoyaltyRewardsProtobufModel.Instance,
+            WebUI.Internal.SteamNotificationProtobufModel.Instance,
+            WebUI.Internal.StoreQueryProtobufModel.Instance,
+            WebUI.Internal.UserGameActivityProtobufModel.Instance,
+            WebUI.Internal.UserNewsProtobufModel.Instance,
+            WebUI.Internal.UserReviewsProtobufModel.Instance,
         ];
 
         static readonly Dictionary<Type, TypeModel> ModelByType = BuildIndex();

@@ -220,10 +220,10 @@ namespace SteamKit2.WebUI.Internal {
                     {
                         case 1:
                             {
-                                // StringMap.Null means no string interning map is used. The null
+                                // A null map means no string interning map is used. The null
                                 // check keeps an existing user_country when ReadString yields no
                                 // string.
-                                var tmp = state.ReadString(global::ProtoBuf.StringMap.Null);
+                                var tmp = state.ReadString(null);
                                 if (tmp is not null) { value.user_country = tmp; }
                                 break;
                             }
@@ -261,7 +261,7 @@ namespace SteamKit2.WebUI.Internal {
                 if (value.ShouldSerializeuser_country())
                 {
                     var tmp = value.user_country;
-                    state.WriteString(1, tmp, global::ProtoBuf.StringMap.Null);
+                    state.WriteString(1, tmp, null);
                 }
                 {
                     var tmp = value.items;
@@ -553,7 +553,7 @@ namespace SteamKit2.WebUI.Internal {
                             {
                                 // The request carries only the country. With no country set, the
                                 // message writes no known fields.
-                                var tmp = state.ReadString(global::ProtoBuf.StringMap.Null);
+                                var tmp = state.ReadString(null);
                                 if (tmp is not null) { value.user_country = tmp; }
                                 break;
                             }
@@ -573,7 +573,7 @@ namespace SteamKit2.WebUI.Internal {
                 if (value.ShouldSerializeuser_country())
                 {
                     var tmp = value.user_country;
-                    state.WriteString(1, tmp, global::ProtoBuf.StringMap.Null);
+                    state.WriteString(1, tmp, null);
                 }
                 state.AppendExtensionData(value);
             }
@@ -805,7 +805,7 @@ namespace SteamKit2.WebUI.Internal {
                             {
                                 // The country is field 2 here, while it is field 1 in the AddItems
                                 // and GetCart requests. Each message keeps its own numbering.
-                                var tmp = state.ReadString(global::ProtoBuf.StringMap.Null);
+                                var tmp = state.ReadString(null);
                                 if (tmp is not null) { value.user_country = tmp; }
                                 break;
                             }
@@ -837,7 +837,7 @@ namespace SteamKit2.WebUI.Internal {
                     var tmp = value.user_country;
                     // Written after gidshoppingcart. Both depend on their ShouldSerialize methods,
                     // so a request with neither set writes only extension data.
-                    state.WriteString(2, tmp, global::ProtoBuf.StringMap.Null);
+                    state.WriteString(2, tmp, null);
                 }
                 state.AppendExtensionData(value);
             }
@@ -906,7 +906,7 @@ namespace SteamKit2.WebUI.Internal {
                             }
                         case 2:
                             {
-                                var tmp = state.ReadString(global::ProtoBuf.StringMap.Null);
+                                var tmp = state.ReadString(null);
                                 if (tmp is not null) { value.user_country = tmp; }
                                 break;
                             }
@@ -954,7 +954,7 @@ namespace SteamKit2.WebUI.Internal {
                 if (value.ShouldSerializeuser_country())
                 {
                     var tmp = value.user_country;
-                    state.WriteString(2, tmp, global::ProtoBuf.StringMap.Null);
+                    state.WriteString(2, tmp, null);
                 }
                 {
                     var tmp = value.gift_info;
@@ -1039,7 +1039,7 @@ namespace SteamKit2.WebUI.Internal {
                             }
                         case 2:
                             {
-                                var tmp = state.ReadString(global::ProtoBuf.StringMap.Null);
+                                var tmp = state.ReadString(null);
                                 if (tmp is not null) { value.user_country = tmp; }
                                 break;
                             }
@@ -1065,7 +1065,7 @@ namespace SteamKit2.WebUI.Internal {
                 if (value.ShouldSerializeuser_country())
                 {
                     var tmp = value.user_country;
-                    state.WriteString(2, tmp, global::ProtoBuf.StringMap.Null);
+                    state.WriteString(2, tmp, null);
                 }
                 state.AppendExtensionData(value);
             }
@@ -1181,31 +1181,31 @@ namespace SteamKit2.WebUI.Internal {
                     {
                         case 1:
                             {
-                                var tmp = state.ReadString(global::ProtoBuf.StringMap.Null);
+                                var tmp = state.ReadString(null);
                                 if (tmp is not null) { value.domain = tmp; }
                                 break;
                             }
                         case 2:
                             {
-                                var tmp = state.ReadString(global::ProtoBuf.StringMap.Null);
+                                var tmp = state.ReadString(null);
                                 if (tmp is not null) { value.controller = tmp; }
                                 break;
                             }
                         case 3:
                             {
-                                var tmp = state.ReadString(global::ProtoBuf.StringMap.Null);
+                                var tmp = state.ReadString(null);
                                 if (tmp is not null) { value.method = tmp; }
                                 break;
                             }
                         case 4:
                             {
-                                var tmp = state.ReadString(global::ProtoBuf.StringMap.Null);
+                                var tmp = state.ReadString(null);
                                 if (tmp is not null) { value.submethod = tmp; }
                                 break;
                             }
                         case 5:
                             {
-                                var tmp = state.ReadString(global::ProtoBuf.StringMap.Null);
+                                var tmp = state.ReadString(null);
                                 if (tmp is not null) { value.feature = tmp; }
                                 break;
                             }
@@ -1218,7 +1218,7 @@ namespace SteamKit2.WebUI.Internal {
                             }
                         case 7:
                             {
-                                var tmp = state.ReadString(global::ProtoBuf.StringMap.Null);
+                                var tmp = state.ReadString(null);
                                 if (tmp is not null) { value.countrycode = tmp; }
                                 break;
                             }
@@ -1272,27 +1272,27 @@ namespace SteamKit2.WebUI.Internal {
                 if (value.ShouldSerializedomain())
                 {
                     var tmp = value.domain;
-                    state.WriteString(1, tmp, global::ProtoBuf.StringMap.Null);
+                    state.WriteString(1, tmp, null);
                 }
                 if (value.ShouldSerializecontroller())
                 {
                     var tmp = value.controller;
-                    state.WriteString(2, tmp, global::ProtoBuf.StringMap.Null);
+                    state.WriteString(2, tmp, null);
                 }
                 if (value.ShouldSerializemethod())
                 {
                     var tmp = value.method;
-                    state.WriteString(3, tmp, global::ProtoBuf.StringMap.Null);
+                    state.WriteString(3, tmp, null);
                 }
                 if (value.ShouldSerializesubmethod())
                 {
                     var tmp = value.submethod;
-                    state.WriteString(4, tmp, global::ProtoBuf.StringMap.Null);
+                    state.WriteString(4, tmp, null);
                 }
                 if (value.ShouldSerializefeature())
                 {
                     var tmp = value.feature;
-                    state.WriteString(5, tmp, global::ProtoBuf.StringMap.Null);
+                    state.WriteString(5, tmp, null);
                 }
                 if (value.ShouldSerializedepth())
                 {
@@ -1303,7 +1303,7 @@ namespace SteamKit2.WebUI.Internal {
                 if (value.ShouldSerializecountrycode())
                 {
                     var tmp = value.countrycode;
-                    state.WriteString(7, tmp, global::ProtoBuf.StringMap.Null);
+                    state.WriteString(7, tmp, null);
                 }
                 if (value.ShouldSerializewebkey())
                 {
@@ -1368,7 +1368,7 @@ namespace SteamKit2.WebUI.Internal {
                             }
                         case 3:
                             {
-                                var tmp = state.ReadString(global::ProtoBuf.StringMap.Null);
+                                var tmp = state.ReadString(null);
                                 if (tmp is not null) { value.formatted_amount = tmp; }
                                 break;
                             }
@@ -1404,7 +1404,7 @@ namespace SteamKit2.WebUI.Internal {
                 if (value.ShouldSerializeformatted_amount())
                 {
                     var tmp = value.formatted_amount;
-                    state.WriteString(3, tmp, global::ProtoBuf.StringMap.Null);
+                    state.WriteString(3, tmp, null);
                 }
                 state.AppendExtensionData(value);
             }
@@ -1438,19 +1438,19 @@ namespace SteamKit2.WebUI.Internal {
                         // extension data.
                         case 5:
                             {
-                                var tmp = state.ReadString(global::ProtoBuf.StringMap.Null);
+                                var tmp = state.ReadString(null);
                                 if (tmp is not null) { value.title = tmp; }
                                 break;
                             }
                         case 6:
                             {
-                                var tmp = state.ReadString(global::ProtoBuf.StringMap.Null);
+                                var tmp = state.ReadString(null);
                                 if (tmp is not null) { value.coupon_description = tmp; }
                                 break;
                             }
                         case 7:
                             {
-                                var tmp = state.ReadString(global::ProtoBuf.StringMap.Null);
+                                var tmp = state.ReadString(null);
                                 if (tmp is not null) { value.large_icon_url = tmp; }
                                 break;
                             }
@@ -1490,17 +1490,17 @@ namespace SteamKit2.WebUI.Internal {
                 if (value.ShouldSerializetitle())
                 {
                     var tmp = value.title;
-                    state.WriteString(5, tmp, global::ProtoBuf.StringMap.Null);
+                    state.WriteString(5, tmp, null);
                 }
                 if (value.ShouldSerializecoupon_description())
                 {
                     var tmp = value.coupon_description;
-                    state.WriteString(6, tmp, global::ProtoBuf.StringMap.Null);
+                    state.WriteString(6, tmp, null);
                 }
                 if (value.ShouldSerializelarge_icon_url())
                 {
                     var tmp = value.large_icon_url;
-                    state.WriteString(7, tmp, global::ProtoBuf.StringMap.Null);
+                    state.WriteString(7, tmp, null);
                 }
                 if (value.ShouldSerializediscount_pct())
                 {
@@ -1549,7 +1549,7 @@ namespace SteamKit2.WebUI.Internal {
                             }
                         case 4:
                             {
-                                var tmp = state.ReadString(global::ProtoBuf.StringMap.Null);
+                                var tmp = state.ReadString(null);
                                 if (tmp is not null) { value.email_giftee = tmp; }
                                 break;
                             }
@@ -1587,7 +1587,7 @@ namespace SteamKit2.WebUI.Internal {
                 if (value.ShouldSerializeemail_giftee())
                 {
                     var tmp = value.email_giftee;
-                    state.WriteString(4, tmp, global::ProtoBuf.StringMap.Null);
+                    state.WriteString(4, tmp, null);
                 }
                 state.AppendExtensionData(value);
             }
@@ -1610,25 +1610,25 @@ namespace SteamKit2.WebUI.Internal {
                             {
                                 // All four gift-message strings read the same way: a null result
                                 // leaves the existing value unchanged.
-                                var tmp = state.ReadString(global::ProtoBuf.StringMap.Null);
+                                var tmp = state.ReadString(null);
                                 if (tmp is not null) { value.gifteename = tmp; }
                                 break;
                             }
                         case 2:
                             {
-                                var tmp = state.ReadString(global::ProtoBuf.StringMap.Null);
+                                var tmp = state.ReadString(null);
                                 if (tmp is not null) { value.message = tmp; }
                                 break;
                             }
                         case 3:
                             {
-                                var tmp = state.ReadString(global::ProtoBuf.StringMap.Null);
+                                var tmp = state.ReadString(null);
                                 if (tmp is not null) { value.sentiment = tmp; }
                                 break;
                             }
                         case 4:
                             {
-                                var tmp = state.ReadString(global::ProtoBuf.StringMap.Null);
+                                var tmp = state.ReadString(null);
                                 if (tmp is not null) { value.signature = tmp; }
                                 break;
                             }
@@ -1648,22 +1648,22 @@ namespace SteamKit2.WebUI.Internal {
                 if (value.ShouldSerializegifteename())
                 {
                     var tmp = value.gifteename;
-                    state.WriteString(1, tmp, global::ProtoBuf.StringMap.Null);
+                    state.WriteString(1, tmp, null);
                 }
                 if (value.ShouldSerializemessage())
                 {
                     var tmp = value.message;
-                    state.WriteString(2, tmp, global::ProtoBuf.StringMap.Null);
+                    state.WriteString(2, tmp, null);
                 }
                 if (value.ShouldSerializesentiment())
                 {
                     var tmp = value.sentiment;
-                    state.WriteString(3, tmp, global::ProtoBuf.StringMap.Null);
+                    state.WriteString(3, tmp, null);
                 }
                 if (value.ShouldSerializesignature())
                 {
                     var tmp = value.signature;
-                    state.WriteString(4, tmp, global::ProtoBuf.StringMap.Null);
+                    state.WriteString(4, tmp, null);
                 }
                 state.AppendExtensionData(value);
             }

@@ -48,18 +48,18 @@ internal partial class CCheckout_GetFriendOwnershipForGifting_Response : ProtoBu
 [ProtoBuf.ProtoContract()]
 internal partial class CCheckout_GetFriendOwnershipForGifting_Response_FriendOwnership : ProtoBuf.IExtensible
 {
-    [ProtoBuf.ProtoMember(1)]
+    [ProtoBuf.ProtoMember(4)]
     public List<uint> partial_owns_appids { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(2)]
+    [ProtoBuf.ProtoMember(5)]
     public List<uint> partial_wishes_for { get; } = [];
 }
 
 [ProtoBuf.ProtoContract()]
 internal partial class CCheckout_GetFriendOwnershipForGifting_Response_OwnershipInfo : ProtoBuf.IExtensible
 {
-    [ProtoBuf.ProtoMember(1)]
+    [ProtoBuf.ProtoMember(2)]
     public List<CCheckout_GetFriendOwnershipForGifting_Response_FriendOwnership> friend_ownership { get; } = [];
 }
 
@@ -75,7 +75,7 @@ internal partial class CCheckout_ValidateCart_Response : ProtoBuf.IExtensible
     /// This is the only declared member, so any other field numbers in a ValidateCart response are
     /// not mapped to properties.
     /// </summary>
-    [ProtoBuf.ProtoMember(2)]
+    [ProtoBuf.ProtoMember(1)]
     public List<CCheckout_ValidateCart_Response_CartItem> cart_items { get; } = [];
 }
 
@@ -83,10 +83,10 @@ internal partial class CCheckout_ValidateCart_Response : ProtoBuf.IExtensible
 internal partial class CCheckout_ValidateCart_Response_CartItem : ProtoBuf.IExtensible
 {
     /// <summary>
-    /// The field number 7 must match the peer's schema. The gap below 7 does not shift any
+    /// The field number 15 must match the peer's schema. The gap below 15 does not shift any
     /// numbering.
     /// </summary>
-    [ProtoBuf.ProtoMember(7)]
+    [ProtoBuf.ProtoMember(15, IsPacked = true)]
     public List<uint> included_packageids { get; } = [];
 }
 
@@ -98,7 +98,7 @@ internal partial class CCheckout_ValidateCart_Response_CartItem_Errors : ProtoBu
     /// takes ten bytes, while 5 takes one. ZigZag encoding would change the bytes and break
     /// compatibility, so keep the format the peer expects.
     /// </summary>
-    [ProtoBuf.ProtoMember(1, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [ProtoBuf.ProtoMember(1, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
     public List<int> owned_appids { get; } = [];
 
 
@@ -106,25 +106,25 @@ internal partial class CCheckout_ValidateCart_Response_CartItem_Errors : ProtoBu
     /// Duplicate IDs are kept exactly as received. A List does not deduplicate, and the order on
     /// the wire is preserved.
     /// </summary>
-    [ProtoBuf.ProtoMember(5, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [ProtoBuf.ProtoMember(2, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
     public List<int> duplicate_appids_in_cart { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(6, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [ProtoBuf.ProtoMember(11, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
     public List<int> missing_must_own_appids { get; } = [];
 }
 
 [ProtoBuf.ProtoContract()]
 internal partial class CCheckout_ValidateCart_Response_CartItem_Warnings : ProtoBuf.IExtensible
 {
-    [ProtoBuf.ProtoMember(1, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [ProtoBuf.ProtoMember(1, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
     public List<int> owned_appids { get; } = [];
 
 
     /// <summary>
     /// Encoded the same way as owned_appids: a signed varint with ten-byte negatives.
     /// </summary>
-    [ProtoBuf.ProtoMember(2, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [ProtoBuf.ProtoMember(2, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
     public List<int> owned_appids_extra_copy { get; } = [];
 
 
@@ -132,7 +132,7 @@ internal partial class CCheckout_ValidateCart_Response_CartItem_Warnings : Proto
     /// Nested messages are stored in wire order. An element that is present but empty still adds an
     /// entry to the list.
     /// </summary>
-    [ProtoBuf.ProtoMember(4)]
+    [ProtoBuf.ProtoMember(3)]
     public List<CCheckout_ValidateCart_Response_CartItem_Warnings_AppInMasterSub> appids_in_mastersub { get; } = [];
 }
 
@@ -155,10 +155,10 @@ internal partial class CLocalizationToken : ProtoBuf.IExtensible
 internal partial class CSeasonPass : ProtoBuf.IExtensible
 {
     /// <summary>
-    /// Field 14 carries repeated nested milestones. Encoding the order does not depend on the order
+    /// Field 2 carries repeated nested milestones. Encoding the order does not depend on the order
     /// of property declarations.
     /// </summary>
-    [ProtoBuf.ProtoMember(14)]
+    [ProtoBuf.ProtoMember(2)]
     public List<CSeasonPassMilestone> milestones { get; } = [];
 }
 
@@ -172,21 +172,21 @@ internal partial class CSeasonPassMilestone : ProtoBuf.IExtensible
 {
     /// <summary>
     /// The title, milestone_desc and image fields share an element type but are told apart only by
-    /// their field numbers 3, 11 and 13. Swapping those numbers would silently swap the contents.
+    /// their field numbers 2, 9 and 10. Swapping those numbers would silently swap the contents.
     /// </summary>
-    [ProtoBuf.ProtoMember(3)]
+    [ProtoBuf.ProtoMember(2)]
     public List<CLocalizationToken> title { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(10)]
+    [ProtoBuf.ProtoMember(5)]
     public List<CSeasonPassDateAndDisplay> dates { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(11)]
+    [ProtoBuf.ProtoMember(9)]
     public List<CLocalizationToken> milestone_desc { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(13)]
+    [ProtoBuf.ProtoMember(10)]
     public List<CLocalizationToken> image { get; } = [];
 }
 
@@ -232,7 +232,7 @@ internal partial class StoreBrowseFilterFailure : ProtoBuf.IExtensible
     /// This is a uint with an explicit TwosComplement format, which is equivalent to the default.
     /// Values up to 4294967295 fit in five bytes.
     /// </summary>
-    [ProtoBuf.ProtoMember(3, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [ProtoBuf.ProtoMember(21, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
     public List<uint> excluded_tagids { get; } = [];
 
 
@@ -240,7 +240,7 @@ internal partial class StoreBrowseFilterFailure : ProtoBuf.IExtensible
     /// This is signed, unlike excluded_tagids. Any negative descriptor ID costs ten bytes on the
     /// wire.
     /// </summary>
-    [ProtoBuf.ProtoMember(4, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [ProtoBuf.ProtoMember(30, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
     public List<int> excluded_content_descriptorids { get; } = [];
 }
 
@@ -256,15 +256,15 @@ internal partial class StoreGameRating : ProtoBuf.IExtensible
     /// Each string is encoded as UTF-8, length-prefixed. An empty string still adds one entry to
     /// the list.
     /// </summary>
-    [ProtoBuf.ProtoMember(4)]
+    [ProtoBuf.ProtoMember(3)]
     public List<string> descriptors { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(8, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [ProtoBuf.ProtoMember(9, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
     public List<int> survey_interactive_elements { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(12, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [ProtoBuf.ProtoMember(12, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
     public List<int> descriptor_images { get; } = [];
 }
 
@@ -275,58 +275,58 @@ internal partial class StoreItem : ProtoBuf.IExtensible
     /// This is an int with no DataFormat, which encodes the same way as TwosComplement. Negatives
     /// take ten bytes.
     /// </summary>
-    [ProtoBuf.ProtoMember(5)]
+    [ProtoBuf.ProtoMember(11, IsPacked = true)]
     public List<int> included_types { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(6)]
+    [ProtoBuf.ProtoMember(12, IsPacked = true)]
     public List<uint> included_appids { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(7, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [ProtoBuf.ProtoMember(20, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
     public List<int> content_descriptorids { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(8)]
+    [ProtoBuf.ProtoMember(21, IsPacked = true)]
     public List<uint> tagids { get; } = [];
 
 
     /// <summary>
-    /// tagids (8) and tags (9) are separate fields. Filling one does not fill the other.
+    /// tagids (21) and tags (25) are separate fields. Filling one does not fill the other.
     /// </summary>
-    [ProtoBuf.ProtoMember(9)]
+    [ProtoBuf.ProtoMember(25)]
     public List<StoreItem_Tag> tags { get; } = [];
 
 
     /// <summary>
     /// purchase_options and accessories use the same element type and are distinguished only by
-    /// field numbers 12 and 14.
+    /// field numbers 41 and 42.
     /// </summary>
-    [ProtoBuf.ProtoMember(12)]
+    [ProtoBuf.ProtoMember(41)]
     public List<StoreItem_PurchaseOption> purchase_options { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(14)]
+    [ProtoBuf.ProtoMember(42)]
     public List<StoreItem_PurchaseOption> accessories { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(15)]
+    [ProtoBuf.ProtoMember(52)]
     public List<StoreItem_SupportedLanguage> supported_languages { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(16)]
+    [ProtoBuf.ProtoMember(71)]
     public List<StoreItem_Link> links { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(17)]
+    [ProtoBuf.ProtoMember(74)]
     public List<StoreItem_PackageGroup> package_groups { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(18)]
+    [ProtoBuf.ProtoMember(77)]
     public List<StoreItem_OptInRegistrationTags> optin_registration_tags { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(19)]
+    [ProtoBuf.ProtoMember(78)]
     public List<StoreItem_PurchaseNote> purchase_notes { get; } = [];
 }
 
@@ -338,15 +338,15 @@ internal partial class StoreItem_Assets : ProtoBuf.IExtensible
 [ProtoBuf.ProtoContract()]
 internal partial class StoreItem_BasicInfo : ProtoBuf.IExtensible
 {
-    [ProtoBuf.ProtoMember(8)]
+    [ProtoBuf.ProtoMember(2)]
     public List<StoreItem_BasicInfo_CreatorHomeLink> publishers { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(9)]
+    [ProtoBuf.ProtoMember(3)]
     public List<StoreItem_BasicInfo_CreatorHomeLink> developers { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(10)]
+    [ProtoBuf.ProtoMember(4)]
     public List<StoreItem_BasicInfo_CreatorHomeLink> franchises { get; } = [];
 }
 
@@ -358,15 +358,15 @@ internal partial class StoreItem_BasicInfo_CreatorHomeLink : ProtoBuf.IExtensibl
 [ProtoBuf.ProtoContract()]
 internal partial class StoreItem_Categories : ProtoBuf.IExtensible
 {
-    [ProtoBuf.ProtoMember(7)]
+    [ProtoBuf.ProtoMember(2)]
     public List<uint> supported_player_categoryids { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(8)]
+    [ProtoBuf.ProtoMember(3)]
     public List<uint> feature_categoryids { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(9)]
+    [ProtoBuf.ProtoMember(4)]
     public List<uint> controller_categoryids { get; } = [];
 }
 
@@ -382,23 +382,23 @@ internal partial class StoreItem_ExtraDetails : ProtoBuf.IExtensible
     public List<SteamAward> steam_award { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(3)]
+    [ProtoBuf.ProtoMember(10)]
     public List<StoreItem_ExtraDetails_Eula> eula { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(6)]
+    [ProtoBuf.ProtoMember(13)]
     public List<StoreItem_ExtraDetails_PageSection> section { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(8, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [ProtoBuf.ProtoMember(15, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
     public List<int> interactive_elements { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(9)]
+    [ProtoBuf.ProtoMember(18)]
     public List<StoreItem_ExtraDetails_PressReview> press_review { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(11)]
+    [ProtoBuf.ProtoMember(31)]
     public List<StoreItem_ExtraDetails_Season> seasons { get; } = [];
 }
 
@@ -415,23 +415,23 @@ internal partial class StoreItem_ExtraDetails_Anticheat : ProtoBuf.IExtensible
 [ProtoBuf.ProtoContract()]
 internal partial class StoreItem_ExtraDetails_CastAndCrew : ProtoBuf.IExtensible
 {
-    [ProtoBuf.ProtoMember(2)]
+    [ProtoBuf.ProtoMember(1)]
     public List<string> directors { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(5)]
+    [ProtoBuf.ProtoMember(2)]
     public List<string> producers { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(6)]
+    [ProtoBuf.ProtoMember(3)]
     public List<string> writers { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(7)]
+    [ProtoBuf.ProtoMember(4)]
     public List<string> music { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(8)]
+    [ProtoBuf.ProtoMember(5)]
     public List<string> actors { get; } = [];
 }
 
@@ -453,15 +453,15 @@ internal partial class StoreItem_ExtraDetails_Eula : ProtoBuf.IExtensible
 [ProtoBuf.ProtoContract()]
 internal partial class StoreItem_ExtraDetails_LinksAndInfo : ProtoBuf.IExtensible
 {
-    [ProtoBuf.ProtoMember(1, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [ProtoBuf.ProtoMember(6, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
     public List<int> available_documents { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(5)]
+    [ProtoBuf.ProtoMember(7, IsPacked = true)]
     public List<uint> genreids { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(6)]
+    [ProtoBuf.ProtoMember(8)]
     public List<string> manufacturers { get; } = [];
 }
 
@@ -483,7 +483,7 @@ internal partial class StoreItem_ExtraDetails_PressReview : ProtoBuf.IExtensible
 [ProtoBuf.ProtoContract()]
 internal partial class StoreItem_ExtraDetails_Season : ProtoBuf.IExtensible
 {
-    [ProtoBuf.ProtoMember(2)]
+    [ProtoBuf.ProtoMember(3, IsPacked = true)]
     public List<uint> episode_appids { get; } = [];
 }
 
@@ -545,7 +545,7 @@ internal partial class StoreItem_Link : ProtoBuf.IExtensible
 [ProtoBuf.ProtoContract()]
 internal partial class StoreItem_OptInRegistrationTags : ProtoBuf.IExtensible
 {
-    [ProtoBuf.ProtoMember(3)]
+    [ProtoBuf.ProtoMember(2)]
     public List<string> values { get; } = [];
 }
 
@@ -577,7 +577,7 @@ internal partial class StoreItem_PurchaseNote : ProtoBuf.IExtensible
 [ProtoBuf.ProtoContract()]
 internal partial class StoreItem_PurchaseOption : ProtoBuf.IExtensible
 {
-    [ProtoBuf.ProtoMember(26)]
+    [ProtoBuf.ProtoMember(20)]
     public List<StoreItem_PurchaseOption_Discount> active_discounts { get; } = [];
 }
 
@@ -603,27 +603,27 @@ internal partial class StoreItem_RelatedItems : ProtoBuf.IExtensible
     /// demo_appid and standalone_demo_appid are repeated, despite their singular names. A reader
     /// must handle zero, one or many values.
     /// </summary>
-    [ProtoBuf.ProtoMember(1)]
+    [ProtoBuf.ProtoMember(2, IsPacked = true)]
     public List<uint> demo_appid { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(2)]
+    [ProtoBuf.ProtoMember(3, IsPacked = true)]
     public List<uint> standalone_demo_appid { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(3)]
+    [ProtoBuf.ProtoMember(4)]
     public List<StoreItem_Demo> demos { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(4)]
+    [ProtoBuf.ProtoMember(5)]
     public List<StoreItem_Demo> standalone_demos { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(5)]
+    [ProtoBuf.ProtoMember(6)]
     public List<StoreItem_Playtest> playtests { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(6)]
+    [ProtoBuf.ProtoMember(9, IsPacked = true)]
     public List<uint> dlc_parent_appids { get; } = [];
 }
 
@@ -646,14 +646,14 @@ internal partial class StoreItem_Reviews_StoreReviewSummary : ProtoBuf.IExtensib
 internal partial class StoreItem_Screenshots : ProtoBuf.IExtensible
 {
     /// <summary>
-    /// Two lists with the same element type, separated by field numbers 1 and 2. Swapping the
+    /// Two lists with the same element type, separated by field numbers 2 and 3. Swapping the
     /// numbers would mix all-ages and mature screenshots.
     /// </summary>
-    [ProtoBuf.ProtoMember(1)]
+    [ProtoBuf.ProtoMember(2)]
     public List<StoreItem_Screenshots_Screenshot> all_ages_screenshots { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(2)]
+    [ProtoBuf.ProtoMember(3)]
     public List<StoreItem_Screenshots_Screenshot> mature_content_screenshots { get; } = [];
 }
 
@@ -684,33 +684,25 @@ internal partial class StoreItem_Trailers : ProtoBuf.IExtensible
 }
 
 [ProtoBuf.ProtoContract()]
-internal partial class StoreItem_Trailers_AdaptiveTrailer : ProtoBuf.IExtensible
-{
-}
-
-[ProtoBuf.ProtoContract()]
 internal partial class StoreItem_Trailers_Trailer : ProtoBuf.IExtensible
 {
     /// <summary>
-    /// trailer_480p, trailer_max and microtrailer are distinguished only by field numbers 2, 3 and
-    /// 4.
+    /// trailer_480p, trailer_max and microtrailer are distinguished only by field numbers 3, 4 and
+    /// 5.
     /// </summary>
-    [ProtoBuf.ProtoMember(2)]
+    [ProtoBuf.ProtoMember(3)]
     public List<StoreItem_Trailers_VideoSource> trailer_480p { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(3)]
+    [ProtoBuf.ProtoMember(4)]
     public List<StoreItem_Trailers_VideoSource> trailer_max { get; } = [];
 
 
-    [ProtoBuf.ProtoMember(4)]
+    [ProtoBuf.ProtoMember(5)]
     public List<StoreItem_Trailers_VideoSource> microtrailer { get; } = [];
 
 
-    /// <summary>
-    /// Field 32 needs a two-byte tag on the wire, while fields 1 to 15 need one byte.
-    /// </summary>
-    [ProtoBuf.ProtoMember(32)]
+    [ProtoBuf.ProtoMember(6)]
     public List<StoreItem_Trailers_AdaptiveTrailer> adaptive_trailers { get; } = [];
 }
 
@@ -719,13 +711,6 @@ internal partial class StoreItem_Trailers_VideoSource : ProtoBuf.IExtensible
 {
 }
 
-[ProtoBuf.ProtoModel]
-[ProtoBuf.ProtoSerializable(typeof(CCheckout_AddFreeLicense_Request))]
-[ProtoBuf.ProtoSerializable(typeof(CCheckout_AddFreeLicense_Response))]
-[ProtoBuf.ProtoSerializable(typeof(CCheckout_GetFriendOwnershipForGifting_Request))]
-[ProtoBuf.ProtoSerializable(typeof(CCheckout_GetFriendOwnershipForGifting_Response))]
-[ProtoBuf.ProtoSerializable(typeof(CCheckout_ValidateCart_Request))]
-[ProtoBuf.ProtoSerializable(typeof(CCheckout_ValidateCart_Response))]
 internal sealed partial class CheckoutProtobufModel : ProtoBuf.Meta.TypeModel
 {
     private sealed partial class ProtoBufGeneratedServices : ProtoBuf.Serializers.ISerializer<CCheckout_AddFreeLicense_Request>
@@ -932,16 +917,6 @@ internal sealed partial class CheckoutProtobufModel : ProtoBuf.Meta.TypeModel
         extern static ref List<uint> Field_SteamKit2_WebUI_Internal_StoreItem_ExtraDetails_Season_episode_appids(StoreItem_ExtraDetails_Season target);
         [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "<platforms>k__BackingField")]
         extern static ref List<StoreItem_ExtraDetails_SystemRequirements_PlatformRequirements> Field_SteamKit2_WebUI_Internal_StoreItem_ExtraDetails_SystemRequirements_platforms(StoreItem_ExtraDetails_SystemRequirements target);
-        [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "<included_apps>k__BackingField")]
-        extern static ref List<StoreItem> Field_SteamKit2_WebUI_Internal_StoreItem_IncludedItems_included_apps(StoreItem_IncludedItems target);
-        [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "<included_packages>k__BackingField")]
-        extern static ref List<StoreItem> Field_SteamKit2_WebUI_Internal_StoreItem_IncludedItems_included_packages(StoreItem_IncludedItems target);
-        [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "<included_bundles>k__BackingField")]
-        extern static ref List<StoreItem> Field_SteamKit2_WebUI_Internal_StoreItem_IncludedItems_included_bundles(StoreItem_IncludedItems target);
-        [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "<included_creators>k__BackingField")]
-        extern static ref List<StoreItem> Field_SteamKit2_WebUI_Internal_StoreItem_IncludedItems_included_creators(StoreItem_IncludedItems target);
-        [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "<values>k__BackingField")]
-        extern static ref List<string> Field_SteamKit2_WebUI_Internal_StoreItem_OptInRegistrationTags_values(StoreItem_OptInRegistrationTags target);
         [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "<active_discounts>k__BackingField")]
         extern static ref List<StoreItem_PurchaseOption_Discount> Field_SteamKit2_WebUI_Internal_StoreItem_PurchaseOption_active_discounts(StoreItem_PurchaseOption target);
         [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "<demo_appid>k__BackingField")]
@@ -960,19 +935,5 @@ internal sealed partial class CheckoutProtobufModel : ProtoBuf.Meta.TypeModel
         extern static ref List<StoreItem_Screenshots_Screenshot> Field_SteamKit2_WebUI_Internal_StoreItem_Screenshots_all_ages_screenshots(StoreItem_Screenshots target);
         [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "<mature_content_screenshots>k__BackingField")]
         extern static ref List<StoreItem_Screenshots_Screenshot> Field_SteamKit2_WebUI_Internal_StoreItem_Screenshots_mature_content_screenshots(StoreItem_Screenshots target);
-        [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "<highlights>k__BackingField")]
-        extern static ref List<StoreItem_Trailers_Trailer> Field_SteamKit2_WebUI_Internal_StoreItem_Trailers_highlights(StoreItem_Trailers target);
-        [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "<other_trailers>k__BackingField")]
-        extern static ref List<StoreItem_Trailers_Trailer> Field_SteamKit2_WebUI_Internal_StoreItem_Trailers_other_trailers(StoreItem_Trailers target);
-        [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "<trailer_480p>k__BackingField")]
-        extern static ref List<StoreItem_Trailers_VideoSource> Field_SteamKit2_WebUI_Internal_StoreItem_Trailers_Trailer_trailer_480p(StoreItem_Trailers_Trailer target);
-        [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "<trailer_max>k__BackingField")]
-        extern static ref List<StoreItem_Trailers_VideoSource> Field_SteamKit2_WebUI_Internal_StoreItem_Trailers_Trailer_trailer_max(StoreItem_Trailers_Trailer target);
-        [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "<microtrailer>k__BackingField")]
-        extern static ref List<StoreItem_Trailers_VideoSource> Field_SteamKit2_WebUI_Internal_StoreItem_Trailers_Trailer_microtrailer(StoreItem_Trailers_Trailer target);
-        // This is the last accessor. Each new list property on these types needs a matching
-        // accessor here with the exact backing field name.
-        [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "<adaptive_trailers>k__BackingField")]
-        extern static ref List<StoreItem_Trailers_AdaptiveTrailer> Field_SteamKit2_WebUI_Internal_StoreItem_Trailers_Trailer_adaptive_trailers(StoreItem_Trailers_Trailer target);
     }
 }

@@ -8,13 +8,6 @@ using uint64 = System.UInt64;
 
 namespace SteamKit2.WebUI.Internal
 {
-  [global::ProtoBuf.ProtoModelAttribute]
-  [global::ProtoBuf.ProtoSerializableAttribute(typeof(CCheckout_AddFreeLicense_Request))]
-  [global::ProtoBuf.ProtoSerializableAttribute(typeof(CCheckout_AddFreeLicense_Response))]
-  [global::ProtoBuf.ProtoSerializableAttribute(typeof(CCheckout_GetFriendOwnershipForGifting_Request))]
-  [global::ProtoBuf.ProtoSerializableAttribute(typeof(CCheckout_GetFriendOwnershipForGifting_Response))]
-  [global::ProtoBuf.ProtoSerializableAttribute(typeof(CCheckout_ValidateCart_Request))]
-  [global::ProtoBuf.ProtoSerializableAttribute(typeof(CCheckout_ValidateCart_Response))]
   internal sealed partial class CheckoutProtobufModel : TypeModel
   {
     private sealed partial class ProtoBufGeneratedServices:

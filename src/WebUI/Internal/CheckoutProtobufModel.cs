@@ -1,19 +1,18 @@
 using System.Diagnostics.CodeAnalysis;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
-using Checkout;
 
 
 #region StaticCompilation
 namespace SteamKit2.WebUI.Internal
 {
     [ProtoBuf.ProtoModelAttribute]
-    [ProtoBuf.ProtoSerializableAttribute(typeof(global::Checkout.CCheckout_AddFreeLicense_Request))]
-    [ProtoBuf.ProtoSerializableAttribute(typeof(global::Checkout.CCheckout_AddFreeLicense_Response))]
-    [ProtoBuf.ProtoSerializableAttribute(typeof(global::Checkout.CCheckout_GetFriendOwnershipForGifting_Request))]
-    [ProtoBuf.ProtoSerializableAttribute(typeof(global::Checkout.CCheckout_GetFriendOwnershipForGifting_Response))]
-    [ProtoBuf.ProtoSerializableAttribute(typeof(global::Checkout.CCheckout_ValidateCart_Request))]
-    [ProtoBuf.ProtoSerializableAttribute(typeof(global::Checkout.CCheckout_ValidateCart_Response))]
+    [ProtoBuf.ProtoSerializableAttribute(typeof(CCheckout_AddFreeLicense_Request))]
+    [ProtoBuf.ProtoSerializableAttribute(typeof(CCheckout_AddFreeLicense_Response))]
+    [ProtoBuf.ProtoSerializableAttribute(typeof(CCheckout_GetFriendOwnershipForGifting_Request))]
+    [ProtoBuf.ProtoSerializableAttribute(typeof(CCheckout_GetFriendOwnershipForGifting_Response))]
+    [ProtoBuf.ProtoSerializableAttribute(typeof(CCheckout_ValidateCart_Request))]
+    [ProtoBuf.ProtoSerializableAttribute(typeof(CCheckout_ValidateCart_Response))]
     internal sealed partial class CheckoutProtobufModel : TypeModel
     {
         /// <summary>

@@ -82,7 +82,7 @@ namespace SteamKit2.WebUI.Internal
             , ISerializer<CCommunity_SetRecommendationBotReviewStatus_Response>
             , ISerializer<CCommunity_VerifyClanMembership_Request>
             , ISerializer<CCommunity_VerifyClanMembership_Response>
-            , ISerializer<CMsgIPAddress>
+            , ISerializer<global::SteamKit2.Internal.CMsgIPAddress>
         {
             // Reads a membership-check request. Repeated occurrences of a field merge into what is
             // already on the instance rather than replacing it, so a reused instance keeps its
@@ -196,14 +196,14 @@ namespace SteamKit2.WebUI.Internal
 
                 state.AppendExtensionData(value);
             }
-            SerializerFeatures ISerializer<CMsgIPAddress>.Features
+            SerializerFeatures ISerializer<global::SteamKit2.Internal.CMsgIPAddress>.Features
                 => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
 
             // Reads an address message that may carry a 32-bit v4 value, v6 bytes, or both.
             // Nothing here enforces that only one is present.
-            CMsgIPAddress ISerializer<CMsgIPAddress>.Read(ref ProtoReader.State state, CMsgIPAddress value)
+            global::SteamKit2.Internal.CMsgIPAddress ISerializer<global::SteamKit2.Internal.CMsgIPAddress>.Read(ref ProtoReader.State state, global::SteamKit2.Internal.CMsgIPAddress value)
             {
-                if (value == null) value = new CMsgIPAddress();
+                if (value == null) value = new global::SteamKit2.Internal.CMsgIPAddress();
 
                 int field;
                 while ((field = state.ReadFieldHeader()) > 0) switch (field)
@@ -231,9 +231,9 @@ namespace SteamKit2.WebUI.Internal
             }
             // Writes v4 and v6 only when their ShouldSerialize checks pass, so unset members never
             // reach the wire.
-            public void Write(ref ProtoWriter.State state, CMsgIPAddress value)
+            public void Write(ref ProtoWriter.State state, global::SteamKit2.Internal.CMsgIPAddress value)
             {
-                ThrowUnexpectedSubtype<CMsgIPAddress>(value);
+                ThrowUnexpectedSubtype<global::SteamKit2.Internal.CMsgIPAddress>(value);
 
                 if (value.ShouldSerializev4())
                 {

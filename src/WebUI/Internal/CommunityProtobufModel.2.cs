@@ -88,7 +88,7 @@ internal sealed partial class CommunityProtobufModel: TypeModel
     , ProtoBuf.Serializers.ISerializer<CCommunity_SetRecommendationBotReviewStatus_Response>
     , ProtoBuf.Serializers.ISerializer<CCommunity_VerifyClanMembership_Request>
     , ProtoBuf.Serializers.ISerializer<CCommunity_VerifyClanMembership_Response>
-    , ProtoBuf.Serializers.ISerializer<CMsgIPAddress>
+    , ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CMsgIPAddress>
     {
 
         // Reading a repeated field replaces the list through this accessor, because the property

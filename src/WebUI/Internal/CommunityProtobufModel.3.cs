@@ -82,7 +82,7 @@ internal sealed partial class CommunityProtobufModel : TypeModel
         ISerializer<CCommunity_SetRecommendationBotReviewStatus_Response>,
         ISerializer<CCommunity_VerifyClanMembership_Request>,
         ISerializer<CCommunity_VerifyClanMembership_Response>,
-        ISerializer<CMsgIPAddress>
+        ISerializer<global::SteamKit2.Internal.CMsgIPAddress>
     {
         void ISerializer<CCommunity_ClanLocGroupImage>.Write(ref ProtoWriter.State state, CCommunity_ClanLocGroupImage value)
         {
@@ -290,7 +290,7 @@ internal sealed partial class CommunityProtobufModel : TypeModel
                     {
                         // The existing ipaddress is passed in, so a second field 9 in the stream
                         // merges into the same CMsgIPAddress rather than starting a fresh one.
-                        CMsgIPAddress ipaddress = state.ReadMessage<CMsgIPAddress>(default, value.ipaddress, this);
+                        global::SteamKit2.Internal.CMsgIPAddress ipaddress = state.ReadMessage<global::SteamKit2.Internal.CMsgIPAddress>(default, value.ipaddress, this);
                         // A null result leaves any earlier ipaddress in place.
                         if (ipaddress != null)
                         {
@@ -386,7 +386,7 @@ internal sealed partial class CommunityProtobufModel : TypeModel
             }
             // No ShouldSerialize check is made here. WriteMessage is called for field 9 in every
             // case, and it handles the ipaddress itself.
-            state.WriteMessage<CMsgIPAddress>(9, default, value.ipaddress, this);
+            state.WriteMessage<global::SteamKit2.Internal.CMsgIPAddress>(9, default, value.ipaddress, this);
             if (value.ShouldSerializetotal_hidden())
             {
                 state.WriteInt32Varint(10, value.total_hidden);

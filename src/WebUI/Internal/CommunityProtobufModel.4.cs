@@ -80,7 +80,7 @@ namespace SteamKit2.WebUI.Internal
             , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CCommunity_SetRecommendationBotReviewStatus_Response>
             , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CCommunity_VerifyClanMembership_Request>
             , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CCommunity_VerifyClanMembership_Response>
-            , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CMsgIPAddress>
+            , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CMsgIPAddress>
         {
             // Each field is emitted only when its ShouldSerialize method allows it, in ascending
             // field-number order 1 to 6, followed by any kept extension data. The order does not

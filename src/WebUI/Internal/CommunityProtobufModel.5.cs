@@ -82,7 +82,7 @@ namespace SteamKit2.WebUI.Internal
             ISerializer<CCommunity_SetRecommendationBotReviewStatus_Response>,
             ISerializer<CCommunity_VerifyClanMembership_Request>,
             ISerializer<CCommunity_VerifyClanMembership_Response>,
-            ISerializer<CMsgIPAddress>
+            ISerializer<global::SteamKit2.Internal.CMsgIPAddress>
         {
             // Declares a message type carried as a length-delimited value when nested. The wire
             // type is fixed and is not inferred by the caller.

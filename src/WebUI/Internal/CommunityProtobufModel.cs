@@ -157,7 +157,7 @@ namespace SteamKit2.WebUI.Internal
             , global::ProtoBuf.Serializers.ISerializer<CCommunity_SetRecommendationBotReviewStatus_Response>
             , global::ProtoBuf.Serializers.ISerializer<CCommunity_VerifyClanMembership_Request>
             , global::ProtoBuf.Serializers.ISerializer<CCommunity_VerifyClanMembership_Response>
-            , global::ProtoBuf.Serializers.ISerializer<CMsgIPAddress>
+            , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CMsgIPAddress>
         {
             // The list properties are reached through their compiler-generated backing fields, so
             // a deserialized list can be stored even if the property has no public setter. The
@@ -167,15 +167,6 @@ namespace SteamKit2.WebUI.Internal
             // the same rule.
             [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name="<appid>k__BackingField")]
             private static extern ref global::System.Collections.Generic.List<uint> Field_SteamKit2_WebUI_Internal_CAppPriority_appid(CAppPriority target);
-
-            [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name="<content_descriptorids>k__BackingField")]
-            private static extern ref global::System.Collections.Generic.List<uint> Field_SteamKit2_WebUI_Internal_CCDDBAppDetailCommon_content_descriptorids(CCDDBAppDetailCommon target);
-
-            [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name="<content_descriptorids_including_dlc>k__BackingField")]
-            private static extern ref global::System.Collections.Generic.List<uint> Field_SteamKit2_WebUI_Internal_CCDDBAppDetailCommon_content_descriptorids_including_dlc(CCDDBAppDetailCommon target);
-
-            [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name="<events>k__BackingField")]
-            private static extern ref global::System.Collections.Generic.List<CClanEventUserNewsTuple> Field_SteamKit2_WebUI_Internal_CClanMatchEventByRange_events(CClanMatchEventByRange target);
 
             [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name="<reactions>k__BackingField")]
             private static extern ref global::System.Collections.Generic.List<CCommunity_Comment_Reaction> Field_SteamKit2_WebUI_Internal_CCommunity_Comment_reactions(CCommunity_Comment target);
@@ -240,9 +231,6 @@ namespace SteamKit2.WebUI.Internal
 
             [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name="<priorities>k__BackingField")]
             private static extern ref global::System.Collections.Generic.List<CCommunity_PartnerEventsAppPriority> Field_SteamKit2_WebUI_Internal_CCommunity_GetUserPartnerEventsAppPriorities_Response_priorities(CCommunity_GetUserPartnerEventsAppPriorities_Response target);
-
-            [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name="<markings>k__BackingField")]
-            private static extern ref global::System.Collections.Generic.List<CCommunity_MarkPartnerEventsForUser_Request_PartnerEventMarking> Field_SteamKit2_WebUI_Internal_CCommunity_MarkPartnerEventsForUser_Request_markings(CCommunity_MarkPartnerEventsForUser_Request target);
 
             [global::System.Runtime.CompilerServices.UnsafeAccessorAttribute(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name="<sanctions>k__BackingField")]
             private static extern ref global::System.Collections.Generic.List<CCommunity_SanctionComment_Request_Sanction> Field_SteamKit2_WebUI_Internal_CCommunity_SanctionComment_Request_sanctions(CCommunity_SanctionComment_Request target);

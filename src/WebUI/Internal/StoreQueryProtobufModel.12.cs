@@ -15,11 +15,11 @@ namespace SteamKit2.WebUI.Internal
             , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CSeasonPass>
             , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CSeasonPassDateAndDisplay>
             , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CSeasonPassMilestone>
-            , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter>
-            , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter_ContentHubFilter>
-            , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter_ContentHubFilter_OptInInfo>
-            , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter_SalePageFilter>
-            , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter_StoreFilter>
+            , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CStorePageFilter>
+            , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter>
+            , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter.OptInInfo>
+            , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CStorePageFilter.SalePageFilter>
+            , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CStorePageFilter.StoreFilter>
             , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CStoreQueryFilters>
             , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CStoreQueryFilters_CompatibilityFilter>
             , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CStoreQueryFilters_DiscountedDatesFilter>

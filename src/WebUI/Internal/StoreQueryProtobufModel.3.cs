@@ -14,11 +14,11 @@ namespace SteamKit2.WebUI.Internal
             , ISerializer<global::SteamKit2.WebUI.Internal.CSeasonPass>
             , ISerializer<global::SteamKit2.WebUI.Internal.CSeasonPassDateAndDisplay>
             , ISerializer<global::SteamKit2.WebUI.Internal.CSeasonPassMilestone>
-            , ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter>
-            , ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter_ContentHubFilter>
-            , ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter_ContentHubFilter_OptInInfo>
-            , ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter_SalePageFilter>
-            , ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter_StoreFilter>
+            , ISerializer<global::SteamKit2.Internal.CStorePageFilter>
+            , ISerializer<global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter>
+            , ISerializer<global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter.OptInInfo>
+            , ISerializer<global::SteamKit2.Internal.CStorePageFilter.SalePageFilter>
+            , ISerializer<global::SteamKit2.Internal.CStorePageFilter.StoreFilter>
             , ISerializer<global::SteamKit2.WebUI.Internal.CStoreQueryFilters>
             , ISerializer<global::SteamKit2.WebUI.Internal.CStoreQueryFilters_CompatibilityFilter>
             , ISerializer<global::SteamKit2.WebUI.Internal.CStoreQueryFilters_DiscountedDatesFilter>
@@ -417,15 +417,15 @@ namespace SteamKit2.WebUI.Internal
                 }
                 state.AppendExtensionData(value);
             }
-            global::ProtoBuf.Serializers.SerializerFeatures ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter>.Features
+            global::ProtoBuf.Serializers.SerializerFeatures ISerializer<global::SteamKit2.Internal.CStorePageFilter>.Features
                 => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
 
             // A page filter holds two embedded messages and a list of store filters. Embedded
             // messages merge, and the list appends.
-            global::SteamKit2.WebUI.Internal.CStorePageFilter ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter>.Read(ref ProtoReader.State state, global::SteamKit2.WebUI.Internal.CStorePageFilter value)
+            global::SteamKit2.Internal.CStorePageFilter ISerializer<global::SteamKit2.Internal.CStorePageFilter>.Read(ref ProtoReader.State state, global::SteamKit2.Internal.CStorePageFilter value)
             {
                 if (value == null)
-                    value = new global::SteamKit2.WebUI.Internal.CStorePageFilter();
+                    value = new global::SteamKit2.Internal.CStorePageFilter();
                 int fieldNumber;
                 while ((fieldNumber = state.ReadFieldHeader()) > 0)
                 {
@@ -436,19 +436,19 @@ namespace SteamKit2.WebUI.Internal
                             // The existing sale_filter is passed in so that a second occurrence of
                             // field 1 merges into it, as protobuf requires for embedded messages,
                             // rather than replacing it.
-                            __typed_value = state.ReadMessage<global::SteamKit2.WebUI.Internal.CStorePageFilter_SalePageFilter>(default, __typed_value, this);
+                            __typed_value = state.ReadMessage<global::SteamKit2.Internal.CStorePageFilter.SalePageFilter>(default, __typed_value, this);
                             // The property is only assigned when ReadMessage returns an instance,
                             // so a null result never clears a sale_filter that was already set.
                             if (__typed_value != null) value.sale_filter = __typed_value;
                             break;
                         case 2:
                             var __typed_value0 = value.content_hub_filter;
-                            __typed_value0 = state.ReadMessage<global::SteamKit2.WebUI.Internal.CStorePageFilter_ContentHubFilter>(default, __typed_value0, this);
+                            __typed_value0 = state.ReadMessage<global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter>(default, __typed_value0, this);
                             if (__typed_value0 != null) value.content_hub_filter = __typed_value0;
                             break;
                         case 3:
                             var list = value.store_filters;
-                            list = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.CStorePageFilter_StoreFilter>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString | global::ProtoBuf.Serializers.SerializerFeatures.CategoryRepeated, list, this);
+                            list = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CStorePageFilter.StoreFilter>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString | global::ProtoBuf.Serializers.SerializerFeatures.CategoryRepeated, list, this);
                             // The list is stored through the field accessor, the same as the other
                             // repeated members. A second field 3 in the stream appends to the
                             // filters instead of replacing them.
@@ -462,34 +462,34 @@ namespace SteamKit2.WebUI.Internal
                 return value;
             }
 
-            void ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter>.Write(ref ProtoWriter.State state, global::SteamKit2.WebUI.Internal.CStorePageFilter value)
+            void ISerializer<global::SteamKit2.Internal.CStorePageFilter>.Write(ref ProtoWriter.State state, global::SteamKit2.Internal.CStorePageFilter value)
             {
-                TypeModel.ThrowUnexpectedSubtype<global::SteamKit2.WebUI.Internal.CStorePageFilter>(value);
-                global::SteamKit2.WebUI.Internal.CStorePageFilter_SalePageFilter __typed_val = value.sale_filter;
+                TypeModel.ThrowUnexpectedSubtype<global::SteamKit2.Internal.CStorePageFilter>(value);
+                global::SteamKit2.Internal.CStorePageFilter.SalePageFilter __typed_val = value.sale_filter;
                 // sale_filter is handed to WriteMessage as it is, with no null check here. How a
                 // null value is handled is left to the writer.
                 state.WriteMessage(1, default, __typed_val, this);
-                global::SteamKit2.WebUI.Internal.CStorePageFilter_ContentHubFilter __typed_val0 = value.content_hub_filter;
+                global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter __typed_val0 = value.content_hub_filter;
                 // content_hub_filter is written the same way as sale_filter, straight through
                 // WriteMessage as field 2.
                 state.WriteMessage(2, default, __typed_val0, this);
                 var __typed_val1 = value.store_filters;
                 // store_filters is written only when the list is non-null, with the same repeated
                 // features that the reader uses for field 3.
-                if (__typed_val1 != null) global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.CStorePageFilter_StoreFilter>().WriteRepeated(ref state, 3, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString | global::ProtoBuf.Serializers.SerializerFeatures.CategoryRepeated, __typed_val1, this);
+                if (__typed_val1 != null) global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CStorePageFilter.StoreFilter>().WriteRepeated(ref state, 3, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString | global::ProtoBuf.Serializers.SerializerFeatures.CategoryRepeated, __typed_val1, this);
                 state.AppendExtensionData(value);
             }
             // The content hub filter is a length-delimited message, matching how CStorePageFilter
             // reads field 2.
-            global::ProtoBuf.Serializers.SerializerFeatures ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter_ContentHubFilter>.Features
+            global::ProtoBuf.Serializers.SerializerFeatures ISerializer<global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter>.Features
                 => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
 
             // For the content hub filter, the string fields take the last non-null value read,
             // while optin merges across repeats.
-            global::SteamKit2.WebUI.Internal.CStorePageFilter_ContentHubFilter ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter_ContentHubFilter>.Read(ref ProtoReader.State state, global::SteamKit2.WebUI.Internal.CStorePageFilter_ContentHubFilter value)
+            global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter ISerializer<global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter>.Read(ref ProtoReader.State state, global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter value)
             {
                 if (value == null)
-                    value = new global::SteamKit2.WebUI.Internal.CStorePageFilter_ContentHubFilter();
+                    value = new global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter();
                 int fieldNumber;
                 while ((fieldNumber = state.ReadFieldHeader()) > 0)
                 {
@@ -509,13 +509,13 @@ namespace SteamKit2.WebUI.Internal
                         case 4:
                             // discount_filter is read as a signed 32-bit varint, to match
                             // WriteInt32Varint on the write side.
-                            value.discount_filter = state.ReadInt32();
+                            value.discount_filter = (global::SteamKit2.Internal.EContentHubDiscountFilterType)state.ReadInt32();
                             break;
                         case 5:
                             var __typed_value1 = value.optin;
                             // The existing opt-in info is passed in so that repeated occurrences
                             // of field 5 merge into one object rather than the last one winning.
-                            __typed_value1 = state.ReadMessage<global::SteamKit2.WebUI.Internal.CStorePageFilter_ContentHubFilter_OptInInfo>(default, __typed_value1, this);
+                            __typed_value1 = state.ReadMessage<global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter.OptInInfo>(default, __typed_value1, this);
                             if (__typed_value1 != null) value.optin = __typed_value1;
                             break;
                         default:
@@ -526,9 +526,9 @@ namespace SteamKit2.WebUI.Internal
                 return value;
             }
 
-            void ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter_ContentHubFilter>.Write(ref ProtoWriter.State state, global::SteamKit2.WebUI.Internal.CStorePageFilter_ContentHubFilter value)
+            void ISerializer<global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter>.Write(ref ProtoWriter.State state, global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter value)
             {
-                TypeModel.ThrowUnexpectedSubtype<global::SteamKit2.WebUI.Internal.CStorePageFilter_ContentHubFilter>(value);
+                TypeModel.ThrowUnexpectedSubtype<global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter>(value);
                 if (value.ShouldSerializehub_type())
                 {
                     global::System.String __typed_val = value.hub_type;
@@ -551,9 +551,9 @@ namespace SteamKit2.WebUI.Internal
                     // discount_filter uses the same signed varint encoding as milestone_id. A
                     // negative filter value costs ten bytes, and the reader's ReadInt32 on field 4
                     // must match.
-                    state.WriteInt32Varint(4, __typed_val2);
+                    state.WriteInt32Varint(4, (int)__typed_val2);
                 }
-                global::SteamKit2.WebUI.Internal.CStorePageFilter_ContentHubFilter_OptInInfo __typed_val3 = value.optin;
+                global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter.OptInInfo __typed_val3 = value.optin;
                 // optin is passed to WriteMessage as field 5 with no null check, the same as the
                 // page filter's embedded messages.
                 state.WriteMessage(5, default, __typed_val3, this);
@@ -561,15 +561,15 @@ namespace SteamKit2.WebUI.Internal
             }
             // The opt-in info is a length-delimited message, nested under field 5 of the content
             // hub filter.
-            global::ProtoBuf.Serializers.SerializerFeatures ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter_ContentHubFilter_OptInInfo>.Features
+            global::ProtoBuf.Serializers.SerializerFeatures ISerializer<global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter.OptInInfo>.Features
                 => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
 
             // For the opt-in info, every field is scalar, so a later occurrence of a field simply
             // overwrites the earlier one.
-            global::SteamKit2.WebUI.Internal.CStorePageFilter_ContentHubFilter_OptInInfo ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter_ContentHubFilter_OptInInfo>.Read(ref ProtoReader.State state, global::SteamKit2.WebUI.Internal.CStorePageFilter_ContentHubFilter_OptInInfo value)
+            global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter.OptInInfo ISerializer<global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter.OptInInfo>.Read(ref ProtoReader.State state, global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter.OptInInfo value)
             {
                 if (value == null)
-                    value = new global::SteamKit2.WebUI.Internal.CStorePageFilter_ContentHubFilter_OptInInfo();
+                    value = new global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter.OptInInfo();
                 int fieldNumber;
                 while ((fieldNumber = state.ReadFieldHeader()) > 0)
                 {
@@ -598,9 +598,9 @@ namespace SteamKit2.WebUI.Internal
                 return value;
             }
 
-            void ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter_ContentHubFilter_OptInInfo>.Write(ref ProtoWriter.State state, global::SteamKit2.WebUI.Internal.CStorePageFilter_ContentHubFilter_OptInInfo value)
+            void ISerializer<global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter.OptInInfo>.Write(ref ProtoWriter.State state, global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter.OptInInfo value)
             {
-                TypeModel.ThrowUnexpectedSubtype<global::SteamKit2.WebUI.Internal.CStorePageFilter_ContentHubFilter_OptInInfo>(value);
+                TypeModel.ThrowUnexpectedSubtype<global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter.OptInInfo>(value);
                 if (value.ShouldSerializename())
                 {
                     global::System.String __typed_val = value.name;
@@ -630,7 +630,7 @@ namespace SteamKit2.WebUI.Internal
             }
             // Only the features of the sale page filter's serializer are declared in this file. It
             // is read and written as a length-delimited message like the others.
-            global::ProtoBuf.Serializers.SerializerFeatures ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter_SalePageFilter>.Features
+            global::ProtoBuf.Serializers.SerializerFeatures ISerializer<global::SteamKit2.Internal.CStorePageFilter.SalePageFilter>.Features
                 => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
         }
     }

@@ -8,11 +8,11 @@ namespace SteamKit2.WebUI.Internal
             , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CSeasonPass>
             , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CSeasonPassDateAndDisplay>
             , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CSeasonPassMilestone>
-            , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter>
-            , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter_ContentHubFilter>
-            , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter_ContentHubFilter_OptInInfo>
-            , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter_SalePageFilter>
-            , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter_StoreFilter>
+            , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CStorePageFilter>
+            , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter>
+            , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter.OptInInfo>
+            , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CStorePageFilter.SalePageFilter>
+            , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CStorePageFilter.StoreFilter>
             , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CStoreQueryFilters>
             , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CStoreQueryFilters_CompatibilityFilter>
             , global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CStoreQueryFilters_DiscountedDatesFilter>
@@ -95,11 +95,11 @@ namespace SteamKit2.WebUI.Internal
 
         {
 
-            global::SteamKit2.WebUI.Internal.CStorePageFilter_SalePageFilter global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter_SalePageFilter>.Read(ref global::ProtoBuf.ProtoReader.State state, global::SteamKit2.WebUI.Internal.CStorePageFilter_SalePageFilter? value)
+            global::SteamKit2.Internal.CStorePageFilter.SalePageFilter global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CStorePageFilter.SalePageFilter>.Read(ref global::ProtoBuf.ProtoReader.State state, global::SteamKit2.Internal.CStorePageFilter.SalePageFilter? value)
             {
                 // When a caller supplies an existing instance, fields are merged into it. A new
                 // object is created only when there is nothing to merge into.
-                if (value is null) value = new global::SteamKit2.WebUI.Internal.CStorePageFilter_SalePageFilter();
+                if (value is null) value = new global::SteamKit2.Internal.CStorePageFilter.SalePageFilter();
                 global::System.Int32 field;
                 // ReadFieldHeader returns zero at the end of the message or sub-message, which
                 // ends the loop. Fields may arrive in any order and may repeat; for scalars, the
@@ -118,11 +118,11 @@ namespace SteamKit2.WebUI.Internal
                 return value;
             }
 
-            void global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter_SalePageFilter>.Write(ref global::ProtoBuf.ProtoWriter.State state, global::SteamKit2.WebUI.Internal.CStorePageFilter_SalePageFilter value)
+            void global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CStorePageFilter.SalePageFilter>.Write(ref global::ProtoBuf.ProtoWriter.State state, global::SteamKit2.Internal.CStorePageFilter.SalePageFilter value)
             {
                 // This rejects any value whose runtime type is a subclass, because this serializer
                 // writes only the fields of the exact type.
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype<global::SteamKit2.WebUI.Internal.CStorePageFilter_SalePageFilter>(value);
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype<global::SteamKit2.Internal.CStorePageFilter.SalePageFilter>(value);
                 // The ShouldSerialize check decides presence, so a field with no value set is left
                 // out entirely instead of being written as zero.
                 if(value.ShouldSerializesale_tagid())
@@ -148,12 +148,12 @@ namespace SteamKit2.WebUI.Internal
 
             // The Features value marks this type as a length-prefixed message, wire type 2. A
             // parent writer relies on this when it embeds the type as a field.
-            global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter_StoreFilter>.Features => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+            global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CStorePageFilter.StoreFilter>.Features => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
 
 
-            global::SteamKit2.WebUI.Internal.CStorePageFilter_StoreFilter global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter_StoreFilter>.Read(ref global::ProtoBuf.ProtoReader.State state, global::SteamKit2.WebUI.Internal.CStorePageFilter_StoreFilter? value)
+            global::SteamKit2.Internal.CStorePageFilter.StoreFilter global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CStorePageFilter.StoreFilter>.Read(ref global::ProtoBuf.ProtoReader.State state, global::SteamKit2.Internal.CStorePageFilter.StoreFilter? value)
             {
-                if (value is null) value = new global::SteamKit2.WebUI.Internal.CStorePageFilter_StoreFilter();
+                if (value is null) value = new global::SteamKit2.Internal.CStorePageFilter.StoreFilter();
                 global::System.Int32 field;
                 while((field = state.ReadFieldHeader()) > 0)
                 {
@@ -184,9 +184,9 @@ namespace SteamKit2.WebUI.Internal
                 return value;
             }
 
-            void global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter_StoreFilter>.Write(ref global::ProtoBuf.ProtoWriter.State state, global::SteamKit2.WebUI.Internal.CStorePageFilter_StoreFilter value)
+            void global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CStorePageFilter.StoreFilter>.Write(ref global::ProtoBuf.ProtoWriter.State state, global::SteamKit2.Internal.CStorePageFilter.StoreFilter value)
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype<global::SteamKit2.WebUI.Internal.CStorePageFilter_StoreFilter>(value);
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype<global::SteamKit2.Internal.CStorePageFilter.StoreFilter>(value);
                 if(value.ShouldSerializefilter_json())
                 {
                     global::System.String field = value.filter_json;
@@ -349,7 +349,7 @@ namespace SteamKit2.WebUI.Internal
                         case 44:
                             {
                                 var value0 = value.store_page_filter;
-                                value0 = state.ReadMessage<global::SteamKit2.WebUI.Internal.CStorePageFilter>(default, value0, this);
+                                value0 = state.ReadMessage<global::SteamKit2.Internal.CStorePageFilter>(default, value0, this);
                                 if(value0 is not null) value.store_page_filter = value0;
                                 break;
                             }
@@ -490,7 +490,7 @@ namespace SteamKit2.WebUI.Internal
                     var field = value.store_page_filter;
                     // store_page_filter sits at field 44, after the seller limits, matching the
                     // ascending field order used throughout this writer.
-                    state.WriteMessage<global::SteamKit2.WebUI.Internal.CStorePageFilter>(44, default, field, this);
+                    state.WriteMessage<global::SteamKit2.Internal.CStorePageFilter>(44, default, field, this);
                 }
                 {
                     var field = (global::System.Collections.Generic.List<global::System.UInt32>)Field_SteamKit2_WebUI_Internal_CStoreQueryFilters_parent_appids(value);

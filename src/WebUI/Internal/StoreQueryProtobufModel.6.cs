@@ -21,11 +21,11 @@ namespace SteamKit2.WebUI.Internal
             ISerializer<CSeasonPass>,
             ISerializer<CSeasonPassDateAndDisplay>,
             ISerializer<CSeasonPassMilestone>,
-            ISerializer<CStorePageFilter>,
-            ISerializer<CStorePageFilter_ContentHubFilter>,
-            ISerializer<CStorePageFilter_ContentHubFilter_OptInInfo>,
-            ISerializer<CStorePageFilter_SalePageFilter>,
-            ISerializer<CStorePageFilter_StoreFilter>,
+            ISerializer<global::SteamKit2.Internal.CStorePageFilter>,
+            ISerializer<global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter>,
+            ISerializer<global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter.OptInInfo>,
+            ISerializer<global::SteamKit2.Internal.CStorePageFilter.SalePageFilter>,
+            ISerializer<global::SteamKit2.Internal.CStorePageFilter.StoreFilter>,
             ISerializer<CStoreQueryFilters>,
             ISerializer<CStoreQueryFilters_CompatibilityFilter>,
             ISerializer<CStoreQueryFilters_DiscountedDatesFilter>,
@@ -200,7 +200,7 @@ namespace SteamKit2.WebUI.Internal
                             // merges into it instead of replacing it, as protobuf requires for
                             // embedded messages. The property is only assigned when the read
                             // returns an instance.
-                            if (state.ReadMessage<CStorePageFilter>(default, value.filters, this) is {} __filters)
+                            if (state.ReadMessage<global::SteamKit2.Internal.CStorePageFilter>(default, value.filters, this) is {} __filters)
                             {
                                 value.filters = __filters;
                             }
@@ -270,7 +270,7 @@ namespace SteamKit2.WebUI.Internal
 
                 // WriteMessage with a null filters writes no field, so a request without filters
                 // carries no field 6 at all and not an empty message.
-                state.WriteMessage<CStorePageFilter>(6, default, value.filters, this);
+                state.WriteMessage<global::SteamKit2.Internal.CStorePageFilter>(6, default, value.filters, this);
 
 
                 state.WriteMessage<StoreBrowseContext>(7, default, value.context, this);
@@ -368,7 +368,7 @@ namespace SteamKit2.WebUI.Internal
                     switch (tag)
                     {
                         case 2:
-                            if (state.ReadMessage<CStorePageFilter>(default, value.filters, this) is {} __filters)
+                            if (state.ReadMessage<global::SteamKit2.Internal.CStorePageFilter>(default, value.filters, this) is {} __filters)
                             {
                                 value.filters = __filters;
                             }
@@ -405,7 +405,7 @@ namespace SteamKit2.WebUI.Internal
             {
                 TypeModel.ThrowUnexpectedSubtype<CStoreQuery_GetItemsByUserRecommendedTags_Request>(value);
 
-                state.WriteMessage<CStorePageFilter>(2, default, value.filters, this);
+                state.WriteMessage<global::SteamKit2.Internal.CStorePageFilter>(2, default, value.filters, this);
 
 
                 state.WriteMessage<StoreBrowseContext>(5, default, value.context, this);

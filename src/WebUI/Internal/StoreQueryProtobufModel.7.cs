@@ -4,17 +4,6 @@ namespace SteamKit2.WebUI.Internal
     using Meta = ProtoBuf.Meta;
     using Serializers = ProtoBuf.Serializers;
 
-    [global::ProtoBuf.ProtoModel]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreQuery_GetItemByUserCombinedTagsPriority_Request))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreQuery_GetItemByUserCombinedTagsPriority_Response))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreQuery_GetItemsByUserRecommendedTags_Request))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreQuery_GetItemsByUserRecommendedTags_Response))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreQuery_MoreLikeThis_Request))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreQuery_MoreLikeThis_Response))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreQuery_Query_Request))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreQuery_Query_Response))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreQuery_SearchSuggestions_Request))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreQuery_SearchSuggestions_Response))]
     internal sealed partial class StoreQueryProtobufModel : global::ProtoBuf.Meta.TypeModel
     {
         private sealed partial class ProtoBufGeneratedServices
@@ -22,11 +11,11 @@ namespace SteamKit2.WebUI.Internal
             , Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CSeasonPass>
             , Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CSeasonPassDateAndDisplay>
             , Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CSeasonPassMilestone>
-            , Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter>
-            , Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter_ContentHubFilter>
-            , Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter_ContentHubFilter_OptInInfo>
-            , Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter_SalePageFilter>
-            , Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CStorePageFilter_StoreFilter>
+            , Serializers.ISerializer<global::SteamKit2.Internal.CStorePageFilter>
+            , Serializers.ISerializer<global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter>
+            , Serializers.ISerializer<global::SteamKit2.Internal.CStorePageFilter.ContentHubFilter.OptInInfo>
+            , Serializers.ISerializer<global::SteamKit2.Internal.CStorePageFilter.SalePageFilter>
+            , Serializers.ISerializer<global::SteamKit2.Internal.CStorePageFilter.StoreFilter>
             , Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CStoreQueryFilters>
             , Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CStoreQueryFilters_CompatibilityFilter>
             , Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CStoreQueryFilters_DiscountedDatesFilter>
