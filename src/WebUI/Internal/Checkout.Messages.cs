@@ -31,7 +31,6 @@ namespace SteamKit2.WebUI.Internal
         private global::ProtoBuf.IExtension __pbn__extensionData;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
-
     }
 
     internal partial class CCheckout_GetFriendOwnershipForGifting_Response
@@ -39,7 +38,6 @@ namespace SteamKit2.WebUI.Internal
         private global::ProtoBuf.IExtension __pbn__extensionData;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
-
     }
 
     internal partial class CCheckout_GetFriendOwnershipForGifting_Response_FriendOwnership
@@ -1546,7 +1544,6 @@ namespace SteamKit2.WebUI.Internal
         private global::ProtoBuf.IExtension __pbn__extensionData;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
-
     }
 
     internal partial class StoreItem_Demo
@@ -1852,7 +1849,6 @@ namespace SteamKit2.WebUI.Internal
         private global::ProtoBuf.IExtension __pbn__extensionData;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
-
     }
 
     internal partial class StoreItem_ExtraDetails_EarlyAccess
@@ -2195,7 +2191,6 @@ namespace SteamKit2.WebUI.Internal
         private global::ProtoBuf.IExtension __pbn__extensionData;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
-
     }
 
     internal partial class StoreItem_ExtraDetails_SystemRequirements_PlatformRequirements
@@ -2426,7 +2421,6 @@ namespace SteamKit2.WebUI.Internal
         private global::ProtoBuf.IExtension __pbn__extensionData;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
-
     }
 
     internal partial class StoreItem_Link
@@ -3367,7 +3361,6 @@ namespace SteamKit2.WebUI.Internal
         private global::ProtoBuf.IExtension __pbn__extensionData;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
-
     }
 
     internal partial class StoreItem_Screenshots_Screenshot
@@ -3477,7 +3470,6 @@ namespace SteamKit2.WebUI.Internal
         private global::ProtoBuf.IExtension __pbn__extensionData;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
-
     }
 
     internal partial class StoreItem_Trailers_Trailer

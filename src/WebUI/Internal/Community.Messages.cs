@@ -399,7 +399,6 @@ namespace SteamKit2.WebUI.Internal
         private global::ProtoBuf.IExtension __pbn__extensionData;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
-
     }
 
     [global::ProtoBuf.ProtoContract()]
@@ -408,7 +407,6 @@ namespace SteamKit2.WebUI.Internal
         private global::ProtoBuf.IExtension __pbn__extensionData;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
-
     }
 
     [global::ProtoBuf.ProtoContract()]
@@ -417,7 +415,6 @@ namespace SteamKit2.WebUI.Internal
         private global::ProtoBuf.IExtension __pbn__extensionData;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
-
     }
 
     [global::ProtoBuf.ProtoContract()]
@@ -636,7 +633,6 @@ namespace SteamKit2.WebUI.Internal
         private global::ProtoBuf.IExtension __pbn__extensionData;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
-
     }
 
     [global::ProtoBuf.ProtoContract()]
@@ -680,7 +676,6 @@ namespace SteamKit2.WebUI.Internal
         private global::ProtoBuf.IExtension __pbn__extensionData;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
-
     }
 
     [global::ProtoBuf.ProtoContract()]
@@ -1589,7 +1584,6 @@ namespace SteamKit2.WebUI.Internal
         private global::ProtoBuf.IExtension __pbn__extensionData;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
-
     }
 
     [global::ProtoBuf.ProtoContract()]
@@ -1748,7 +1742,6 @@ namespace SteamKit2.WebUI.Internal
         private global::ProtoBuf.IExtension __pbn__extensionData;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
-
     }
 
     [global::ProtoBuf.ProtoContract()]
@@ -1871,7 +1864,6 @@ namespace SteamKit2.WebUI.Internal
         private global::ProtoBuf.IExtension __pbn__extensionData;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
-
     }
 
     [global::ProtoBuf.ProtoContract()]
@@ -1897,7 +1889,6 @@ namespace SteamKit2.WebUI.Internal
         private global::ProtoBuf.IExtension __pbn__extensionData;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
-
     }
 
     [global::ProtoBuf.ProtoContract()]
@@ -2074,7 +2065,6 @@ namespace SteamKit2.WebUI.Internal
         private global::ProtoBuf.IExtension __pbn__extensionData;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
-
     }
 
     [global::ProtoBuf.ProtoContract()]
@@ -2307,7 +2297,6 @@ namespace SteamKit2.WebUI.Internal
         private global::ProtoBuf.IExtension __pbn__extensionData;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
-
     }
 
     [global::ProtoBuf.ProtoContract()]
@@ -2362,7 +2351,6 @@ namespace SteamKit2.WebUI.Internal
         private global::ProtoBuf.IExtension __pbn__extensionData;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
-
     }
 
     [global::ProtoBuf.ProtoContract()]
