@@ -4,7 +4,7 @@ namespace SteamKit2.WebUI.Internal;
 /// Every field is optional; an unset field is omitted from the output, and readers see its default.
 /// </summary>
 [global::ProtoBuf.ProtoContractAttribute()]
-internal class CCommunity_HideAndReportComment_Request : global::ProtoBuf.IExtensible
+public class CCommunity_HideAndReportComment_Request : global::ProtoBuf.IExtensible
 {
   /// <summary>
   /// Holds fields with unknown tag numbers so they survive a read and rewrite instead of being
@@ -114,7 +114,7 @@ internal class CCommunity_HideAndReportComment_Request : global::ProtoBuf.IExten
 /// Empty reply: no members, only the store for unknown fields.
 /// </summary>
 [global::ProtoBuf.ProtoContractAttribute()]
-internal class CCommunity_HideAndReportComment_Response : global::ProtoBuf.IExtensible
+public class CCommunity_HideAndReportComment_Response : global::ProtoBuf.IExtensible
 {
   private global::ProtoBuf.IExtension __pbn__extensionData;
   global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
