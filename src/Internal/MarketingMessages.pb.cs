@@ -5,7 +5,6 @@ namespace SteamKit2.Internal
     // it, so each new service message needs its own attribute here. Requests and responses are
     // listed in pairs, and the two notifications (MarkMessageSeen and MarkMessageClicked) appear
     // alone because they have no response type.
-    [global::ProtoBuf.ProtoModelAttribute()]
     [global::ProtoBuf.ProtoSerializable(typeof(CMarketingMessages_GetActiveMarketingMessages_Request))]
     [global::ProtoBuf.ProtoSerializable(typeof(CMarketingMessages_GetActiveMarketingMessages_Response))]
     [global::ProtoBuf.ProtoSerializable(typeof(CMarketingMessages_GetPastMarketingMessages_Request))]

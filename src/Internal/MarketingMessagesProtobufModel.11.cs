@@ -2,48 +2,6 @@ namespace SteamKit2.Internal;
 
 #pragma warning disable CS0162, CS0219, CS1591, CS1573, IL3000
 
-// Each attribute registers one request, response or notification type with this model, so that
-// this model can serialize it. A type left off this list would not be handled by this model, so a
-// new message type needs an entry here as well as a serializer below.
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_GetActiveMarketingMessages_Request))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_GetActiveMarketingMessages_Response))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_GetPastMarketingMessages_Request))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_GetPastMarketingMessages_Response))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_GetMarketingMessagesForUser_Request))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_GetMarketingMessagesForUser_Response))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_DoesUserHavePendingMarketingMessages_Request))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_DoesUserHavePendingMarketingMessages_Response))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_GetDisplayMarketingMessage_Request))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_GetDisplayMarketingMessage_Response))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_MarkMessageSeen_Notification))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_MarkMessageClicked_Notification))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_GetMarketingMessage_Request))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_GetMarketingMessage_Response))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_CreateMarketingMessage_Request))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_CreateMarketingMessage_Response))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_UpdateMarketingMessage_Request))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_UpdateMarketingMessage_Response))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_DeleteMarketingMessage_Request))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_DeleteMarketingMessage_Response))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_FindMarketingMessages_Request))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_FindMarketingMessages_Response))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_GetMarketingMessageViewerStats_Request))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_GetMarketingMessageViewerStats_Response))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_GetMarketingMessagesViewerRangeStats_Request))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_GetMarketingMessagesViewerRangeStats_Response))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_GetMarketingMessageClickedStats_Request))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_GetMarketingMessageClickedStats_Response))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_GetPartnerReadyToPublishMessages_Request))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_GetPartnerReadyToPublishMessages_Response))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_PartnerPublishMessage_Request))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_PartnerPublishMessage_Response))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_GetPartnerMessagePreview_Request))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessages_GetPartnerMessagePreview_Response))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessage_GetMarketingMessagesForPartner_Request))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessage_GetMarketingMessagesForPartner_Response))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessage_GetMarketingMessagesForApps_Request))]
-[global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CMarketingMessage_GetMarketingMessagesForApps_Response))]
-[global::ProtoBuf.ProtoModel]
 internal sealed partial class MarketingMessagesProtobufModel : ProtoBuf.Meta.TypeModel
 {
     sealed partial class ProtoBufGeneratedServices

@@ -550,18 +550,7 @@ namespace SteamKit2.Internal
             global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.ERatingDescriptorImage> global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.Internal.ERatingDescriptorImage>.Serializer => global::ProtoBuf.Serializers.EnumSerializer.CreateInt32<global::SteamKit2.Internal.ERatingDescriptorImage>();
             global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.ERatingDescriptorImage?> global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.Internal.ERatingDescriptorImage?>.Serializer => global::ProtoBuf.Serializers.EnumSerializer.CreateInt32<global::SteamKit2.Internal.ERatingDescriptorImage>();
 
-            // Gives Read a ref to the backing field of the adaptive_trailers auto-property, so the
-            // list is stored without going through a setter. The Name string has to match that
-            // backing field exactly. If the property is renamed or rewritten with a hand-written
-            // field, the lookup fails at runtime with MissingFieldException, not at build time.
-            [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "<adaptive_trailers>k__BackingField")] 
-            private static extern ref System.Collections.Generic.List<global::SteamKit2.Internal.StoreItem.Trailers.AdaptiveTrailer> Field_SteamKit2_Internal_StoreItem_Trailers_Trailer_adaptive_trailers(global::SteamKit2.Internal.StoreItem.Trailers.Trailer target);
 
-            // Same as the adaptive_trailers accessor, but for microtrailer. The Name string has to
-            // stay in step with the property name, or the first Trailer read that meets field 5
-            // throws MissingFieldException.
-            [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "<microtrailer>k__BackingField")] 
-            private static extern ref System.Collections.Generic.List<global::SteamKit2.Internal.StoreItem.Trailers.VideoSource> Field_SteamKit2_Internal_StoreItem_Trailers_Trailer_microtrailer(global::SteamKit2.Internal.StoreItem.Trailers.Trailer target);
 
         }
     }

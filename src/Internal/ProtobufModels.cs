@@ -19,6 +19,8 @@ namespace SteamKit2.Internal
         internal static readonly TypeModel[] All =
         [
             OfflineProtobufModel.Instance,
+            StoreBrowseProtobufModel.Instance,
+            MarketingMessagesProtobufModel.Instance,
             StoreClientProtobufModel.Instance,
             StoreProtobufModel.Instance,
         ];

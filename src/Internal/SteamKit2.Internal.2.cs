@@ -3,7 +3,7 @@ namespace SteamKit2.Internal
 
     // Each ProtoSerializable attribute adds one message type to this model. A request and its
     // response are listed as a pair, and a type left off the list has no compiled serializer here.
-    [global::ProtoBuf.ProtoModel, global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CStoreBrowse_GetItems_Request))]
+    [global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CStoreBrowse_GetItems_Request))]
     [global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CStoreBrowse_GetItems_Response))]
     [global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CStoreBrowse_GetStoreCategories_Request))]
     [global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CStoreBrowse_GetStoreCategories_Response))]

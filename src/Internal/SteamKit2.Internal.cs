@@ -303,7 +303,7 @@ namespace SteamKit2.Internal
                 if (value.ShouldSerializeappid())
                 {
                     var tmp = value.appid;
-                    state.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant);
+                    state.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint);
                     state.WriteUInt32(tmp);
                 }
                 // The label is written with its own field header inside WriteString, so no
@@ -318,7 +318,7 @@ namespace SteamKit2.Internal
                 if (value.ShouldSerializeshow_above_purchase())
                 {
                     var tmp = value.show_above_purchase;
-                    state.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant);
+                    state.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint);
                     state.WriteBoolean(tmp);
                 }
                 // Extension data is appended after the known fields so that unknown fields from a

@@ -2,21 +2,6 @@
 
 namespace SteamKit2.Internal;
 
-[global::ProtoBuf.ProtoModel]
-[global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetItems_Request))]
-[global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetItems_Response))]
-[global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetStoreCategories_Request))]
-[global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetStoreCategories_Response))]
-[global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetContentHubConfig_Request))]
-[global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetContentHubConfig_Response))]
-[global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetPriceStops_Request))]
-[global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetPriceStops_Response))]
-[global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetDLCForApps_Request))]
-[global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetDLCForApps_Response))]
-[global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetDLCForAppsSolr_Request))]
-[global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetDLCForAppsSolr_Response))]
-[global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetHardwareItems_Request))]
-[global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetHardwareItems_Response))]
 internal sealed partial class StoreBrowseProtobufModel : global::ProtoBuf.Meta.TypeModel
 {
     private sealed partial class ProtoBufGeneratedServices :

@@ -2,21 +2,6 @@
 namespace SteamKit2.Internal
 {
 
-    [global::ProtoBuf.ProtoModel()]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetItems_Request))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetItems_Response))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetStoreCategories_Request))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetStoreCategories_Response))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetContentHubConfig_Request))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetContentHubConfig_Response))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetPriceStops_Request))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetPriceStops_Response))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetDLCForApps_Request))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetDLCForApps_Response))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetDLCForAppsSolr_Request))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetDLCForAppsSolr_Response))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetHardwareItems_Request))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetHardwareItems_Response))]
     internal sealed partial class StoreBrowseProtobufModel : global::ProtoBuf.Meta.TypeModel
     {
         private sealed partial class ProtoBufGeneratedServices : global::ProtoBuf.Serializers.ISerializer<SteamKit2.Internal.CHardwarePackageDetails>
@@ -114,19 +99,6 @@ namespace SteamKit2.Internal
             , global::ProtoBuf.Serializers.ISerializerProxy<SteamKit2.Internal.EStoreAppType>
             , global::ProtoBuf.Serializers.ISerializerProxy<SteamKit2.Internal.EStoreAppType?>
         {
-            // The reader cannot assign this list through the property, so it sets the
-            // auto-property's backing field directly. The name must match the compiler's
-            // backing-field name exactly. If the property is renamed or stops being an
-            // auto-property, the call throws MissingFieldException at run time, not at build time.
-            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "<all_ages_screenshots>k__BackingField")]
-            private static extern ref global::System.Collections.Generic.List<SteamKit2.Internal.StoreItem.Screenshots.Screenshot> Field_SteamKit2_Internal_StoreItem_Screenshots_all_ages_screenshots(SteamKit2.Internal.StoreItem.Screenshots target);
-
-            // This accessor is the same as the one above but for the mature-content list. It has
-            // the same rule: the field name is tied to the property name
-            // "mature_content_screenshots".
-            [global::System.Runtime.CompilerServices.UnsafeAccessor(global::System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "<mature_content_screenshots>k__BackingField")]
-            private static extern ref global::System.Collections.Generic.List<SteamKit2.Internal.StoreItem.Screenshots.Screenshot> Field_SteamKit2_Internal_StoreItem_Screenshots_mature_content_screenshots(SteamKit2.Internal.StoreItem.Screenshots target);
-
             void global::ProtoBuf.Serializers.ISerializer<SteamKit2.Internal.StoreItem.RelatedItems>.Write(ref global::ProtoBuf.ProtoWriter.State state, SteamKit2.Internal.StoreItem.RelatedItems value)
             {
                 ThrowUnexpectedSubtype<SteamKit2.Internal.StoreItem.RelatedItems>(value);

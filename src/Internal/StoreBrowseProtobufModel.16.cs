@@ -549,6 +549,10 @@ namespace SteamKit2.Internal
                 => global::ProtoBuf.Serializers.EnumSerializer.CreateInt32<global::SteamKit2.Internal.EStoreAppDocumentType>();
             global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.EStoreAppDocumentType?> global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.Internal.EStoreAppDocumentType?>.Serializer
                 => global::ProtoBuf.Serializers.EnumSerializer.CreateInt32<global::SteamKit2.Internal.EStoreAppDocumentType>();
+            global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.EStoreAppType> global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.Internal.EStoreAppType>.Serializer
+                => global::ProtoBuf.Serializers.EnumSerializer.CreateInt32<global::SteamKit2.Internal.EStoreAppType>();
+            global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.EStoreAppType?> global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.Internal.EStoreAppType?>.Serializer
+                => global::ProtoBuf.Serializers.EnumSerializer.CreateInt32<global::SteamKit2.Internal.EStoreAppType>();
         }
 #endif
     }

@@ -27,7 +27,7 @@ namespace SteamKit2.Internal
       }
       // The message is framed as a length-delimited value. That framing is what lets the parent's
       // ReadMessage and WriteMessage nest it.
-      global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<CStoreBrowse_GetItems_Request>.Features => global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+      global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<CStoreBrowse_GetItems_Request>.Features => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
       CStoreBrowse_GetItems_Request global::ProtoBuf.Serializers.ISerializer<CStoreBrowse_GetItems_Request>.Read(ref ProtoReader.State state, CStoreBrowse_GetItems_Request value)
       {
         // A caller may pass an existing instance, and fields are then merged into it. A fresh
@@ -93,7 +93,7 @@ namespace SteamKit2.Internal
         // Unknown fields captured during Read are written back unchanged after fields 1 to 3.
         state.AppendExtensionData(value);
       }
-      global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<CStoreBrowse_GetItems_Response>.Features => global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+      global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<CStoreBrowse_GetItems_Response>.Features => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
       CStoreBrowse_GetItems_Response global::ProtoBuf.Serializers.ISerializer<CStoreBrowse_GetItems_Response>.Read(ref ProtoReader.State state, CStoreBrowse_GetItems_Response value)
       {
         value ??= new CStoreBrowse_GetItems_Response();
@@ -134,7 +134,7 @@ namespace SteamKit2.Internal
         if (obj is not null) global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<StoreItem>().WriteRepeated(ref state, 1, global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, obj, this);
         state.AppendExtensionData(value);
       }
-      global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<CStoreBrowse_GetPriceStops_Request>.Features => global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+      global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<CStoreBrowse_GetPriceStops_Request>.Features => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
       CStoreBrowse_GetPriceStops_Request global::ProtoBuf.Serializers.ISerializer<CStoreBrowse_GetPriceStops_Request>.Read(ref ProtoReader.State state, CStoreBrowse_GetPriceStops_Request value)
       {
         value ??= new CStoreBrowse_GetPriceStops_Request();
@@ -172,7 +172,7 @@ namespace SteamKit2.Internal
         if (value.ShouldSerializecurrency_code()) { var obj = value.currency_code; state.WriteString(2, obj); }
         state.AppendExtensionData(value);
       }
-      global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<CStoreBrowse_GetPriceStops_Response>.Features => global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+      global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<CStoreBrowse_GetPriceStops_Response>.Features => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
       CStoreBrowse_GetPriceStops_Response global::ProtoBuf.Serializers.ISerializer<CStoreBrowse_GetPriceStops_Response>.Read(ref ProtoReader.State state, CStoreBrowse_GetPriceStops_Response value)
       {
         value ??= new CStoreBrowse_GetPriceStops_Response();
@@ -211,7 +211,7 @@ namespace SteamKit2.Internal
         if (value.ShouldSerializecurrency_code()) { var obj0 = value.currency_code; state.WriteString(2, obj0); }
         state.AppendExtensionData(value);
       }
-      global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<CStoreBrowse_GetPriceStops_Response.PriceStop>.Features => global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+      global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<CStoreBrowse_GetPriceStops_Response.PriceStop>.Features => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
       CStoreBrowse_GetPriceStops_Response.PriceStop global::ProtoBuf.Serializers.ISerializer<CStoreBrowse_GetPriceStops_Response.PriceStop>.Read(ref ProtoReader.State state, CStoreBrowse_GetPriceStops_Response.PriceStop value)
       {
         value ??= new CStoreBrowse_GetPriceStops_Response.PriceStop();
@@ -252,7 +252,7 @@ namespace SteamKit2.Internal
         if (value.ShouldSerializeamount_in_cents()) { var obj = value.amount_in_cents; state.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint); state.WriteInt64(obj); }
         state.AppendExtensionData(value);
       }
-      global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<CStoreBrowse_GetStoreCategories_Request>.Features => global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+      global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<CStoreBrowse_GetStoreCategories_Request>.Features => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
       CStoreBrowse_GetStoreCategories_Request global::ProtoBuf.Serializers.ISerializer<CStoreBrowse_GetStoreCategories_Request>.Read(ref ProtoReader.State state, CStoreBrowse_GetStoreCategories_Request value)
       {
         value ??= new CStoreBrowse_GetStoreCategories_Request();
@@ -291,7 +291,7 @@ namespace SteamKit2.Internal
         if (value.ShouldSerializeelanguage()) { var obj = value.elanguage; state.WriteInt32Varint(2, obj); }
         state.AppendExtensionData(value);
       }
-      global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<CStoreBrowse_GetStoreCategories_Response>.Features => global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+      global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<CStoreBrowse_GetStoreCategories_Response>.Features => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
       CStoreBrowse_GetStoreCategories_Response global::ProtoBuf.Serializers.ISerializer<CStoreBrowse_GetStoreCategories_Response>.Read(ref ProtoReader.State state, CStoreBrowse_GetStoreCategories_Response value)
       {
         value ??= new CStoreBrowse_GetStoreCategories_Response();
@@ -321,7 +321,7 @@ namespace SteamKit2.Internal
         if (obj is not null) global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<CStoreBrowse_GetStoreCategories_Response.Category>().WriteRepeated(ref state, 1, global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, obj, this);
         state.AppendExtensionData(value);
       }
-      global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<CStoreBrowse_GetStoreCategories_Response.Category>.Features => global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+      global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<CStoreBrowse_GetStoreCategories_Response.Category>.Features => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
       CStoreBrowse_GetStoreCategories_Response.Category global::ProtoBuf.Serializers.ISerializer<CStoreBrowse_GetStoreCategories_Response.Category>.Read(ref ProtoReader.State state, CStoreBrowse_GetStoreCategories_Response.Category value)
       {
         value ??= new CStoreBrowse_GetStoreCategories_Response.Category();

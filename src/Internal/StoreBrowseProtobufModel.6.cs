@@ -87,16 +87,16 @@ namespace SteamKit2.Internal
         global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItem.Trailers.Trailer>,
         global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItem.Trailers.VideoSource>,
         global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItemID>,
-        global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.EContentDescriptorID>,
-        global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.EContentDescriptorID?>,
-        global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.EInteractiveElement>,
-        global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.EInteractiveElement?>,
-        global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.ERatingDescriptorImage>,
-        global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.ERatingDescriptorImage?>,
-        global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.EStoreAppDocumentType>,
-        global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.EStoreAppDocumentType?>,
-        global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.EStoreAppType>,
-        global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.EStoreAppType?>
+        global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.Internal.EContentDescriptorID>,
+        global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.Internal.EContentDescriptorID?>,
+        global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.Internal.EInteractiveElement>,
+        global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.Internal.EInteractiveElement?>,
+        global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.Internal.ERatingDescriptorImage>,
+        global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.Internal.ERatingDescriptorImage?>,
+        global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.Internal.EStoreAppDocumentType>,
+        global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.Internal.EStoreAppDocumentType?>,
+        global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.Internal.EStoreAppType>,
+        global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.Internal.EStoreAppType?>
     {
 
       // Writes a store category by ascending field number and emits only the fields whose
@@ -119,7 +119,7 @@ namespace SteamKit2.Internal
 
             if (value.ShouldSerializetype())
             {
-                global::SteamKit2.EStoreCategoryType writeValue = value.type;
+                global::SteamKit2.Internal.EStoreCategoryType writeValue = value.type;
                 // The enum is written as its int value in a varint, so a negative member takes ten
                 // bytes on the wire while small positive ones take one.
                 state.WriteInt32Varint(2, (int)writeValue);

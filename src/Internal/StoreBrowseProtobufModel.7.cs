@@ -1,21 +1,6 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
 namespace SteamKit2.Internal
 {
-    [global::ProtoBuf.ProtoModel]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetItems_Request))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetItems_Response))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetStoreCategories_Request))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetStoreCategories_Response))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetContentHubConfig_Request))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetContentHubConfig_Response))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetPriceStops_Request))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetPriceStops_Response))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetDLCForApps_Request))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetDLCForApps_Response))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetDLCForAppsSolr_Request))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetDLCForAppsSolr_Response))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetHardwareItems_Request))]
-    [global::ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetHardwareItems_Response))]
     internal sealed partial class StoreBrowseProtobufModel : global::ProtoBuf.Meta.TypeModel
     {
         private sealed partial class ProtoBufGeneratedServices :
@@ -114,15 +99,6 @@ namespace SteamKit2.Internal
             global::ProtoBuf.Serializers.ISerializerProxy<EStoreAppType>,
             global::ProtoBuf.Serializers.ISerializerProxy<EStoreAppType?>
         {
-            // Repeated fields have get-only auto-properties, so the reader reaches the
-            // compiler-named backing field by reference; renaming the property or turning it into
-            // a hand-written property breaks this binding at run time.
-            [global::System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "<excluded_tagids>k__BackingField")]
-            extern static ref global::System.Collections.Generic.List<uint> Field_SteamKit2_Internal_StoreBrowseFilterFailure_excluded_tagids(StoreBrowseFilterFailure target);
-            // Same backing-field binding as above, for the content descriptor list; the Name
-            // string must match the property name exactly.
-            [global::System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "<excluded_content_descriptorids>k__BackingField")]
-            extern static ref global::System.Collections.Generic.List<EContentDescriptorID> Field_SteamKit2_Internal_StoreBrowseFilterFailure_excluded_content_descriptorids(StoreBrowseFilterFailure target);
             // Merges wire data into an existing instance when one is passed, so fields missing
             // from the stream keep their current values rather than being reset.
             StoreBrowseFilterFailure global::ProtoBuf.Serializers.ISerializer<StoreBrowseFilterFailure>.Read(ref global::ProtoBuf.ProtoReader.State state, StoreBrowseFilterFailure value)
@@ -587,14 +563,6 @@ namespace SteamKit2.Internal
             // other message types.
             global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreGameRating>.Features => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
             
-            // Same backing-field binding for the repeated rating descriptors; these three
-            // accessors must track any renaming of the list properties.
-            [global::System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "<descriptors>k__BackingField")]
-            extern static ref global::System.Collections.Generic.List<string> Field_SteamKit2_Internal_StoreGameRating_descriptors(StoreGameRating target);
-            [global::System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "<survey_interactive_elements>k__BackingField")]
-            extern static ref global::System.Collections.Generic.List<global::SteamKit2.Internal.EInteractiveElement> Field_SteamKit2_Internal_StoreGameRating_survey_interactive_elements(StoreGameRating target);
-            [global::System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "<descriptor_images>k__BackingField")]
-            extern static ref global::System.Collections.Generic.List<global::SteamKit2.Internal.ERatingDescriptorImage> Field_SteamKit2_Internal_StoreGameRating_descriptor_images(StoreGameRating target);
             // Like the other readers, this merges into a supplied instance; for scalar fields a
             // later occurrence overwrites an earlier one.
             global::SteamKit2.Internal.StoreGameRating global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreGameRating>.Read(ref global::ProtoBuf.ProtoReader.State state, global::SteamKit2.Internal.StoreGameRating value)

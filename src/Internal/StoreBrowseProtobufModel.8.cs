@@ -7,21 +7,6 @@ using global::System.ComponentModel;
 
 namespace SteamKit2.Internal
 {
-    [ProtoBuf.ProtoModel]
-    [ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetItems_Request))]
-    [ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetItems_Response))]
-    [ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetStoreCategories_Request))]
-    [ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetStoreCategories_Response))]
-    [ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetContentHubConfig_Request))]
-    [ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetContentHubConfig_Response))]
-    [ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetPriceStops_Request))]
-    [ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetPriceStops_Response))]
-    [ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetDLCForApps_Request))]
-    [ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetDLCForApps_Response))]
-    [ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetDLCForAppsSolr_Request))]
-    [ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetDLCForAppsSolr_Response))]
-    [ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetHardwareItems_Request))]
-    [ProtoBuf.ProtoSerializable(typeof(CStoreBrowse_GetHardwareItems_Response))]
     internal sealed partial class StoreBrowseProtobufModel : ProtoBuf.Meta.TypeModel
     {
         private sealed partial class ProtoBufGeneratedServices :

@@ -1,0 +1,9 @@
+#pragma warning disable CS1591
+namespace SteamKit2.Internal
+{
+    [global::ProtoBuf.ProtoContract()]
+    public enum EMarketingMessageClickLocation
+    {
+        k_EMarketingMessageClickLocation_Unknown = 0,
+    }
+}

@@ -1,0 +1,9 @@
+#pragma warning disable CS1591
+namespace SteamKit2.Internal
+{
+    [global::ProtoBuf.ProtoContract()]
+    public enum EMarketingMessageTemplateType
+    {
+        k_EMarketingMessageTemplate_Unknown = 0,
+    }
+}
