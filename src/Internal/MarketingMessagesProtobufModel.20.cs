@@ -550,8 +550,6 @@ namespace SteamKit2.Internal
             global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.ERatingDescriptorImage> global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.Internal.ERatingDescriptorImage>.Serializer => global::ProtoBuf.Serializers.EnumSerializer.CreateInt32<global::SteamKit2.Internal.ERatingDescriptorImage>();
             global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.ERatingDescriptorImage?> global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.Internal.ERatingDescriptorImage?>.Serializer => global::ProtoBuf.Serializers.EnumSerializer.CreateInt32<global::SteamKit2.Internal.ERatingDescriptorImage>();
 
-
-
         }
     }
 }

@@ -14,7 +14,6 @@ namespace SteamKit2.Internal
 				get { return (ProtoBuf.Serializers.SerializerFeatures)82; }
 			}
 
-
 			global::SteamKit2.Internal.CDisplayMarketingMessage global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CDisplayMarketingMessage>.Read(ref global::ProtoBuf.ProtoReader.State state, global::SteamKit2.Internal.CDisplayMarketingMessage value)
 			{
 				if (value is null)
