@@ -61,6 +61,8 @@ namespace SteamKit2.Internal
             FriendMessagesClientProtobufModel.Instance,
             FriendMessagesProtobufModel.Instance,
             TwoFactorProtobufModel.Instance,
+            StoreBrowseProtobufModel.Instance,
+            MarketingMessagesProtobufModel.Instance,
             StoreClientProtobufModel.Instance,
             StoreProtobufModel.Instance,
             WebUI.Internal.AccountCartProtobufModel.Instance,
