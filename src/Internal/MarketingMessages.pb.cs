@@ -43,6 +43,7 @@ namespace SteamKit2.Internal
     [global::ProtoBuf.ProtoSerializable(typeof(CMarketingMessage_GetMarketingMessagesForPartner_Response))]
     [global::ProtoBuf.ProtoSerializable(typeof(CMarketingMessage_GetMarketingMessagesForApps_Request))]
     [global::ProtoBuf.ProtoSerializable(typeof(CMarketingMessage_GetMarketingMessagesForApps_Response))]
+    [global::ProtoBuf.ProtoModel]
     internal sealed partial class MarketingMessagesProtobufModel : global::ProtoBuf.Meta.TypeModel
     {
         // The constructor is private, so Instance is the only model of this type. Every caller

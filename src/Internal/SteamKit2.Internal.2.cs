@@ -17,6 +17,7 @@ namespace SteamKit2.Internal
     [global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CStoreBrowse_GetDLCForAppsSolr_Response))]
     [global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CStoreBrowse_GetHardwareItems_Request))]
     [global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CStoreBrowse_GetHardwareItems_Response))]
+    [global::ProtoBuf.ProtoModel]
     internal sealed partial class StoreBrowseProtobufModel : global::ProtoBuf.Meta.TypeModel
     {
         // The private constructor leaves Instance as the only way to get this model from outside
