@@ -19,6 +19,8 @@ namespace SteamKit2.Internal
         internal static readonly TypeModel[] All =
         [
             OfflineProtobufModel.Instance,
+            BroadcastProtobufModel.Instance,
+            BroadcastClientProtobufModel.Instance,
         ];
 
         static readonly Dictionary<Type, TypeModel> ModelByType = BuildIndex();
