@@ -455,7 +455,7 @@ namespace SteamKit2.Internal
         public void Resetview_url_template() => __pbn__view_url_template = null;
         private string __pbn__view_url_template;
 
-        [global::ProtoBuf.ProtoMember(4, Name = @"flair_group_ids", IsPacked = true)]
+        [global::ProtoBuf.ProtoMember(4, Name = @"flair_group_ids")]
         public global::System.Collections.Generic.List<uint> flair_group_ids { get; } = new global::System.Collections.Generic.List<uint>();
     }
 
@@ -476,7 +476,7 @@ namespace SteamKit2.Internal
         public void Resetchat_id() => __pbn__chat_id = null;
         private ulong? __pbn__chat_id;
 
-        [global::ProtoBuf.ProtoMember(2, Name = @"user_steamid", DataFormat = global::ProtoBuf.DataFormat.FixedSize, IsPacked = true)]
+        [global::ProtoBuf.ProtoMember(2, Name = @"user_steamid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         public global::System.Collections.Generic.List<ulong> user_steamid { get; } = new global::System.Collections.Generic.List<ulong>();
     }
 

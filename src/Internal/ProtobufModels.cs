@@ -21,6 +21,7 @@ namespace SteamKit2.Internal
             OfflineProtobufModel.Instance,
             BroadcastProtobufModel.Instance,
             BroadcastClientProtobufModel.Instance,
+            SteamTVProtobufModel.Instance,
         ];
 
         static readonly Dictionary<Type, TypeModel> ModelByType = BuildIndex();

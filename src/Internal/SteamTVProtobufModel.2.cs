@@ -93,7 +93,7 @@ namespace SteamKit2.Internal
             // length-prefixed (WireTypeString), and at the root they are written without a
             // wrapper.
             global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CSteamTV_AddChatModerator_Response>.Features
-                => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessageWrappedAtRoot | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+                => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
             
             // This response declares no fields, so every field on the wire counts as unknown. It
             // is kept as extension data and re-emitted by Write.
@@ -121,7 +121,7 @@ namespace SteamKit2.Internal
             }
             
             global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CSteamTV_AddWordBan_Request>.Features
-                => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessageWrappedAtRoot | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+                => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
             
             global::SteamKit2.Internal.CSteamTV_AddWordBan_Request global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CSteamTV_AddWordBan_Request>.Read(ref global::ProtoBuf.ProtoReader.State state, global::SteamKit2.Internal.CSteamTV_AddWordBan_Request value)
             {
@@ -184,7 +184,7 @@ namespace SteamKit2.Internal
             }
             
             global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CSteamTV_AddWordBan_Response>.Features
-                => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessageWrappedAtRoot | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+                => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
             
             global::SteamKit2.Internal.CSteamTV_AddWordBan_Response global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CSteamTV_AddWordBan_Response>.Read(ref global::ProtoBuf.ProtoReader.State state, global::SteamKit2.Internal.CSteamTV_AddWordBan_Response value)
             {
@@ -206,7 +206,7 @@ namespace SteamKit2.Internal
             }
             
             global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CSteamTV_AppCheer_Request>.Features
-                => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessageWrappedAtRoot | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+                => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
             
             // Reads an AppCheer request. app_id is a 32-bit varint, cheer_target_id is a fixed
             // 64-bit value, and cheers is a repeated nested message.
@@ -283,7 +283,7 @@ namespace SteamKit2.Internal
             }
             
             global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CSteamTV_AppCheer_Response>.Features
-                => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessageWrappedAtRoot | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+                => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
             
             // Reads the AppCheer response, whose only known field is aggregation_delay_ms at field
             // 1. Anything else is preserved as extension data.
@@ -325,7 +325,7 @@ namespace SteamKit2.Internal
             }
             
             global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CSteamTV_AppCheer_SingleCheerType>.Features
-                => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessageWrappedAtRoot | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+                => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
             
             // Reads one cheer entry. It is normally reached as a nested element from the AppCheer
             // request's repeated field 3, with the reader limited to that element's length prefix.
@@ -377,7 +377,7 @@ namespace SteamKit2.Internal
             }
             
             global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CSteamTV_BroadcastClipInfo>.Features
-                => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessageWrappedAtRoot | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+                => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
             
             // Reads clip details. IDs and Steam IDs are 64-bit reads, while app_id, live_time and
             // length_ms are 32-bit reads. The two strings keep their existing value when the

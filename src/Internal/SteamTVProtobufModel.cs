@@ -4,7 +4,6 @@ namespace SteamKit2.Internal
 	// Every request and response type listed here is registered with this model. A new message
 	// type needs both an attribute here and an ISerializer implementation below, or it cannot be
 	// serialized through this model.
-	[ProtoBuf.ProtoModel]
 	[ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CSteamTV_CreateBroadcastChannel_Request))]
 	[ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CSteamTV_CreateBroadcastChannel_Response))]
 	[ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CSteamTV_GetBroadcastChannelID_Request))]

@@ -447,6 +447,273 @@ namespace SteamKit2.Internal
             }
 
             global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<CSteamTV_GetBroadcastChannelStatus_Response>.Features => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+
+            CSteamTV_Game global::ProtoBuf.Serializers.ISerializer<CSteamTV_Game>.Read(ref global::ProtoBuf.ProtoReader.State state, CSteamTV_Game value)
+            {
+                if (value == null) value = new CSteamTV_Game();
+                int fieldNumber;
+                while ((fieldNumber = state.ReadFieldHeader()) > 0)
+                {
+                    switch (fieldNumber)
+                    {
+                        case 1: value.appid = state.ReadUInt32(); break;
+                        case 2:
+                            var tmp = state.ReadString();
+                            if (tmp is not null) value.name = tmp;
+                            break;
+                        case 3:
+                            var tmp2 = state.ReadString();
+                            if (tmp2 is not null) value.image = tmp2;
+                            break;
+                        case 4: value.viewers = state.ReadUInt64(); break;
+                        case 5:
+                            var list = value.channels;
+                            list = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<GetBroadcastChannelEntry>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString | global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar, list, this);
+                            if (list is not null) Field_SteamKit2_Internal_CSteamTV_Game_channels(value) = list;
+                            break;
+                        case 6:
+                            var tmp3 = state.ReadString();
+                            if (tmp3 is not null) value.release_date = tmp3;
+                            break;
+                        case 7:
+                            var tmp4 = state.ReadString();
+                            if (tmp4 is not null) value.developer = tmp4;
+                            break;
+                        case 8:
+                            var tmp5 = state.ReadString();
+                            if (tmp5 is not null) value.publisher = tmp5;
+                            break;
+                        default: state.AppendExtensionData((global::ProtoBuf.IExtensible)value); break;
+                    }
+                }
+                return value;
+            }
+
+            void global::ProtoBuf.Serializers.ISerializer<CSteamTV_Game>.Write(ref global::ProtoBuf.ProtoWriter.State state, CSteamTV_Game value)
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype<CSteamTV_Game>(value);
+                if (value.ShouldSerializeappid())
+                {
+                    var tmp = value.appid;
+                    state.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint);
+                    state.WriteUInt32(tmp);
+                }
+                if (value.ShouldSerializename())
+                {
+                    var tmp = value.name;
+                    state.WriteString(2, tmp);
+                }
+                if (value.ShouldSerializeimage())
+                {
+                    var tmp = value.image;
+                    state.WriteString(3, tmp);
+                }
+                if (value.ShouldSerializeviewers())
+                {
+                    var tmp = value.viewers;
+                    state.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint);
+                    state.WriteUInt64(tmp);
+                }
+                var tmp5 = value.channels;
+                if (tmp5 is not null)
+                {
+                    global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<GetBroadcastChannelEntry>().WriteRepeated(ref state, 5, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString | global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar, tmp5, this);
+                }
+                if (value.ShouldSerializerelease_date())
+                {
+                    var tmp = value.release_date;
+                    state.WriteString(6, tmp);
+                }
+                if (value.ShouldSerializedeveloper())
+                {
+                    var tmp = value.developer;
+                    state.WriteString(7, tmp);
+                }
+                if (value.ShouldSerializepublisher())
+                {
+                    var tmp = value.publisher;
+                    state.WriteString(8, tmp);
+                }
+                state.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+            }
+
+            global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<CSteamTV_GetBroadcastChannelBroadcasters_Request>.Features => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+
+            CSteamTV_GetBroadcastChannelBroadcasters_Request global::ProtoBuf.Serializers.ISerializer<CSteamTV_GetBroadcastChannelBroadcasters_Request>.Read(ref global::ProtoBuf.ProtoReader.State state, CSteamTV_GetBroadcastChannelBroadcasters_Request value)
+            {
+                if (value == null) value = new CSteamTV_GetBroadcastChannelBroadcasters_Request();
+                int fieldNumber;
+                while ((fieldNumber = state.ReadFieldHeader()) > 0)
+                {
+                    switch (fieldNumber)
+                    {
+                        case 1: value.broadcast_channel_id = state.ReadUInt64(); break;
+                        default: state.AppendExtensionData((global::ProtoBuf.IExtensible)value); break;
+                    }
+                }
+                return value;
+            }
+
+            void global::ProtoBuf.Serializers.ISerializer<CSteamTV_GetBroadcastChannelBroadcasters_Request>.Write(ref global::ProtoBuf.ProtoWriter.State state, CSteamTV_GetBroadcastChannelBroadcasters_Request value)
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype<CSteamTV_GetBroadcastChannelBroadcasters_Request>(value);
+                if (value.ShouldSerializebroadcast_channel_id())
+                {
+                    var tmp = value.broadcast_channel_id;
+                    state.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed64);
+                    state.WriteUInt64(tmp);
+                }
+                state.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+            }
+
+            global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<CSteamTV_GetBroadcastChannelBroadcasters_Response>.Features => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+
+            CSteamTV_GetBroadcastChannelBroadcasters_Response global::ProtoBuf.Serializers.ISerializer<CSteamTV_GetBroadcastChannelBroadcasters_Response>.Read(ref global::ProtoBuf.ProtoReader.State state, CSteamTV_GetBroadcastChannelBroadcasters_Response value)
+            {
+                if (value == null) value = new CSteamTV_GetBroadcastChannelBroadcasters_Response();
+                int fieldNumber;
+                while ((fieldNumber = state.ReadFieldHeader()) > 0)
+                {
+                    switch (fieldNumber)
+                    {
+                        case 1:
+                            var list = value.broadcasters;
+                            list = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<CSteamTV_GetBroadcastChannelBroadcasters_Response.Broadcaster>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString | global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar, list, this);
+                            if (list is not null) Field_SteamKit2_Internal_CSteamTV_GetBroadcastChannelBroadcasters_Response_broadcasters(value) = list;
+                            break;
+                        default: state.AppendExtensionData((global::ProtoBuf.IExtensible)value); break;
+                    }
+                }
+                return value;
+            }
+
+            void global::ProtoBuf.Serializers.ISerializer<CSteamTV_GetBroadcastChannelBroadcasters_Response>.Write(ref global::ProtoBuf.ProtoWriter.State state, CSteamTV_GetBroadcastChannelBroadcasters_Response value)
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype<CSteamTV_GetBroadcastChannelBroadcasters_Response>(value);
+                var tmp1 = value.broadcasters;
+                if (tmp1 is not null)
+                {
+                    global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<CSteamTV_GetBroadcastChannelBroadcasters_Response.Broadcaster>().WriteRepeated(ref state, 1, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString | global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar, tmp1, this);
+                }
+                state.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+            }
+
+            global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<CSteamTV_GetBroadcastChannelBroadcasters_Response.Broadcaster>.Features => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+
+            CSteamTV_GetBroadcastChannelBroadcasters_Response.Broadcaster global::ProtoBuf.Serializers.ISerializer<CSteamTV_GetBroadcastChannelBroadcasters_Response.Broadcaster>.Read(ref global::ProtoBuf.ProtoReader.State state, CSteamTV_GetBroadcastChannelBroadcasters_Response.Broadcaster value)
+            {
+                if (value == null) value = new CSteamTV_GetBroadcastChannelBroadcasters_Response.Broadcaster();
+                int fieldNumber;
+                while ((fieldNumber = state.ReadFieldHeader()) > 0)
+                {
+                    switch (fieldNumber)
+                    {
+                        case 1: value.steamid = state.ReadUInt64(); break;
+                        case 2:
+                            var tmp = state.ReadString();
+                            if (tmp is not null) value.name = tmp;
+                            break;
+                        case 3:
+                            var tmp2 = state.ReadString();
+                            if (tmp2 is not null) value.rtmp_token = tmp2;
+                            break;
+                        default: state.AppendExtensionData((global::ProtoBuf.IExtensible)value); break;
+                    }
+                }
+                return value;
+            }
+
+            void global::ProtoBuf.Serializers.ISerializer<CSteamTV_GetBroadcastChannelBroadcasters_Response.Broadcaster>.Write(ref global::ProtoBuf.ProtoWriter.State state, CSteamTV_GetBroadcastChannelBroadcasters_Response.Broadcaster value)
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype<CSteamTV_GetBroadcastChannelBroadcasters_Response.Broadcaster>(value);
+                if (value.ShouldSerializesteamid())
+                {
+                    var tmp = value.steamid;
+                    state.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed64);
+                    state.WriteUInt64(tmp);
+                }
+                if (value.ShouldSerializename())
+                {
+                    var tmp = value.name;
+                    state.WriteString(2, tmp);
+                }
+                if (value.ShouldSerializertmp_token())
+                {
+                    var tmp = value.rtmp_token;
+                    state.WriteString(3, tmp);
+                }
+                state.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+            }
+
+            global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<CSteamTV_GetBroadcastChannelClips_Request>.Features => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+
+            CSteamTV_GetBroadcastChannelClips_Request global::ProtoBuf.Serializers.ISerializer<CSteamTV_GetBroadcastChannelClips_Request>.Read(ref global::ProtoBuf.ProtoReader.State state, CSteamTV_GetBroadcastChannelClips_Request value)
+            {
+                if (value == null) value = new CSteamTV_GetBroadcastChannelClips_Request();
+                int fieldNumber;
+                while ((fieldNumber = state.ReadFieldHeader()) > 0)
+                {
+                    switch (fieldNumber)
+                    {
+                        case 1: value.broadcast_channel_id = state.ReadUInt64(); break;
+                        default: state.AppendExtensionData((global::ProtoBuf.IExtensible)value); break;
+                    }
+                }
+                return value;
+            }
+
+            void global::ProtoBuf.Serializers.ISerializer<CSteamTV_GetBroadcastChannelClips_Request>.Write(ref global::ProtoBuf.ProtoWriter.State state, CSteamTV_GetBroadcastChannelClips_Request value)
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype<CSteamTV_GetBroadcastChannelClips_Request>(value);
+                if (value.ShouldSerializebroadcast_channel_id())
+                {
+                    var tmp = value.broadcast_channel_id;
+                    state.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed64);
+                    state.WriteUInt64(tmp);
+                }
+                state.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+            }
+
+            global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<CSteamTV_GetBroadcastChannelClips_Response>.Features => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+
+            CSteamTV_GetBroadcastChannelClips_Response global::ProtoBuf.Serializers.ISerializer<CSteamTV_GetBroadcastChannelClips_Response>.Read(ref global::ProtoBuf.ProtoReader.State state, CSteamTV_GetBroadcastChannelClips_Response value)
+            {
+                if (value == null) value = new CSteamTV_GetBroadcastChannelClips_Response();
+                int fieldNumber;
+                while ((fieldNumber = state.ReadFieldHeader()) > 0)
+                {
+                    switch (fieldNumber)
+                    {
+                        case 1:
+                            var list = value.clips;
+                            list = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<CSteamTV_BroadcastClipInfo>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString | global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar, list, this);
+                            if (list is not null) Field_SteamKit2_Internal_CSteamTV_GetBroadcastChannelClips_Response_clips(value) = list;
+                            break;
+                        case 2:
+                            var tmp = state.ReadString();
+                            if (tmp is not null) value.thumbnail_host = tmp;
+                            break;
+                        default: state.AppendExtensionData((global::ProtoBuf.IExtensible)value); break;
+                    }
+                }
+                return value;
+            }
+
+            void global::ProtoBuf.Serializers.ISerializer<CSteamTV_GetBroadcastChannelClips_Response>.Write(ref global::ProtoBuf.ProtoWriter.State state, CSteamTV_GetBroadcastChannelClips_Response value)
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype<CSteamTV_GetBroadcastChannelClips_Response>(value);
+                var tmp1 = value.clips;
+                if (tmp1 is not null)
+                {
+                    global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<CSteamTV_BroadcastClipInfo>().WriteRepeated(ref state, 1, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString | global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar, tmp1, this);
+                }
+                if (value.ShouldSerializethumbnail_host())
+                {
+                    var tmp = value.thumbnail_host;
+                    state.WriteString(2, tmp);
+                }
+                state.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+            }
         }
     }
 
