@@ -12,9 +12,9 @@ namespace SteamKit2.Internal
     public enum EPublishedFileRevision
     {
         /// <summary>
-        /// The lowest named revision is 100; there is no named zero, so a default-constructed value
-        /// matches none of these names.
+        /// Zero, the value of a default-constructed EPublishedFileRevision.
         /// </summary>
+        k_EPublishedFileRevision_Default = 0,
         PUBLISHED_FILE_REVISION_DELETION_MARK = 100,
         PUBLISHED_FILE_REVISION_PUBLIC = 1000,
         PUBLISHED_FILE_REVISION_UGC_STATUS_CHANGE = 1001,

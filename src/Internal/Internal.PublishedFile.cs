@@ -349,6 +349,162 @@ namespace SteamKit2.Internal
                 }
                 return value;
             }
+            void global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CPublishedFile_SanctionPublishedFile_Response>.Write(ref global::ProtoBuf.ProtoWriter.State state, global::SteamKit2.Internal.CPublishedFile_SanctionPublishedFile_Response value)
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype<global::SteamKit2.Internal.CPublishedFile_SanctionPublishedFile_Response>(value);
+                if (value.ShouldSerializeforce_unbanned())
+                {
+                    global::System.Boolean localValue = value.force_unbanned;
+                    state.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint);
+                    state.WriteBoolean(localValue);
+                }
+                state.AppendExtensionData(value);
+            }
+            global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CPublishedFile_SetCollectionChildren_Request>.Features
+                => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+
+            global::SteamKit2.Internal.CPublishedFile_SetCollectionChildren_Request global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CPublishedFile_SetCollectionChildren_Request>.Read(ref global::ProtoBuf.ProtoReader.State state, global::SteamKit2.Internal.CPublishedFile_SetCollectionChildren_Request value)
+            {
+                if (value is null) value = new global::SteamKit2.Internal.CPublishedFile_SetCollectionChildren_Request();
+                int fieldNumber;
+                while ((fieldNumber = state.ReadFieldHeader()) > 0)
+                {
+                    switch (fieldNumber)
+                    {
+                        default:
+                            state.AppendExtensionData(value);
+                            break;
+                    }
+                }
+                return value;
+            }
+            void global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CPublishedFile_SetCollectionChildren_Request>.Write(ref global::ProtoBuf.ProtoWriter.State state, global::SteamKit2.Internal.CPublishedFile_SetCollectionChildren_Request value)
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype<global::SteamKit2.Internal.CPublishedFile_SetCollectionChildren_Request>(value);
+                state.AppendExtensionData(value);
+            }
+            global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CPublishedFile_SetCollectionChildren_Response>.Features
+                => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+
+            global::SteamKit2.Internal.CPublishedFile_SetCollectionChildren_Response global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CPublishedFile_SetCollectionChildren_Response>.Read(ref global::ProtoBuf.ProtoReader.State state, global::SteamKit2.Internal.CPublishedFile_SetCollectionChildren_Response value)
+            {
+                if (value is null) value = new global::SteamKit2.Internal.CPublishedFile_SetCollectionChildren_Response();
+                int fieldNumber;
+                while ((fieldNumber = state.ReadFieldHeader()) > 0)
+                {
+                    switch (fieldNumber)
+                    {
+                        default:
+                            state.AppendExtensionData(value);
+                            break;
+                    }
+                }
+                return value;
+            }
+            void global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CPublishedFile_SetCollectionChildren_Response>.Write(ref global::ProtoBuf.ProtoWriter.State state, global::SteamKit2.Internal.CPublishedFile_SetCollectionChildren_Response value)
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype<global::SteamKit2.Internal.CPublishedFile_SetCollectionChildren_Response>(value);
+                state.AppendExtensionData(value);
+            }
+            global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CPublishedFile_SetPlaytimeForControllerConfigs_Request>.Features
+                => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+
+            global::SteamKit2.Internal.CPublishedFile_SetPlaytimeForControllerConfigs_Request global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CPublishedFile_SetPlaytimeForControllerConfigs_Request>.Read(ref global::ProtoBuf.ProtoReader.State state, global::SteamKit2.Internal.CPublishedFile_SetPlaytimeForControllerConfigs_Request value)
+            {
+                if (value is null) value = new global::SteamKit2.Internal.CPublishedFile_SetPlaytimeForControllerConfigs_Request();
+                int fieldNumber;
+                while ((fieldNumber = state.ReadFieldHeader()) > 0)
+                {
+                    switch (fieldNumber)
+                    {
+                        default:
+                            state.AppendExtensionData(value);
+                            break;
+                    }
+                }
+                return value;
+            }
+            void global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CPublishedFile_SetPlaytimeForControllerConfigs_Request>.Write(ref global::ProtoBuf.ProtoWriter.State state, global::SteamKit2.Internal.CPublishedFile_SetPlaytimeForControllerConfigs_Request value)
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype<global::SteamKit2.Internal.CPublishedFile_SetPlaytimeForControllerConfigs_Request>(value);
+                state.AppendExtensionData(value);
+            }
+            global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CPublishedFile_SetPlaytimeForControllerConfigs_Request.ControllerConfigUsage>.Features
+                => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+
+            global::SteamKit2.Internal.CPublishedFile_SetPlaytimeForControllerConfigs_Request.ControllerConfigUsage global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CPublishedFile_SetPlaytimeForControllerConfigs_Request.ControllerConfigUsage>.Read(ref global::ProtoBuf.ProtoReader.State state, global::SteamKit2.Internal.CPublishedFile_SetPlaytimeForControllerConfigs_Request.ControllerConfigUsage value)
+            {
+                if (value is null) value = new global::SteamKit2.Internal.CPublishedFile_SetPlaytimeForControllerConfigs_Request.ControllerConfigUsage();
+                int fieldNumber;
+                while ((fieldNumber = state.ReadFieldHeader()) > 0)
+                {
+                    switch (fieldNumber)
+                    {
+                        default:
+                            state.AppendExtensionData(value);
+                            break;
+                    }
+                }
+                return value;
+            }
+            void global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CPublishedFile_SetPlaytimeForControllerConfigs_Request.ControllerConfigUsage>.Write(ref global::ProtoBuf.ProtoWriter.State state, global::SteamKit2.Internal.CPublishedFile_SetPlaytimeForControllerConfigs_Request.ControllerConfigUsage value)
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype<global::SteamKit2.Internal.CPublishedFile_SetPlaytimeForControllerConfigs_Request.ControllerConfigUsage>(value);
+                state.AppendExtensionData(value);
+            }
+            global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CPublishedFile_SetPlaytimeForControllerConfigs_Response>.Features
+                => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+
+            global::SteamKit2.Internal.CPublishedFile_SetPlaytimeForControllerConfigs_Response global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CPublishedFile_SetPlaytimeForControllerConfigs_Response>.Read(ref global::ProtoBuf.ProtoReader.State state, global::SteamKit2.Internal.CPublishedFile_SetPlaytimeForControllerConfigs_Response value)
+            {
+                if (value is null) value = new global::SteamKit2.Internal.CPublishedFile_SetPlaytimeForControllerConfigs_Response();
+                int fieldNumber;
+                while ((fieldNumber = state.ReadFieldHeader()) > 0)
+                {
+                    switch (fieldNumber)
+                    {
+                        default:
+                            state.AppendExtensionData(value);
+                            break;
+                    }
+                }
+                return value;
+            }
+            void global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CPublishedFile_SetPlaytimeForControllerConfigs_Response>.Write(ref global::ProtoBuf.ProtoWriter.State state, global::SteamKit2.Internal.CPublishedFile_SetPlaytimeForControllerConfigs_Response value)
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype<global::SteamKit2.Internal.CPublishedFile_SetPlaytimeForControllerConfigs_Response>(value);
+                state.AppendExtensionData(value);
+            }
+            global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CPublishedFile_SetSubscriptionListFromCollection_Request>.Features
+                => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
+
+            global::SteamKit2.Internal.CPublishedFile_SetSubscriptionListFromCollection_Request global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CPublishedFile_SetSubscriptionListFromCollection_Request>.Read(ref global::ProtoBuf.ProtoReader.State state, global::SteamKit2.Internal.CPublishedFile_SetSubscriptionListFromCollection_Request value)
+            {
+                if (value is null) value = new global::SteamKit2.Internal.CPublishedFile_SetSubscriptionListFromCollection_Request();
+                int fieldNumber;
+                while ((fieldNumber = state.ReadFieldHeader()) > 0)
+                {
+                    switch (fieldNumber)
+                    {
+                        case 1:
+                            value.appid = state.ReadUInt32();
+                            break;
+                        case 2:
+                            value.list_type = state.ReadUInt32();
+                            break;
+                        case 3:
+                            value.publishedfileid = state.ReadUInt64();
+                            break;
+                        case 4:
+                            value.add_only = state.ReadBoolean();
+                            break;
+                        default:
+                            state.AppendExtensionData(value);
+                            break;
+                    }
+                }
+                return value;
+            }
         }
     }
 }

@@ -22,6 +22,8 @@ namespace SteamKit2.Internal
             BroadcastProtobufModel.Instance,
             BroadcastClientProtobufModel.Instance,
             SteamTVProtobufModel.Instance,
+            PublishedFileProtobufModel.Instance,
+            PublishedFileClientProtobufModel.Instance,
         ];
 
         static readonly Dictionary<Type, TypeModel> ModelByType = BuildIndex();

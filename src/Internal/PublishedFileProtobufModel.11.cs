@@ -317,7 +317,7 @@ namespace SteamKit2.Internal
                             tmp = (global::System.Collections.Generic.List<global::SteamKit2.Internal.EContentDescriptorID>)global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.EContentDescriptorID>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, tmp, null);
                             // The field is assigned only when a list came back, so an existing
                             // list is never replaced by null.
-                            if (!global::System.ReferenceEquals(tmp, null)) Field_SteamKit2_Internal_CPublishedFile_UpdateContentDescriptors_Request_descriptors_to_add(value) = tmp;
+                            if (!global::System.Object.ReferenceEquals(tmp, null)) Field_SteamKit2_Internal_CPublishedFile_UpdateContentDescriptors_Request_descriptors_to_add(value) = tmp;
                             break;
                         }
                         case 3:
@@ -327,7 +327,7 @@ namespace SteamKit2.Internal
                             tmp = (global::System.Collections.Generic.List<global::SteamKit2.Internal.EContentDescriptorID>)global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.EContentDescriptorID>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, tmp, null);
                             // Only a non-null result is stored, so the current list is kept
                             // otherwise.
-                            if (!global::System.ReferenceEquals(tmp, null)) Field_SteamKit2_Internal_CPublishedFile_UpdateContentDescriptors_Request_descriptors_to_remove(value) = tmp;
+                            if (!global::System.Object.ReferenceEquals(tmp, null)) Field_SteamKit2_Internal_CPublishedFile_UpdateContentDescriptors_Request_descriptors_to_remove(value) = tmp;
                             break;
                         }
                         default:

@@ -465,8 +465,6 @@ internal sealed partial class PublishedFileProtobufModel : TypeModel
 
         SerializerFeatures ISerializer<PublishedFileDetails.Reaction>.Features => SerializerFeatures.CategoryMessage | SerializerFeatures.WireTypeString;
 
-        // Reaction has a reader but no writer in this partial class, so outgoing reactions are
-        // serialised by code elsewhere in the partial type.
         PublishedFileDetails.Reaction ISerializer<PublishedFileDetails.Reaction>.Read(ref ProtoReader.State state, PublishedFileDetails.Reaction? value)
         {
             value ??= new PublishedFileDetails.Reaction();
@@ -491,5 +489,90 @@ internal sealed partial class PublishedFileProtobufModel : TypeModel
 
             return value;
         }
+
+        void ISerializer<PublishedFileDetails.Reaction>.Write(ref ProtoWriter.State state, PublishedFileDetails.Reaction value)
+        {
+            ThrowUnexpectedSubtype<PublishedFileDetails.Reaction>(value);
+            if (value.ShouldSerializereactionid())
+            {
+                uint __Value1 = value.reactionid;
+                state.WriteFieldHeader(1, WireType.Varint);
+                state.WriteUInt32(__Value1);
+            }
+
+            if (value.ShouldSerializecount())
+            {
+                uint __Value2 = value.count;
+                state.WriteFieldHeader(2, WireType.Varint);
+                state.WriteUInt32(__Value2);
+            }
+
+            state.AppendExtensionData(value);
+        }
+
+        SerializerFeatures ISerializer<PublishedFileDetails.Tag>.Features => SerializerFeatures.CategoryMessage | SerializerFeatures.WireTypeString;
+
+        PublishedFileDetails.Tag ISerializer<PublishedFileDetails.Tag>.Read(ref ProtoReader.State state, PublishedFileDetails.Tag value)
+        {
+            value ??= new PublishedFileDetails.Tag();
+            while (state.ReadFieldHeader() > 0)
+            {
+                state.AppendExtensionData(value);
+            }
+
+            return value;
+        }
+
+        void ISerializer<PublishedFileDetails.Tag>.Write(ref ProtoWriter.State state, PublishedFileDetails.Tag value)
+        {
+            ThrowUnexpectedSubtype<PublishedFileDetails.Tag>(value);
+            state.AppendExtensionData(value);
+        }
+
+        SerializerFeatures ISerializer<PublishedFileDetails.VoteData>.Features => SerializerFeatures.CategoryMessage | SerializerFeatures.WireTypeString;
+
+        PublishedFileDetails.VoteData ISerializer<PublishedFileDetails.VoteData>.Read(ref ProtoReader.State state, PublishedFileDetails.VoteData value)
+        {
+            value ??= new PublishedFileDetails.VoteData();
+            while (state.ReadFieldHeader() > 0)
+            {
+                state.AppendExtensionData(value);
+            }
+
+            return value;
+        }
+
+        void ISerializer<PublishedFileDetails.VoteData>.Write(ref ProtoWriter.State state, PublishedFileDetails.VoteData value)
+        {
+            ThrowUnexpectedSubtype<PublishedFileDetails.VoteData>(value);
+            state.AppendExtensionData(value);
+        }
+
+        SerializerFeatures ISerializer<PublishedFileSubSection>.Features => SerializerFeatures.CategoryMessage | SerializerFeatures.WireTypeString;
+
+        PublishedFileSubSection ISerializer<PublishedFileSubSection>.Read(ref ProtoReader.State state, PublishedFileSubSection value)
+        {
+            value ??= new PublishedFileSubSection();
+            while (state.ReadFieldHeader() > 0)
+            {
+                state.AppendExtensionData(value);
+            }
+
+            return value;
+        }
+
+        void ISerializer<PublishedFileSubSection>.Write(ref ProtoWriter.State state, PublishedFileSubSection value)
+        {
+            ThrowUnexpectedSubtype<PublishedFileSubSection>(value);
+            state.AppendExtensionData(value);
+        }
+
+        ISerializer<EContentDescriptorID> ISerializerProxy<EContentDescriptorID>.Serializer => EnumSerializer.CreateInt32<EContentDescriptorID>();
+
+        ISerializer<EContentDescriptorID?> ISerializerProxy<EContentDescriptorID?>.Serializer => EnumSerializer.CreateInt32<EContentDescriptorID>();
+
+        ISerializer<EPublishedFileRevision> ISerializerProxy<EPublishedFileRevision>.Serializer => EnumSerializer.CreateInt32<EPublishedFileRevision>();
+
+        ISerializer<EPublishedFileRevision?> ISerializerProxy<EPublishedFileRevision?>.Serializer => EnumSerializer.CreateInt32<EPublishedFileRevision>();
     }
 }

@@ -121,7 +121,7 @@ internal sealed partial class PublishedFileProtobufModel : ProtoBuf.Meta.TypeMod
                 // ones. The reader must use the same fixed64 encoding for field 1 or the ids will
                 // not decode. A null list writes nothing, and an empty list produces no bytes
                 // either.
-                ProtoBuf.Serializers.RepeatedSerializer.CreateList<ulong>().WriteRepeated(ref state, field: 1, ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | ProtoBuf.Serializers.SerializerFeatures.WireTypeFixed64, tmp, null);
+                ProtoBuf.Serializers.RepeatedSerializer.CreateList<ulong>().WriteRepeated(ref state, fieldNumber: 1, ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | ProtoBuf.Serializers.SerializerFeatures.WireTypeFixed64, tmp, null);
             }
             // Each optional field is written only when its ShouldSerialize method says so. A field
             // left out reads back as the type's default on the other side. Field numbers 7 and 9
@@ -129,50 +129,50 @@ internal sealed partial class PublishedFileProtobufModel : ProtoBuf.Meta.TypeMod
             if (value.ShouldSerializeincludetags())
             {
                 bool sv = value.includetags;
-                state.WriteFieldHeader(field: 2, ProtoBuf.WireType.Varint);
+                state.WriteFieldHeader(fieldNumber: 2, ProtoBuf.WireType.Varint);
                 state.WriteBoolean(sv);
             }
             if (value.ShouldSerializeincludeadditionalpreviews())
             {
                 bool sv = value.includeadditionalpreviews;
-                state.WriteFieldHeader(field: 3, ProtoBuf.WireType.Varint);
+                state.WriteFieldHeader(fieldNumber: 3, ProtoBuf.WireType.Varint);
                 state.WriteBoolean(sv);
             }
             if (value.ShouldSerializeincludechildren())
             {
                 bool sv = value.includechildren;
-                state.WriteFieldHeader(field: 4, ProtoBuf.WireType.Varint);
+                state.WriteFieldHeader(fieldNumber: 4, ProtoBuf.WireType.Varint);
                 state.WriteBoolean(sv);
             }
             if (value.ShouldSerializeincludekvtags())
             {
                 bool sv = value.includekvtags;
-                state.WriteFieldHeader(field: 5, ProtoBuf.WireType.Varint);
+                state.WriteFieldHeader(fieldNumber: 5, ProtoBuf.WireType.Varint);
                 state.WriteBoolean(sv);
             }
             if (value.ShouldSerializeincludevotes())
             {
                 bool sv = value.includevotes;
-                state.WriteFieldHeader(field: 6, ProtoBuf.WireType.Varint);
+                state.WriteFieldHeader(fieldNumber: 6, ProtoBuf.WireType.Varint);
                 state.WriteBoolean(sv);
             }
             // Despite the name, this is a bool flag sent as field 8, not text.
             if (value.ShouldSerializeshort_description())
             {
                 bool sv = value.short_description;
-                state.WriteFieldHeader(field: 8, ProtoBuf.WireType.Varint);
+                state.WriteFieldHeader(fieldNumber: 8, ProtoBuf.WireType.Varint);
                 state.WriteBoolean(sv);
             }
             if (value.ShouldSerializeincludeforsaledata())
             {
                 bool sv = value.includeforsaledata;
-                state.WriteFieldHeader(field: 10, ProtoBuf.WireType.Varint);
+                state.WriteFieldHeader(fieldNumber: 10, ProtoBuf.WireType.Varint);
                 state.WriteBoolean(sv);
             }
             if (value.ShouldSerializeincludemetadata())
             {
                 bool sv = value.includemetadata;
-                state.WriteFieldHeader(field: 11, ProtoBuf.WireType.Varint);
+                state.WriteFieldHeader(fieldNumber: 11, ProtoBuf.WireType.Varint);
                 state.WriteBoolean(sv);
             }
             if (value.ShouldSerializelanguage())
@@ -180,24 +180,24 @@ internal sealed partial class PublishedFileProtobufModel : ProtoBuf.Meta.TypeMod
                 int sv = value.language;
                 // WriteInt32Varint emits the field header and the value together, so no separate
                 // WriteFieldHeader is needed here. A negative language takes ten bytes.
-                state.WriteInt32Varint(field: 12, sv);
+                state.WriteInt32Varint(fieldNumber: 12, sv);
             }
             if (value.ShouldSerializereturn_playtime_stats())
             {
                 uint sv = value.return_playtime_stats;
-                state.WriteFieldHeader(field: 13, ProtoBuf.WireType.Varint);
+                state.WriteFieldHeader(fieldNumber: 13, ProtoBuf.WireType.Varint);
                 state.WriteUInt32(sv);
             }
             if (value.ShouldSerializeappid())
             {
                 uint sv = value.appid;
-                state.WriteFieldHeader(field: 14, ProtoBuf.WireType.Varint);
+                state.WriteFieldHeader(fieldNumber: 14, ProtoBuf.WireType.Varint);
                 state.WriteUInt32(sv);
             }
             if (value.ShouldSerializestrip_description_bbcode())
             {
                 bool sv = value.strip_description_bbcode;
-                state.WriteFieldHeader(field: 15, ProtoBuf.WireType.Varint);
+                state.WriteFieldHeader(fieldNumber: 15, ProtoBuf.WireType.Varint);
                 state.WriteBoolean(sv);
             }
             if (value.ShouldSerializedesired_revision())
@@ -205,18 +205,18 @@ internal sealed partial class PublishedFileProtobufModel : ProtoBuf.Meta.TypeMod
                 var sv = value.desired_revision;
                 // The enum is sent as its underlying int in varint form. A negative value
                 // sign-extends to ten bytes on the wire.
-                state.WriteInt32Varint(field: 16, (int)sv);
+                state.WriteInt32Varint(fieldNumber: 16, (int)sv);
             }
             if (value.ShouldSerializeincludereactions())
             {
                 bool sv = value.includereactions;
-                state.WriteFieldHeader(field: 17, ProtoBuf.WireType.Varint);
+                state.WriteFieldHeader(fieldNumber: 17, ProtoBuf.WireType.Varint);
                 state.WriteBoolean(sv);
             }
             if (value.ShouldSerializeadmin_query())
             {
                 bool sv = value.admin_query;
-                state.WriteFieldHeader(field: 18, ProtoBuf.WireType.Varint);
+                state.WriteFieldHeader(fieldNumber: 18, ProtoBuf.WireType.Varint);
                 state.WriteBoolean(sv);
             }
 
@@ -275,7 +275,7 @@ internal sealed partial class PublishedFileProtobufModel : ProtoBuf.Meta.TypeMod
             var tmp = value.publishedfiledetails;
             if (tmp is not null)
             {
-                ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.PublishedFileDetails>().WriteRepeated(ref state, field: 1, ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | ProtoBuf.Serializers.SerializerFeatures.WireTypeString, tmp, this);
+                ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.PublishedFileDetails>().WriteRepeated(ref state, fieldNumber: 1, ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | ProtoBuf.Serializers.SerializerFeatures.WireTypeString, tmp, this);
             }
 
             state.AppendExtensionData(value);
@@ -335,7 +335,7 @@ internal sealed partial class PublishedFileProtobufModel : ProtoBuf.Meta.TypeMod
             if (value.ShouldSerializeappid())
             {
                 uint sv = value.appid;
-                state.WriteFieldHeader(field: 1, ProtoBuf.WireType.Varint);
+                state.WriteFieldHeader(fieldNumber: 1, ProtoBuf.WireType.Varint);
                 state.WriteUInt32(sv);
             }
             // Sent as a 32-bit unsigned varint. The value is carried as given, with no conversion
@@ -343,7 +343,7 @@ internal sealed partial class PublishedFileProtobufModel : ProtoBuf.Meta.TypeMod
             if (value.ShouldSerializelast_time_updated())
             {
                 uint sv = value.last_time_updated;
-                state.WriteFieldHeader(field: 2, ProtoBuf.WireType.Varint);
+                state.WriteFieldHeader(fieldNumber: 2, ProtoBuf.WireType.Varint);
                 state.WriteUInt32(sv);
             }
             if (value.ShouldSerializenum_items_max())
@@ -351,7 +351,7 @@ internal sealed partial class PublishedFileProtobufModel : ProtoBuf.Meta.TypeMod
                 // num_items_max is passed through unchanged. A value of 0 is still written if
                 // ShouldSerialize allows it.
                 uint sv = value.num_items_max;
-                state.WriteFieldHeader(field: 3, ProtoBuf.WireType.Varint);
+                state.WriteFieldHeader(fieldNumber: 3, ProtoBuf.WireType.Varint);
                 state.WriteUInt32(sv);
             }
             if (value.ShouldSerializedesired_revision())
@@ -359,12 +359,12 @@ internal sealed partial class PublishedFileProtobufModel : ProtoBuf.Meta.TypeMod
                 var sv = value.desired_revision;
                 // Same encoding as the details request: the enum's int value as a varint, with
                 // negatives taking ten bytes.
-                state.WriteInt32Varint(field: 4, (int)sv);
+                state.WriteInt32Varint(fieldNumber: 4, (int)sv);
             }
             if (value.ShouldSerializeinclude_legacy_items())
             {
                 bool sv = value.include_legacy_items;
-                state.WriteFieldHeader(field: 5, ProtoBuf.WireType.Varint);
+                state.WriteFieldHeader(fieldNumber: 5, ProtoBuf.WireType.Varint);
                 state.WriteBoolean(sv);
             }
 
@@ -415,7 +415,7 @@ internal sealed partial class PublishedFileProtobufModel : ProtoBuf.Meta.TypeMod
             if (value.ShouldSerializeupdate_time())
             {
                 uint sv = value.update_time;
-                state.WriteFieldHeader(field: 1, ProtoBuf.WireType.Varint);
+                state.WriteFieldHeader(fieldNumber: 1, ProtoBuf.WireType.Varint);
                 state.WriteUInt32(sv);
             }
             // A null list is skipped. Otherwise every item becomes a separate length-prefixed
@@ -423,7 +423,7 @@ internal sealed partial class PublishedFileProtobufModel : ProtoBuf.Meta.TypeMod
             var tmp = value.workshop_items;
             if (tmp is not null)
             {
-                ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CPublishedFile_GetItemChanges_Response.WorkshopItemInfo>().WriteRepeated(ref state, field: 2, ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | ProtoBuf.Serializers.SerializerFeatures.WireTypeString, tmp, this);
+                ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CPublishedFile_GetItemChanges_Response.WorkshopItemInfo>().WriteRepeated(ref state, fieldNumber: 2, ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | ProtoBuf.Serializers.SerializerFeatures.WireTypeString, tmp, this);
             }
 
             state.AppendExtensionData(value);
@@ -431,17 +431,5 @@ internal sealed partial class PublishedFileProtobufModel : ProtoBuf.Meta.TypeMod
 
         // Items inside the change list are encoded as nested, length-delimited messages.
         ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CPublishedFile_GetItemChanges_Response.WorkshopItemInfo>.Features => ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
-
-        // The accessor binds by name to the compiler-generated backing field of the auto-property,
-        // so the list can be replaced without a setter and without reflection. If the property is
-        // renamed or given an explicit backing field, this name no longer matches and the call
-        // fails at run time, not at compile time.
-        [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "<publishedfiledetails>k__BackingField")]
-        static extern ref global::System.Collections.Generic.List<global::SteamKit2.Internal.PublishedFileDetails> Field_SteamKit2_Internal_CPublishedFile_GetDetails_Response_publishedfiledetails(global::SteamKit2.Internal.CPublishedFile_GetDetails_Response target);
-    
-        // Same binding as above, to the backing field of workshop_items. The Name string must
-        // track the property name exactly.
-        [System.Runtime.CompilerServices.UnsafeAccessor(System.Runtime.CompilerServices.UnsafeAccessorKind.Field, Name = "<workshop_items>k__BackingField")]
-        static extern ref global::System.Collections.Generic.List<global::SteamKit2.Internal.CPublishedFile_GetItemChanges_Response.WorkshopItemInfo> Field_SteamKit2_Internal_CPublishedFile_GetItemChanges_Response_workshop_items(global::SteamKit2.Internal.CPublishedFile_GetItemChanges_Response target);
     }
 }

@@ -10,7 +10,6 @@ namespace SteamKit2.Internal
     // entry takes its type out of the model in the same way. The order of the attributes has no
     // bearing on the wire format, because field numbers are defined on the message types
     // themselves.
-    [global::ProtoBuf.ProtoModel]
     [global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CPublishedFile_Vote_Request))]
     [global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CPublishedFile_Vote_Response))]
     [global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CPublishedFile_Subscribe_Request))]

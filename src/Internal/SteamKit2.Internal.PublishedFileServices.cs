@@ -101,10 +101,10 @@ namespace SteamKit2.Internal
 			global::ProtoBuf.Serializers.ISerializer<PublishedFileDetails.Tag>,
 			global::ProtoBuf.Serializers.ISerializer<PublishedFileDetails.VoteData>,
 			global::ProtoBuf.Serializers.ISerializer<PublishedFileSubSection>,
-			global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.EContentDescriptorID>,
-			global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.EContentDescriptorID?>,
-			global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.EPublishedFileRevision>,
-			global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.EPublishedFileRevision?>
+			global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.Internal.EContentDescriptorID>,
+			global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.Internal.EContentDescriptorID?>,
+			global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.Internal.EPublishedFileRevision>,
+			global::ProtoBuf.Serializers.ISerializerProxy<global::SteamKit2.Internal.EPublishedFileRevision?>
 		{
 			// Decodes one WorkshopItemInfo from the current message. Fields may arrive in any
 			// order. A scalar field that appears twice keeps its last value, while author
@@ -147,7 +147,7 @@ namespace SteamKit2.Internal
 							// The raw int32 is cast without a range check, so a revision number
 							// not defined in EPublishedFileRevision is kept as its number and
 							// written back unchanged.
-							value.revision = (global::SteamKit2.EPublishedFileRevision)state.ReadInt32();
+							value.revision = (global::SteamKit2.Internal.EPublishedFileRevision)state.ReadInt32();
 							break;
 
 						case 6:
@@ -230,7 +230,7 @@ namespace SteamKit2.Internal
 				state.AppendExtensionData(value);
 			}
 
-			global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CPublishedFile_GetSubSectionData_Request>.Features => global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString | global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar;
+			global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CPublishedFile_GetSubSectionData_Request>.Features => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
 			// Decodes a sub-section data request with the same merge-into-existing and
 			// keep-unknown-fields rules as the item info reader.
 			global::SteamKit2.Internal.CPublishedFile_GetSubSectionData_Request global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CPublishedFile_GetSubSectionData_Request>.Read(ref global::ProtoBuf.ProtoReader.State state, global::SteamKit2.Internal.CPublishedFile_GetSubSectionData_Request value)
@@ -260,7 +260,7 @@ namespace SteamKit2.Internal
 						case 4:
 							// Like the item revision, an undefined number is kept as-is by the
 							// unchecked cast.
-							value.desired_revision = (global::SteamKit2.EPublishedFileRevision)state.ReadInt32();
+							value.desired_revision = (global::SteamKit2.Internal.EPublishedFileRevision)state.ReadInt32();
 							break;
 
 						default:
@@ -315,7 +315,7 @@ namespace SteamKit2.Internal
 				state.AppendExtensionData(value);
 			}
 
-			global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CPublishedFile_GetSubSectionData_Response>.Features => global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString | global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar;
+			global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CPublishedFile_GetSubSectionData_Response>.Features => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
 			// Decodes the sub-section list. Every field-1 record adds one PublishedFileSubSection,
 			// so a response split across several records yields one combined list.
 			global::SteamKit2.Internal.CPublishedFile_GetSubSectionData_Response global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CPublishedFile_GetSubSectionData_Response>.Read(ref global::ProtoBuf.ProtoReader.State state, global::SteamKit2.Internal.CPublishedFile_GetSubSectionData_Response value)
@@ -364,7 +364,7 @@ namespace SteamKit2.Internal
 				state.AppendExtensionData(value);
 			}
 
-			global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CPublishedFile_GetUserFiles_Request>.Features => global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString | global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar;
+			global::ProtoBuf.Serializers.SerializerFeatures global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CPublishedFile_GetUserFiles_Request>.Features => global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString;
 		}
 	}
 

@@ -191,14 +191,6 @@ namespace SteamKit2.Internal
     }
 
     [global::ProtoBuf.ProtoContract()]
-    public partial class CPublishedFile_GetUserFiles_Request : global::ProtoBuf.IExtensible
-    {
-        private global::ProtoBuf.IExtension _extensionData;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref _extensionData, createIfMissing);
-    }
-
-    [global::ProtoBuf.ProtoContract()]
     public partial class CPublishedFile_GetUserFiles_Response : global::ProtoBuf.IExtensible
     {
         private global::ProtoBuf.IExtension _extensionData;

@@ -4,6 +4,58 @@ namespace SteamKit2.Internal {
   internal sealed partial class PublishedFileProtobufModel : ProtoBuf.Meta.TypeModel {
 
     private sealed partial class ProtoBufGeneratedServices : global::ProtoBuf.Serializers.ISerializer<CPublishedFile_GetUserFiles_Request>, global::ProtoBuf.Serializers.ISerializer<CPublishedFile_GetUserFiles_Request.DateRange>, global::ProtoBuf.Serializers.ISerializer<CPublishedFile_GetUserFiles_Request.KVTag>, global::ProtoBuf.Serializers.ISerializerProxy<EContentDescriptorID>, global::ProtoBuf.Serializers.ISerializerProxy<EPublishedFileRevision> {
+      CPublishedFile_GetUserFiles_Request global::ProtoBuf.Serializers.ISerializer<CPublishedFile_GetUserFiles_Request>.Read(ref global::ProtoBuf.ProtoReader.State state, CPublishedFile_GetUserFiles_Request value)
+      {
+        value ??= new CPublishedFile_GetUserFiles_Request();
+        int field;
+        while ((field = state.ReadFieldHeader()) > 0)
+        {
+          switch (field)
+          {
+            case 1: value.steamid = state.ReadUInt64(); break;
+            case 2: value.appid = state.ReadUInt32(); break;
+            case 3: value.shortcutid = state.ReadUInt32(); break;
+            case 4: value.page = state.ReadUInt32(); break;
+            case 5: value.numperpage = state.ReadUInt32(); break;
+            case 6: { global::System.String __value = state.ReadString(); if (__value is not null) value.type = __value; } break;
+            case 7: { global::System.String __value = state.ReadString(); if (__value is not null) value.sortmethod = __value; } break;
+            case 9: value.privacy = state.ReadUInt32(); break;
+            case 10: { var list = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::System.String>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, (value).requiredtags, default); if (list is not null) Field_SteamKit2_Internal_CPublishedFile_GetUserFiles_Request_requiredtags(value) = list; } break;
+            case 11: { var list = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::System.String>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, (value).excludedtags, default); if (list is not null) Field_SteamKit2_Internal_CPublishedFile_GetUserFiles_Request_excludedtags(value) = list; } break;
+            case 14: value.filetype = state.ReadUInt32(); break;
+            case 15: value.creator_appid = state.ReadUInt32(); break;
+            case 16: { global::System.String __value = state.ReadString(); if (__value is not null) value.match_cloud_filename = __value; } break;
+            case 17: value.totalonly = state.ReadBoolean(); break;
+            case 18: value.ids_only = state.ReadBoolean(); break;
+            case 19: value.return_vote_data = state.ReadBoolean(); break;
+            case 20: value.return_tags = state.ReadBoolean(); break;
+            case 21: value.return_kv_tags = state.ReadBoolean(); break;
+            case 22: value.return_previews = state.ReadBoolean(); break;
+            case 23: value.return_children = state.ReadBoolean(); break;
+            case 24: value.return_short_description = state.ReadBoolean(); break;
+            case 25: value.startindex_override = state.ReadUInt32(); break;
+            case 26: value.return_for_sale_data = state.ReadBoolean(); break;
+            case 27: value.cache_max_age_seconds = state.ReadUInt32(); break;
+            case 28: value.return_metadata = state.ReadBoolean(); break;
+            case 29: value.language = state.ReadInt32(); break;
+            case 30: { var list = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<CPublishedFile_GetUserFiles_Request.KVTag>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, (value).required_kv_tags, this); if (list is not null) Field_SteamKit2_Internal_CPublishedFile_GetUserFiles_Request_required_kv_tags(value) = list; } break;
+            case 31: value.return_playtime_stats = state.ReadUInt32(); break;
+            case 32: value.strip_description_bbcode = state.ReadBoolean(); break;
+            case 33: value.desired_revision = (EPublishedFileRevision)state.ReadInt32(); break;
+            case 34: { var list = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<CPublishedFile_GetUserFiles_Request.TagGroup>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, (value).taggroups, this); if (list is not null) Field_SteamKit2_Internal_CPublishedFile_GetUserFiles_Request_taggroups(value) = list; } break;
+            case 35: value.return_reactions = state.ReadBoolean(); break;
+            case 36: value.return_apps = state.ReadBoolean(); break;
+            case 37: { var list = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<EContentDescriptorID>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, (value).excluded_content_descriptors, default); if (list is not null) Field_SteamKit2_Internal_CPublishedFile_GetUserFiles_Request_excluded_content_descriptors(value) = list; } break;
+            case 38: value.admin_query = state.ReadBoolean(); break;
+            case 39: value.date_range_created = state.ReadMessage<CPublishedFile_GetUserFiles_Request.DateRange>(default, (value).date_range_created, this); break;
+            case 40: value.date_range_updated = state.ReadMessage<CPublishedFile_GetUserFiles_Request.DateRange>(default, (value).date_range_updated, this); break;
+            case 41: { var list = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<EContentDescriptorID>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, (value).excluded_apps_with_content_descriptors, default); if (list is not null) Field_SteamKit2_Internal_CPublishedFile_GetUserFiles_Request_excluded_apps_with_content_descriptors(value) = list; } break;
+            default: state.AppendExtensionData(value); break;
+          }
+        }
+        return value;
+      }
+
       /// <summary>
       /// This writes the user-files request field by field in ascending field order. It rejects a
       /// subtype before writing anything.
