@@ -12,7 +12,7 @@ namespace SteamKit2.Internal
         /// The number in ProtoMember is the field's identity on the wire. Property names can change
         /// freely, but a number must never be changed or reused for a different meaning.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(1)]
+        [global::ProtoBuf.ProtoMember(1, DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         public ulong steamid
         {
             get => this.steamidField ?? default;
@@ -272,7 +272,7 @@ namespace SteamKit2.Internal
         /// Entries are numeric EContentDescriptorID values. The list may hold repeats, since
         /// nothing here removes duplicates.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(37)]
+        [global::ProtoBuf.ProtoMember(37, IsPacked = true)]
         public System.Collections.Generic.List<EContentDescriptorID> excluded_content_descriptors { get; } = new System.Collections.Generic.List<EContentDescriptorID>();
         
         [global::ProtoBuf.ProtoMember(38)]
@@ -310,7 +310,7 @@ namespace SteamKit2.Internal
         /// This list uses the same descriptor values as excluded_content_descriptors, but it is
         /// kept as a separate field with its own number.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(41)]
+        [global::ProtoBuf.ProtoMember(41, IsPacked = true)]
         public System.Collections.Generic.List<EContentDescriptorID> excluded_apps_with_content_descriptors { get; } = new System.Collections.Generic.List<EContentDescriptorID>();
         
         /// <summary>

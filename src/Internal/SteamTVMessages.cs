@@ -1650,7 +1650,7 @@ namespace SteamKit2.Internal
         public void Resetview_url_template() => __pbn__view_url_template = null;
         private string __pbn__view_url_template;
 
-        [global::ProtoBuf.ProtoMember(3, Name = @"flair_group_ids", IsPacked = true)]
+        [global::ProtoBuf.ProtoMember(3, Name = @"flair_group_ids")]
         public global::System.Collections.Generic.List<ulong> flair_group_ids { get; } = new global::System.Collections.Generic.List<ulong>();
     }
 
