@@ -26,7 +26,6 @@ namespace SteamKit2.Internal
             set => __pbn__permission = value;
         }
         public bool ShouldSerializepermission() => __pbn__permission != null;
-        public void Resetpermission() => __pbn__permission = null;
         private int? __pbn__permission;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"gameid")]
@@ -36,7 +35,6 @@ namespace SteamKit2.Internal
             set => __pbn__gameid = value;
         }
         public bool ShouldSerializegameid() => __pbn__gameid != null;
-        public void Resetgameid() => __pbn__gameid = null;
         private ulong? __pbn__gameid;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"client_instance_id")]
@@ -46,7 +44,6 @@ namespace SteamKit2.Internal
             set => __pbn__client_instance_id = value;
         }
         public bool ShouldSerializeclient_instance_id() => __pbn__client_instance_id != null;
-        public void Resetclient_instance_id() => __pbn__client_instance_id = null;
         private ulong? __pbn__client_instance_id;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"title")]
@@ -57,7 +54,6 @@ namespace SteamKit2.Internal
             set => __pbn__title = value;
         }
         public bool ShouldSerializetitle() => __pbn__title != null;
-        public void Resettitle() => __pbn__title = null;
         private string __pbn__title;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"cellid")]
@@ -67,7 +63,6 @@ namespace SteamKit2.Internal
             set => __pbn__cellid = value;
         }
         public bool ShouldSerializecellid() => __pbn__cellid != null;
-        public void Resetcellid() => __pbn__cellid = null;
         private uint? __pbn__cellid;
 
         [global::ProtoBuf.ProtoMember(6, Name = @"rtmp_token")]
@@ -77,7 +72,6 @@ namespace SteamKit2.Internal
             set => __pbn__rtmp_token = value;
         }
         public bool ShouldSerializertmp_token() => __pbn__rtmp_token != null;
-        public void Resetrtmp_token() => __pbn__rtmp_token = null;
         private ulong? __pbn__rtmp_token;
 
         [global::ProtoBuf.ProtoMember(7, Name = @"thumbnail_upload")]
@@ -87,7 +81,6 @@ namespace SteamKit2.Internal
             set => __pbn__thumbnail_upload = value;
         }
         public bool ShouldSerializethumbnail_upload() => __pbn__thumbnail_upload != null;
-        public void Resetthumbnail_upload() => __pbn__thumbnail_upload = null;
         private bool? __pbn__thumbnail_upload;
 
         [global::ProtoBuf.ProtoMember(9, Name = @"sysid")]
@@ -97,7 +90,6 @@ namespace SteamKit2.Internal
             set => __pbn__sysid = value;
         }
         public bool ShouldSerializesysid() => __pbn__sysid != null;
-        public void Resetsysid() => __pbn__sysid = null;
         private uint? __pbn__sysid;
 
         [global::ProtoBuf.ProtoMember(10, Name = @"allow_webrtc")]
@@ -107,7 +99,6 @@ namespace SteamKit2.Internal
             set => __pbn__allow_webrtc = value;
         }
         public bool ShouldSerializeallow_webrtc() => __pbn__allow_webrtc != null;
-        public void Resetallow_webrtc() => __pbn__allow_webrtc = null;
         private bool? __pbn__allow_webrtc;
     }
 
@@ -125,7 +116,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_id = value;
         }
         public bool ShouldSerializebroadcast_id() => __pbn__broadcast_id != null;
-        public void Resetbroadcast_id() => __pbn__broadcast_id = null;
         private ulong? __pbn__broadcast_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"thumbnail_upload_address")]
@@ -136,7 +126,6 @@ namespace SteamKit2.Internal
             set => __pbn__thumbnail_upload_address = value;
         }
         public bool ShouldSerializethumbnail_upload_address() => __pbn__thumbnail_upload_address != null;
-        public void Resetthumbnail_upload_address() => __pbn__thumbnail_upload_address = null;
         private string __pbn__thumbnail_upload_address;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"thumbnail_upload_token")]
@@ -147,7 +136,6 @@ namespace SteamKit2.Internal
             set => __pbn__thumbnail_upload_token = value;
         }
         public bool ShouldSerializethumbnail_upload_token() => __pbn__thumbnail_upload_token != null;
-        public void Resetthumbnail_upload_token() => __pbn__thumbnail_upload_token = null;
         private string __pbn__thumbnail_upload_token;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"thumbnail_interval_seconds")]
@@ -157,7 +145,6 @@ namespace SteamKit2.Internal
             set => __pbn__thumbnail_interval_seconds = value;
         }
         public bool ShouldSerializethumbnail_interval_seconds() => __pbn__thumbnail_interval_seconds != null;
-        public void Resetthumbnail_interval_seconds() => __pbn__thumbnail_interval_seconds = null;
         private uint? __pbn__thumbnail_interval_seconds;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"heartbeat_interval_seconds")]
@@ -167,7 +154,6 @@ namespace SteamKit2.Internal
             set => __pbn__heartbeat_interval_seconds = value;
         }
         public bool ShouldSerializeheartbeat_interval_seconds() => __pbn__heartbeat_interval_seconds != null;
-        public void Resetheartbeat_interval_seconds() => __pbn__heartbeat_interval_seconds = null;
         private uint? __pbn__heartbeat_interval_seconds;
     }
 
@@ -185,7 +171,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_channel_id = value;
         }
         public bool ShouldSerializebroadcast_channel_id() => __pbn__broadcast_channel_id != null;
-        public void Resetbroadcast_channel_id() => __pbn__broadcast_channel_id = null;
         private ulong? __pbn__broadcast_channel_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"broadcast_channel_name")]
@@ -196,7 +181,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_channel_name = value;
         }
         public bool ShouldSerializebroadcast_channel_name() => __pbn__broadcast_channel_name != null;
-        public void Resetbroadcast_channel_name() => __pbn__broadcast_channel_name = null;
         private string __pbn__broadcast_channel_name;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"broadcast_channel_avatar")]
@@ -207,7 +191,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_channel_avatar = value;
         }
         public bool ShouldSerializebroadcast_channel_avatar() => __pbn__broadcast_channel_avatar != null;
-        public void Resetbroadcast_channel_avatar() => __pbn__broadcast_channel_avatar = null;
         private string __pbn__broadcast_channel_avatar;
     }
 
@@ -225,7 +208,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_id = value;
         }
         public bool ShouldSerializebroadcast_id() => __pbn__broadcast_id != null;
-        public void Resetbroadcast_id() => __pbn__broadcast_id = null;
         private ulong? __pbn__broadcast_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"num_viewers")]
@@ -235,7 +217,6 @@ namespace SteamKit2.Internal
             set => __pbn__num_viewers = value;
         }
         public bool ShouldSerializenum_viewers() => __pbn__num_viewers != null;
-        public void Resetnum_viewers() => __pbn__num_viewers = null;
         private int? __pbn__num_viewers;
     }
 
@@ -253,7 +234,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_id = value;
         }
         public bool ShouldSerializebroadcast_id() => __pbn__broadcast_id != null;
-        public void Resetbroadcast_id() => __pbn__broadcast_id = null;
         private ulong? __pbn__broadcast_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"upload_token")]
@@ -264,7 +244,6 @@ namespace SteamKit2.Internal
             set => __pbn__upload_token = value;
         }
         public bool ShouldSerializeupload_token() => __pbn__upload_token != null;
-        public void Resetupload_token() => __pbn__upload_token = null;
         private string __pbn__upload_token;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"upload_address")]
@@ -275,7 +254,6 @@ namespace SteamKit2.Internal
             set => __pbn__upload_address = value;
         }
         public bool ShouldSerializeupload_address() => __pbn__upload_address != null;
-        public void Resetupload_address() => __pbn__upload_address = null;
         private string __pbn__upload_address;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"http_address")]
@@ -286,7 +264,6 @@ namespace SteamKit2.Internal
             set => __pbn__http_address = value;
         }
         public bool ShouldSerializehttp_address() => __pbn__http_address != null;
-        public void Resethttp_address() => __pbn__http_address = null;
         private string __pbn__http_address;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"broadcast_upload_id", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -296,7 +273,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_upload_id = value;
         }
         public bool ShouldSerializebroadcast_upload_id() => __pbn__broadcast_upload_id != null;
-        public void Resetbroadcast_upload_id() => __pbn__broadcast_upload_id = null;
         private ulong? __pbn__broadcast_upload_id;
 
         [global::ProtoBuf.ProtoMember(6, Name = @"heartbeat_interval_seconds")]
@@ -306,7 +282,6 @@ namespace SteamKit2.Internal
             set => __pbn__heartbeat_interval_seconds = value;
         }
         public bool ShouldSerializeheartbeat_interval_seconds() => __pbn__heartbeat_interval_seconds != null;
-        public void Resetheartbeat_interval_seconds() => __pbn__heartbeat_interval_seconds = null;
         private uint? __pbn__heartbeat_interval_seconds;
 
         [global::ProtoBuf.ProtoMember(7, Name = @"is_rtmp")]
@@ -316,7 +291,6 @@ namespace SteamKit2.Internal
             set => __pbn__is_rtmp = value;
         }
         public bool ShouldSerializeis_rtmp() => __pbn__is_rtmp != null;
-        public void Resetis_rtmp() => __pbn__is_rtmp = null;
         private bool? __pbn__is_rtmp;
     }
 
@@ -334,7 +308,6 @@ namespace SteamKit2.Internal
             set => __pbn__steamid = value;
         }
         public bool ShouldSerializesteamid() => __pbn__steamid != null;
-        public void Resetsteamid() => __pbn__steamid = null;
         private ulong? __pbn__steamid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"state")]
@@ -344,7 +317,6 @@ namespace SteamKit2.Internal
             set => __pbn__state = value;
         }
         public bool ShouldSerializestate() => __pbn__state != null;
-        public void Resetstate() => __pbn__state = null;
         private CBroadcast_BroadcastViewerState_Notification.EViewerState? __pbn__state;
 
         [global::ProtoBuf.ProtoContract()]
@@ -367,7 +339,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_id = value;
         }
         public bool ShouldSerializebroadcast_id() => __pbn__broadcast_id != null;
-        public void Resetbroadcast_id() => __pbn__broadcast_id = null;
         private ulong? __pbn__broadcast_id;
     }
 
@@ -393,7 +364,6 @@ namespace SteamKit2.Internal
             set => __pbn__steamid = value;
         }
         public bool ShouldSerializesteamid() => __pbn__steamid != null;
-        public void Resetsteamid() => __pbn__steamid = null;
         private ulong? __pbn__steamid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"broadcast_id", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -403,7 +373,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_id = value;
         }
         public bool ShouldSerializebroadcast_id() => __pbn__broadcast_id != null;
-        public void Resetbroadcast_id() => __pbn__broadcast_id = null;
         private ulong? __pbn__broadcast_id;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"client_ip")]
@@ -413,7 +382,6 @@ namespace SteamKit2.Internal
             set => __pbn__client_ip = value;
         }
         public bool ShouldSerializeclient_ip() => __pbn__client_ip != null;
-        public void Resetclient_ip() => __pbn__client_ip = null;
         private uint? __pbn__client_ip;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"client_cell")]
@@ -423,7 +391,6 @@ namespace SteamKit2.Internal
             set => __pbn__client_cell = value;
         }
         public bool ShouldSerializeclient_cell() => __pbn__client_cell != null;
-        public void Resetclient_cell() => __pbn__client_cell = null;
         private uint? __pbn__client_cell;
     }
 
@@ -441,7 +408,6 @@ namespace SteamKit2.Internal
             set => __pbn__chat_id = value;
         }
         public bool ShouldSerializechat_id() => __pbn__chat_id != null;
-        public void Resetchat_id() => __pbn__chat_id = null;
         private ulong? __pbn__chat_id;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"view_url_template")]
@@ -452,7 +418,6 @@ namespace SteamKit2.Internal
             set => __pbn__view_url_template = value;
         }
         public bool ShouldSerializeview_url_template() => __pbn__view_url_template != null;
-        public void Resetview_url_template() => __pbn__view_url_template = null;
         private string __pbn__view_url_template;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"flair_group_ids")]
@@ -473,7 +438,6 @@ namespace SteamKit2.Internal
             set => __pbn__chat_id = value;
         }
         public bool ShouldSerializechat_id() => __pbn__chat_id != null;
-        public void Resetchat_id() => __pbn__chat_id = null;
         private ulong? __pbn__chat_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"user_steamid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -504,7 +468,6 @@ namespace SteamKit2.Internal
                 set => __pbn__steam_id = value;
             }
             public bool ShouldSerializesteam_id() => __pbn__steam_id != null;
-            public void Resetsteam_id() => __pbn__steam_id = null;
             private ulong? __pbn__steam_id;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"persona")]
@@ -515,7 +478,6 @@ namespace SteamKit2.Internal
                 set => __pbn__persona = value;
             }
             public bool ShouldSerializepersona() => __pbn__persona != null;
-            public void Resetpersona() => __pbn__persona = null;
             private string __pbn__persona;
         }
     }
@@ -534,7 +496,6 @@ namespace SteamKit2.Internal
             set => __pbn__steamid = value;
         }
         public bool ShouldSerializesteamid() => __pbn__steamid != null;
-        public void Resetsteamid() => __pbn__steamid = null;
         private ulong? __pbn__steamid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"broadcast_id", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -544,7 +505,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_id = value;
         }
         public bool ShouldSerializebroadcast_id() => __pbn__broadcast_id != null;
-        public void Resetbroadcast_id() => __pbn__broadcast_id = null;
         private ulong? __pbn__broadcast_id;
     }
 
@@ -562,7 +522,6 @@ namespace SteamKit2.Internal
             set => __pbn__gameid = value;
         }
         public bool ShouldSerializegameid() => __pbn__gameid != null;
-        public void Resetgameid() => __pbn__gameid = null;
         private ulong? __pbn__gameid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"title")]
@@ -573,7 +532,6 @@ namespace SteamKit2.Internal
             set => __pbn__title = value;
         }
         public bool ShouldSerializetitle() => __pbn__title != null;
-        public void Resettitle() => __pbn__title = null;
         private string __pbn__title;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"num_viewers")]
@@ -583,7 +541,6 @@ namespace SteamKit2.Internal
             set => __pbn__num_viewers = value;
         }
         public bool ShouldSerializenum_viewers() => __pbn__num_viewers != null;
-        public void Resetnum_viewers() => __pbn__num_viewers = null;
         private uint? __pbn__num_viewers;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"permission")]
@@ -593,7 +550,6 @@ namespace SteamKit2.Internal
             set => __pbn__permission = value;
         }
         public bool ShouldSerializepermission() => __pbn__permission != null;
-        public void Resetpermission() => __pbn__permission = null;
         private int? __pbn__permission;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"is_rtmp")]
@@ -603,7 +559,6 @@ namespace SteamKit2.Internal
             set => __pbn__is_rtmp = value;
         }
         public bool ShouldSerializeis_rtmp() => __pbn__is_rtmp != null;
-        public void Resetis_rtmp() => __pbn__is_rtmp = null;
         private bool? __pbn__is_rtmp;
 
         [global::ProtoBuf.ProtoMember(6, Name = @"seconds_delay")]
@@ -613,7 +568,6 @@ namespace SteamKit2.Internal
             set => __pbn__seconds_delay = value;
         }
         public bool ShouldSerializeseconds_delay() => __pbn__seconds_delay != null;
-        public void Resetseconds_delay() => __pbn__seconds_delay = null;
         private int? __pbn__seconds_delay;
 
         [global::ProtoBuf.ProtoMember(7, Name = @"is_publisher")]
@@ -623,7 +577,6 @@ namespace SteamKit2.Internal
             set => __pbn__is_publisher = value;
         }
         public bool ShouldSerializeis_publisher() => __pbn__is_publisher != null;
-        public void Resetis_publisher() => __pbn__is_publisher = null;
         private bool? __pbn__is_publisher;
 
         [global::ProtoBuf.ProtoMember(8, Name = @"thumbnail_url")]
@@ -634,7 +587,6 @@ namespace SteamKit2.Internal
             set => __pbn__thumbnail_url = value;
         }
         public bool ShouldSerializethumbnail_url() => __pbn__thumbnail_url != null;
-        public void Resetthumbnail_url() => __pbn__thumbnail_url = null;
         private string __pbn__thumbnail_url;
 
         [global::ProtoBuf.ProtoMember(9, Name = @"update_interval")]
@@ -644,7 +596,6 @@ namespace SteamKit2.Internal
             set => __pbn__update_interval = value;
         }
         public bool ShouldSerializeupdate_interval() => __pbn__update_interval != null;
-        public void Resetupdate_interval() => __pbn__update_interval = null;
         private int? __pbn__update_interval;
 
         [global::ProtoBuf.ProtoMember(10, Name = @"is_uploading")]
@@ -654,7 +605,6 @@ namespace SteamKit2.Internal
             set => __pbn__is_uploading = value;
         }
         public bool ShouldSerializeis_uploading() => __pbn__is_uploading != null;
-        public void Resetis_uploading() => __pbn__is_uploading = null;
         private bool? __pbn__is_uploading;
 
         [global::ProtoBuf.ProtoMember(11, Name = @"duration")]
@@ -664,7 +614,6 @@ namespace SteamKit2.Internal
             set => __pbn__duration = value;
         }
         public bool ShouldSerializeduration() => __pbn__duration != null;
-        public void Resetduration() => __pbn__duration = null;
         private uint? __pbn__duration;
 
         [global::ProtoBuf.ProtoMember(12, Name = @"is_replay")]
@@ -674,7 +623,6 @@ namespace SteamKit2.Internal
             set => __pbn__is_replay = value;
         }
         public bool ShouldSerializeis_replay() => __pbn__is_replay != null;
-        public void Resetis_replay() => __pbn__is_replay = null;
         private bool? __pbn__is_replay;
 
         [global::ProtoBuf.ProtoMember(13, Name = @"is_capturing_vod")]
@@ -684,7 +632,6 @@ namespace SteamKit2.Internal
             set => __pbn__is_capturing_vod = value;
         }
         public bool ShouldSerializeis_capturing_vod() => __pbn__is_capturing_vod != null;
-        public void Resetis_capturing_vod() => __pbn__is_capturing_vod = null;
         private bool? __pbn__is_capturing_vod;
 
         [global::ProtoBuf.ProtoMember(14, Name = @"is_store_whitelisted")]
@@ -694,7 +641,6 @@ namespace SteamKit2.Internal
             set => __pbn__is_store_whitelisted = value;
         }
         public bool ShouldSerializeis_store_whitelisted() => __pbn__is_store_whitelisted != null;
-        public void Resetis_store_whitelisted() => __pbn__is_store_whitelisted = null;
         private bool? __pbn__is_store_whitelisted;
     }
 
@@ -712,7 +658,6 @@ namespace SteamKit2.Internal
             set => __pbn__steamid = value;
         }
         public bool ShouldSerializesteamid() => __pbn__steamid != null;
-        public void Resetsteamid() => __pbn__steamid = null;
         private ulong? __pbn__steamid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"broadcast_id", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -722,7 +667,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_id = value;
         }
         public bool ShouldSerializebroadcast_id() => __pbn__broadcast_id != null;
-        public void Resetbroadcast_id() => __pbn__broadcast_id = null;
         private ulong? __pbn__broadcast_id;
     }
 
@@ -741,7 +685,6 @@ namespace SteamKit2.Internal
             set => __pbn__thumbnail_url = value;
         }
         public bool ShouldSerializethumbnail_url() => __pbn__thumbnail_url != null;
-        public void Resetthumbnail_url() => __pbn__thumbnail_url = null;
         private string __pbn__thumbnail_url;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"update_interval")]
@@ -751,7 +694,6 @@ namespace SteamKit2.Internal
             set => __pbn__update_interval = value;
         }
         public bool ShouldSerializeupdate_interval() => __pbn__update_interval != null;
-        public void Resetupdate_interval() => __pbn__update_interval = null;
         private int? __pbn__update_interval;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"num_viewers")]
@@ -761,7 +703,6 @@ namespace SteamKit2.Internal
             set => __pbn__num_viewers = value;
         }
         public bool ShouldSerializenum_viewers() => __pbn__num_viewers != null;
-        public void Resetnum_viewers() => __pbn__num_viewers = null;
         private int? __pbn__num_viewers;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"duration")]
@@ -771,7 +712,6 @@ namespace SteamKit2.Internal
             set => __pbn__duration = value;
         }
         public bool ShouldSerializeduration() => __pbn__duration != null;
-        public void Resetduration() => __pbn__duration = null;
         private int? __pbn__duration;
     }
 
@@ -789,7 +729,6 @@ namespace SteamKit2.Internal
             set => __pbn__row_limit = value;
         }
         public bool ShouldSerializerow_limit() => __pbn__row_limit != null;
-        public void Resetrow_limit() => __pbn__row_limit = null;
         private uint? __pbn__row_limit;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"start_time")]
@@ -799,7 +738,6 @@ namespace SteamKit2.Internal
             set => __pbn__start_time = value;
         }
         public bool ShouldSerializestart_time() => __pbn__start_time != null;
-        public void Resetstart_time() => __pbn__start_time = null;
         private uint? __pbn__start_time;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"upload_id")]
@@ -809,7 +747,6 @@ namespace SteamKit2.Internal
             set => __pbn__upload_id = value;
         }
         public bool ShouldSerializeupload_id() => __pbn__upload_id != null;
-        public void Resetupload_id() => __pbn__upload_id = null;
         private ulong? __pbn__upload_id;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"steamid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -819,7 +756,6 @@ namespace SteamKit2.Internal
             set => __pbn__steamid = value;
         }
         public bool ShouldSerializesteamid() => __pbn__steamid != null;
-        public void Resetsteamid() => __pbn__steamid = null;
         private ulong? __pbn__steamid;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"session_id")]
@@ -829,7 +765,6 @@ namespace SteamKit2.Internal
             set => __pbn__session_id = value;
         }
         public bool ShouldSerializesession_id() => __pbn__session_id != null;
-        public void Resetsession_id() => __pbn__session_id = null;
         private ulong? __pbn__session_id;
     }
 
@@ -857,7 +792,6 @@ namespace SteamKit2.Internal
                 set => __pbn__upload_result = value;
             }
             public bool ShouldSerializeupload_result() => __pbn__upload_result != null;
-            public void Resetupload_result() => __pbn__upload_result = null;
             private uint? __pbn__upload_result;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"time_stopped")]
@@ -867,7 +801,6 @@ namespace SteamKit2.Internal
                 set => __pbn__time_stopped = value;
             }
             public bool ShouldSerializetime_stopped() => __pbn__time_stopped != null;
-            public void Resettime_stopped() => __pbn__time_stopped = null;
             private uint? __pbn__time_stopped;
 
             [global::ProtoBuf.ProtoMember(3, Name = @"seconds_uploaded")]
@@ -877,7 +810,6 @@ namespace SteamKit2.Internal
                 set => __pbn__seconds_uploaded = value;
             }
             public bool ShouldSerializeseconds_uploaded() => __pbn__seconds_uploaded != null;
-            public void Resetseconds_uploaded() => __pbn__seconds_uploaded = null;
             private uint? __pbn__seconds_uploaded;
 
             [global::ProtoBuf.ProtoMember(4, Name = @"max_viewers")]
@@ -887,7 +819,6 @@ namespace SteamKit2.Internal
                 set => __pbn__max_viewers = value;
             }
             public bool ShouldSerializemax_viewers() => __pbn__max_viewers != null;
-            public void Resetmax_viewers() => __pbn__max_viewers = null;
             private uint? __pbn__max_viewers;
 
             [global::ProtoBuf.ProtoMember(5, Name = @"resolution_x")]
@@ -897,7 +828,6 @@ namespace SteamKit2.Internal
                 set => __pbn__resolution_x = value;
             }
             public bool ShouldSerializeresolution_x() => __pbn__resolution_x != null;
-            public void Resetresolution_x() => __pbn__resolution_x = null;
             private uint? __pbn__resolution_x;
 
             [global::ProtoBuf.ProtoMember(6, Name = @"resolution_y")]
@@ -907,7 +837,6 @@ namespace SteamKit2.Internal
                 set => __pbn__resolution_y = value;
             }
             public bool ShouldSerializeresolution_y() => __pbn__resolution_y != null;
-            public void Resetresolution_y() => __pbn__resolution_y = null;
             private uint? __pbn__resolution_y;
 
             [global::ProtoBuf.ProtoMember(7, Name = @"avg_bandwidth")]
@@ -917,7 +846,6 @@ namespace SteamKit2.Internal
                 set => __pbn__avg_bandwidth = value;
             }
             public bool ShouldSerializeavg_bandwidth() => __pbn__avg_bandwidth != null;
-            public void Resetavg_bandwidth() => __pbn__avg_bandwidth = null;
             private uint? __pbn__avg_bandwidth;
 
             [global::ProtoBuf.ProtoMember(8, Name = @"total_bytes")]
@@ -927,7 +855,6 @@ namespace SteamKit2.Internal
                 set => __pbn__total_bytes = value;
             }
             public bool ShouldSerializetotal_bytes() => __pbn__total_bytes != null;
-            public void Resettotal_bytes() => __pbn__total_bytes = null;
             private ulong? __pbn__total_bytes;
 
             [global::ProtoBuf.ProtoMember(9, Name = @"app_id")]
@@ -937,7 +864,6 @@ namespace SteamKit2.Internal
                 set => __pbn__app_id = value;
             }
             public bool ShouldSerializeapp_id() => __pbn__app_id != null;
-            public void Resetapp_id() => __pbn__app_id = null;
             private uint? __pbn__app_id;
 
             [global::ProtoBuf.ProtoMember(10, Name = @"total_unique_viewers")]
@@ -947,7 +873,6 @@ namespace SteamKit2.Internal
                 set => __pbn__total_unique_viewers = value;
             }
             public bool ShouldSerializetotal_unique_viewers() => __pbn__total_unique_viewers != null;
-            public void Resettotal_unique_viewers() => __pbn__total_unique_viewers = null;
             private uint? __pbn__total_unique_viewers;
 
             [global::ProtoBuf.ProtoMember(11, Name = @"total_seconds_watched")]
@@ -957,7 +882,6 @@ namespace SteamKit2.Internal
                 set => __pbn__total_seconds_watched = value;
             }
             public bool ShouldSerializetotal_seconds_watched() => __pbn__total_seconds_watched != null;
-            public void Resettotal_seconds_watched() => __pbn__total_seconds_watched = null;
             private ulong? __pbn__total_seconds_watched;
 
             [global::ProtoBuf.ProtoMember(12, Name = @"time_started")]
@@ -967,7 +891,6 @@ namespace SteamKit2.Internal
                 set => __pbn__time_started = value;
             }
             public bool ShouldSerializetime_started() => __pbn__time_started != null;
-            public void Resettime_started() => __pbn__time_started = null;
             private uint? __pbn__time_started;
 
             [global::ProtoBuf.ProtoMember(13, Name = @"upload_id")]
@@ -977,7 +900,6 @@ namespace SteamKit2.Internal
                 set => __pbn__upload_id = value;
             }
             public bool ShouldSerializeupload_id() => __pbn__upload_id != null;
-            public void Resetupload_id() => __pbn__upload_id = null;
             private ulong? __pbn__upload_id;
 
             [global::ProtoBuf.ProtoMember(14, Name = @"local_address")]
@@ -988,7 +910,6 @@ namespace SteamKit2.Internal
                 set => __pbn__local_address = value;
             }
             public bool ShouldSerializelocal_address() => __pbn__local_address != null;
-            public void Resetlocal_address() => __pbn__local_address = null;
             private string __pbn__local_address;
 
             [global::ProtoBuf.ProtoMember(15, Name = @"remote_address")]
@@ -999,7 +920,6 @@ namespace SteamKit2.Internal
                 set => __pbn__remote_address = value;
             }
             public bool ShouldSerializeremote_address() => __pbn__remote_address != null;
-            public void Resetremote_address() => __pbn__remote_address = null;
             private string __pbn__remote_address;
 
             [global::ProtoBuf.ProtoMember(16, Name = @"frames_per_second")]
@@ -1009,7 +929,6 @@ namespace SteamKit2.Internal
                 set => __pbn__frames_per_second = value;
             }
             public bool ShouldSerializeframes_per_second() => __pbn__frames_per_second != null;
-            public void Resetframes_per_second() => __pbn__frames_per_second = null;
             private uint? __pbn__frames_per_second;
 
             [global::ProtoBuf.ProtoMember(17, Name = @"num_representations")]
@@ -1019,7 +938,6 @@ namespace SteamKit2.Internal
                 set => __pbn__num_representations = value;
             }
             public bool ShouldSerializenum_representations() => __pbn__num_representations != null;
-            public void Resetnum_representations() => __pbn__num_representations = null;
             private uint? __pbn__num_representations;
 
             [global::ProtoBuf.ProtoMember(18, Name = @"app_name")]
@@ -1030,7 +948,6 @@ namespace SteamKit2.Internal
                 set => __pbn__app_name = value;
             }
             public bool ShouldSerializeapp_name() => __pbn__app_name != null;
-            public void Resetapp_name() => __pbn__app_name = null;
             private string __pbn__app_name;
 
             [global::ProtoBuf.ProtoMember(19, Name = @"is_replay")]
@@ -1040,7 +957,6 @@ namespace SteamKit2.Internal
                 set => __pbn__is_replay = value;
             }
             public bool ShouldSerializeis_replay() => __pbn__is_replay != null;
-            public void Resetis_replay() => __pbn__is_replay = null;
             private bool? __pbn__is_replay;
 
             [global::ProtoBuf.ProtoMember(20, Name = @"session_id")]
@@ -1050,7 +966,6 @@ namespace SteamKit2.Internal
                 set => __pbn__session_id = value;
             }
             public bool ShouldSerializesession_id() => __pbn__session_id != null;
-            public void Resetsession_id() => __pbn__session_id = null;
             private ulong? __pbn__session_id;
         }
     }
@@ -1069,7 +984,6 @@ namespace SteamKit2.Internal
             set => __pbn__upload_id = value;
         }
         public bool ShouldSerializeupload_id() => __pbn__upload_id != null;
-        public void Resetupload_id() => __pbn__upload_id = null;
         private ulong? __pbn__upload_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"steamid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -1079,7 +993,6 @@ namespace SteamKit2.Internal
             set => __pbn__steamid = value;
         }
         public bool ShouldSerializesteamid() => __pbn__steamid != null;
-        public void Resetsteamid() => __pbn__steamid = null;
         private ulong? __pbn__steamid;
     }
 
@@ -1111,7 +1024,6 @@ namespace SteamKit2.Internal
                 set => __pbn__country_code = value;
             }
             public bool ShouldSerializecountry_code() => __pbn__country_code != null;
-            public void Resetcountry_code() => __pbn__country_code = null;
             private string __pbn__country_code;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"num_viewers")]
@@ -1121,7 +1033,6 @@ namespace SteamKit2.Internal
                 set => __pbn__num_viewers = value;
             }
             public bool ShouldSerializenum_viewers() => __pbn__num_viewers != null;
-            public void Resetnum_viewers() => __pbn__num_viewers = null;
             private uint? __pbn__num_viewers;
         }
 
@@ -1139,7 +1050,6 @@ namespace SteamKit2.Internal
                 set => __pbn__time = value;
             }
             public bool ShouldSerializetime() => __pbn__time != null;
-            public void Resettime() => __pbn__time = null;
             private uint? __pbn__time;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"num_viewers")]
@@ -1149,7 +1059,6 @@ namespace SteamKit2.Internal
                 set => __pbn__num_viewers = value;
             }
             public bool ShouldSerializenum_viewers() => __pbn__num_viewers != null;
-            public void Resetnum_viewers() => __pbn__num_viewers = null;
             private uint? __pbn__num_viewers;
         }
     }
@@ -1168,7 +1077,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_clip_id = value;
         }
         public bool ShouldSerializebroadcast_clip_id() => __pbn__broadcast_clip_id != null;
-        public void Resetbroadcast_clip_id() => __pbn__broadcast_clip_id = null;
         private ulong? __pbn__broadcast_clip_id;
     }
 
@@ -1194,7 +1102,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_clip_id = value;
         }
         public bool ShouldSerializebroadcast_clip_id() => __pbn__broadcast_clip_id != null;
-        public void Resetbroadcast_clip_id() => __pbn__broadcast_clip_id = null;
         private ulong? __pbn__broadcast_clip_id;
     }
 
@@ -1212,7 +1119,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_clip_id = value;
         }
         public bool ShouldSerializebroadcast_clip_id() => __pbn__broadcast_clip_id != null;
-        public void Resetbroadcast_clip_id() => __pbn__broadcast_clip_id = null;
         private ulong? __pbn__broadcast_clip_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"video_id")]
@@ -1222,7 +1128,6 @@ namespace SteamKit2.Internal
             set => __pbn__video_id = value;
         }
         public bool ShouldSerializevideo_id() => __pbn__video_id != null;
-        public void Resetvideo_id() => __pbn__video_id = null;
         private ulong? __pbn__video_id;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"channel_id")]
@@ -1232,7 +1137,6 @@ namespace SteamKit2.Internal
             set => __pbn__channel_id = value;
         }
         public bool ShouldSerializechannel_id() => __pbn__channel_id != null;
-        public void Resetchannel_id() => __pbn__channel_id = null;
         private ulong? __pbn__channel_id;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"app_id")]
@@ -1242,7 +1146,6 @@ namespace SteamKit2.Internal
             set => __pbn__app_id = value;
         }
         public bool ShouldSerializeapp_id() => __pbn__app_id != null;
-        public void Resetapp_id() => __pbn__app_id = null;
         private uint? __pbn__app_id;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"accountid_broadcaster")]
@@ -1252,7 +1155,6 @@ namespace SteamKit2.Internal
             set => __pbn__accountid_broadcaster = value;
         }
         public bool ShouldSerializeaccountid_broadcaster() => __pbn__accountid_broadcaster != null;
-        public void Resetaccountid_broadcaster() => __pbn__accountid_broadcaster = null;
         private uint? __pbn__accountid_broadcaster;
 
         [global::ProtoBuf.ProtoMember(6, Name = @"accountid_clipmaker")]
@@ -1262,7 +1164,6 @@ namespace SteamKit2.Internal
             set => __pbn__accountid_clipmaker = value;
         }
         public bool ShouldSerializeaccountid_clipmaker() => __pbn__accountid_clipmaker != null;
-        public void Resetaccountid_clipmaker() => __pbn__accountid_clipmaker = null;
         private uint? __pbn__accountid_clipmaker;
 
         [global::ProtoBuf.ProtoMember(7, Name = @"video_description")]
@@ -1273,7 +1174,6 @@ namespace SteamKit2.Internal
             set => __pbn__video_description = value;
         }
         public bool ShouldSerializevideo_description() => __pbn__video_description != null;
-        public void Resetvideo_description() => __pbn__video_description = null;
         private string __pbn__video_description;
 
         [global::ProtoBuf.ProtoMember(8, Name = @"start_time")]
@@ -1283,7 +1183,6 @@ namespace SteamKit2.Internal
             set => __pbn__start_time = value;
         }
         public bool ShouldSerializestart_time() => __pbn__start_time != null;
-        public void Resetstart_time() => __pbn__start_time = null;
         private uint? __pbn__start_time;
 
         [global::ProtoBuf.ProtoMember(9, Name = @"length_milliseconds")]
@@ -1293,7 +1192,6 @@ namespace SteamKit2.Internal
             set => __pbn__length_milliseconds = value;
         }
         public bool ShouldSerializelength_milliseconds() => __pbn__length_milliseconds != null;
-        public void Resetlength_milliseconds() => __pbn__length_milliseconds = null;
         private uint? __pbn__length_milliseconds;
 
         [global::ProtoBuf.ProtoMember(10, Name = @"thumbnail_path")]
@@ -1304,7 +1202,6 @@ namespace SteamKit2.Internal
             set => __pbn__thumbnail_path = value;
         }
         public bool ShouldSerializethumbnail_path() => __pbn__thumbnail_path != null;
-        public void Resetthumbnail_path() => __pbn__thumbnail_path = null;
         private string __pbn__thumbnail_path;
     }
 
@@ -1322,7 +1219,6 @@ namespace SteamKit2.Internal
             set => __pbn__ip = value;
         }
         public bool ShouldSerializeip() => __pbn__ip != null;
-        public void Resetip() => __pbn__ip = null;
         private uint? __pbn__ip;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"steamid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -1332,7 +1228,6 @@ namespace SteamKit2.Internal
             set => __pbn__steamid = value;
         }
         public bool ShouldSerializesteamid() => __pbn__steamid != null;
-        public void Resetsteamid() => __pbn__steamid = null;
         private ulong? __pbn__steamid;
     }
 
@@ -1350,7 +1245,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_permission = value;
         }
         public bool ShouldSerializebroadcast_permission() => __pbn__broadcast_permission != null;
-        public void Resetbroadcast_permission() => __pbn__broadcast_permission = null;
         private int? __pbn__broadcast_permission;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"rtmp_host")]
@@ -1361,7 +1255,6 @@ namespace SteamKit2.Internal
             set => __pbn__rtmp_host = value;
         }
         public bool ShouldSerializertmp_host() => __pbn__rtmp_host != null;
-        public void Resetrtmp_host() => __pbn__rtmp_host = null;
         private string __pbn__rtmp_host;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"rtmp_token")]
@@ -1372,7 +1265,6 @@ namespace SteamKit2.Internal
             set => __pbn__rtmp_token = value;
         }
         public bool ShouldSerializertmp_token() => __pbn__rtmp_token != null;
-        public void Resetrtmp_token() => __pbn__rtmp_token = null;
         private string __pbn__rtmp_token;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"broadcast_delay")]
@@ -1382,7 +1274,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_delay = value;
         }
         public bool ShouldSerializebroadcast_delay() => __pbn__broadcast_delay != null;
-        public void Resetbroadcast_delay() => __pbn__broadcast_delay = null;
         private int? __pbn__broadcast_delay;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"app_id")]
@@ -1392,7 +1283,6 @@ namespace SteamKit2.Internal
             set => __pbn__app_id = value;
         }
         public bool ShouldSerializeapp_id() => __pbn__app_id != null;
-        public void Resetapp_id() => __pbn__app_id = null;
         private uint? __pbn__app_id;
 
         [global::ProtoBuf.ProtoMember(6, Name = @"required_app_id")]
@@ -1402,7 +1292,6 @@ namespace SteamKit2.Internal
             set => __pbn__required_app_id = value;
         }
         public bool ShouldSerializerequired_app_id() => __pbn__required_app_id != null;
-        public void Resetrequired_app_id() => __pbn__required_app_id = null;
         private uint? __pbn__required_app_id;
 
         [global::ProtoBuf.ProtoMember(7, Name = @"broadcast_chat_permission")]
@@ -1412,7 +1301,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_chat_permission = value;
         }
         public bool ShouldSerializebroadcast_chat_permission() => __pbn__broadcast_chat_permission != null;
-        public void Resetbroadcast_chat_permission() => __pbn__broadcast_chat_permission = null;
         private EBroadcastChatPermission? __pbn__broadcast_chat_permission;
 
         [global::ProtoBuf.ProtoMember(8, Name = @"broadcast_buffer")]
@@ -1422,7 +1310,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_buffer = value;
         }
         public bool ShouldSerializebroadcast_buffer() => __pbn__broadcast_buffer != null;
-        public void Resetbroadcast_buffer() => __pbn__broadcast_buffer = null;
         private int? __pbn__broadcast_buffer;
 
         [global::ProtoBuf.ProtoMember(9, Name = @"steamid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -1432,7 +1319,6 @@ namespace SteamKit2.Internal
             set => __pbn__steamid = value;
         }
         public bool ShouldSerializesteamid() => __pbn__steamid != null;
-        public void Resetsteamid() => __pbn__steamid = null;
         private ulong? __pbn__steamid;
 
         [global::ProtoBuf.ProtoMember(10, Name = @"chat_rate_limit")]
@@ -1442,7 +1328,6 @@ namespace SteamKit2.Internal
             set => __pbn__chat_rate_limit = value;
         }
         public bool ShouldSerializechat_rate_limit() => __pbn__chat_rate_limit != null;
-        public void Resetchat_rate_limit() => __pbn__chat_rate_limit = null;
         private uint? __pbn__chat_rate_limit;
 
         [global::ProtoBuf.ProtoMember(11, Name = @"enable_replay")]
@@ -1452,7 +1337,6 @@ namespace SteamKit2.Internal
             set => __pbn__enable_replay = value;
         }
         public bool ShouldSerializeenable_replay() => __pbn__enable_replay != null;
-        public void Resetenable_replay() => __pbn__enable_replay = null;
         private bool? __pbn__enable_replay;
 
         [global::ProtoBuf.ProtoMember(12, Name = @"is_partner_chat_only")]
@@ -1462,7 +1346,6 @@ namespace SteamKit2.Internal
             set => __pbn__is_partner_chat_only = value;
         }
         public bool ShouldSerializeis_partner_chat_only() => __pbn__is_partner_chat_only != null;
-        public void Resetis_partner_chat_only() => __pbn__is_partner_chat_only = null;
         private bool? __pbn__is_partner_chat_only;
 
         [global::ProtoBuf.ProtoMember(13, Name = @"wordban_list")]
@@ -1473,7 +1356,6 @@ namespace SteamKit2.Internal
             set => __pbn__wordban_list = value;
         }
         public bool ShouldSerializewordban_list() => __pbn__wordban_list != null;
-        public void Resetwordban_list() => __pbn__wordban_list = null;
         private string __pbn__wordban_list;
     }
 
@@ -1491,7 +1373,6 @@ namespace SteamKit2.Internal
             set => __pbn__steamid = value;
         }
         public bool ShouldSerializesteamid() => __pbn__steamid != null;
-        public void Resetsteamid() => __pbn__steamid = null;
         private ulong? __pbn__steamid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"broadcast_id", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -1501,7 +1382,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_id = value;
         }
         public bool ShouldSerializebroadcast_id() => __pbn__broadcast_id != null;
-        public void Resetbroadcast_id() => __pbn__broadcast_id = null;
         private ulong? __pbn__broadcast_id;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"viewer_token", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -1511,7 +1391,6 @@ namespace SteamKit2.Internal
             set => __pbn__viewer_token = value;
         }
         public bool ShouldSerializeviewer_token() => __pbn__viewer_token != null;
-        public void Resetviewer_token() => __pbn__viewer_token = null;
         private ulong? __pbn__viewer_token;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"representation")]
@@ -1521,7 +1400,6 @@ namespace SteamKit2.Internal
             set => __pbn__representation = value;
         }
         public bool ShouldSerializerepresentation() => __pbn__representation != null;
-        public void Resetrepresentation() => __pbn__representation = null;
         private uint? __pbn__representation;
     }
 
@@ -1539,7 +1417,6 @@ namespace SteamKit2.Internal
             set => __pbn__steamid = value;
         }
         public bool ShouldSerializesteamid() => __pbn__steamid != null;
-        public void Resetsteamid() => __pbn__steamid = null;
         private ulong? __pbn__steamid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"approval_response")]
@@ -1549,7 +1426,6 @@ namespace SteamKit2.Internal
             set => __pbn__approval_response = value;
         }
         public bool ShouldSerializeapproval_response() => __pbn__approval_response != null;
-        public void Resetapproval_response() => __pbn__approval_response = null;
         private bool? __pbn__approval_response;
     }
 
@@ -1567,7 +1443,6 @@ namespace SteamKit2.Internal
             set => __pbn__success = value;
         }
         public bool ShouldSerializesuccess() => __pbn__success != null;
-        public void Resetsuccess() => __pbn__success = null;
         private bool? __pbn__success;
     }
 
@@ -1585,7 +1460,6 @@ namespace SteamKit2.Internal
             set => __pbn__chat_id = value;
         }
         public bool ShouldSerializechat_id() => __pbn__chat_id != null;
-        public void Resetchat_id() => __pbn__chat_id = null;
         private ulong? __pbn__chat_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"user_steamid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -1595,7 +1469,6 @@ namespace SteamKit2.Internal
             set => __pbn__user_steamid = value;
         }
         public bool ShouldSerializeuser_steamid() => __pbn__user_steamid != null;
-        public void Resetuser_steamid() => __pbn__user_steamid = null;
         private ulong? __pbn__user_steamid;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"muted")]
@@ -1605,7 +1478,6 @@ namespace SteamKit2.Internal
             set => __pbn__muted = value;
         }
         public bool ShouldSerializemuted() => __pbn__muted != null;
-        public void Resetmuted() => __pbn__muted = null;
         private bool? __pbn__muted;
     }
 
@@ -1631,7 +1503,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_id = value;
         }
         public bool ShouldSerializebroadcast_id() => __pbn__broadcast_id != null;
-        public void Resetbroadcast_id() => __pbn__broadcast_id = null;
         private ulong? __pbn__broadcast_id;
     }
 
@@ -1649,7 +1520,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_upload_id = value;
         }
         public bool ShouldSerializebroadcast_upload_id() => __pbn__broadcast_upload_id != null;
-        public void Resetbroadcast_upload_id() => __pbn__broadcast_upload_id = null;
         private ulong? __pbn__broadcast_upload_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"upload_result")]
@@ -1659,7 +1529,6 @@ namespace SteamKit2.Internal
             set => __pbn__upload_result = value;
         }
         public bool ShouldSerializeupload_result() => __pbn__upload_result != null;
-        public void Resetupload_result() => __pbn__upload_result = null;
         private uint? __pbn__upload_result;
     }
 
@@ -1677,7 +1546,6 @@ namespace SteamKit2.Internal
             set => __pbn__chat_id = value;
         }
         public bool ShouldSerializechat_id() => __pbn__chat_id != null;
-        public void Resetchat_id() => __pbn__chat_id = null;
         private ulong? __pbn__chat_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"message")]
@@ -1688,7 +1556,6 @@ namespace SteamKit2.Internal
             set => __pbn__message = value;
         }
         public bool ShouldSerializemessage() => __pbn__message != null;
-        public void Resetmessage() => __pbn__message = null;
         private string __pbn__message;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"instance_id")]
@@ -1698,7 +1565,6 @@ namespace SteamKit2.Internal
             set => __pbn__instance_id = value;
         }
         public bool ShouldSerializeinstance_id() => __pbn__instance_id != null;
-        public void Resetinstance_id() => __pbn__instance_id = null;
         private uint? __pbn__instance_id;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"language")]
@@ -1708,7 +1574,6 @@ namespace SteamKit2.Internal
             set => __pbn__language = value;
         }
         public bool ShouldSerializelanguage() => __pbn__language != null;
-        public void Resetlanguage() => __pbn__language = null;
         private uint? __pbn__language;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"country_code")]
@@ -1719,7 +1584,6 @@ namespace SteamKit2.Internal
             set => __pbn__country_code = value;
         }
         public bool ShouldSerializecountry_code() => __pbn__country_code != null;
-        public void Resetcountry_code() => __pbn__country_code = null;
         private string __pbn__country_code;
     }
 
@@ -1738,7 +1602,6 @@ namespace SteamKit2.Internal
             set => __pbn__persona_name = value;
         }
         public bool ShouldSerializepersona_name() => __pbn__persona_name != null;
-        public void Resetpersona_name() => __pbn__persona_name = null;
         private string __pbn__persona_name;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"in_game")]
@@ -1748,7 +1611,6 @@ namespace SteamKit2.Internal
             set => __pbn__in_game = value;
         }
         public bool ShouldSerializein_game() => __pbn__in_game != null;
-        public void Resetin_game() => __pbn__in_game = null;
         private bool? __pbn__in_game;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"result")]
@@ -1758,7 +1620,6 @@ namespace SteamKit2.Internal
             set => __pbn__result = value;
         }
         public bool ShouldSerializeresult() => __pbn__result != null;
-        public void Resetresult() => __pbn__result = null;
         private int? __pbn__result;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"cooldown_time_seconds")]
@@ -1768,7 +1629,6 @@ namespace SteamKit2.Internal
             set => __pbn__cooldown_time_seconds = value;
         }
         public bool ShouldSerializecooldown_time_seconds() => __pbn__cooldown_time_seconds != null;
-        public void Resetcooldown_time_seconds() => __pbn__cooldown_time_seconds = null;
         private int? __pbn__cooldown_time_seconds;
     }
 
@@ -1786,7 +1646,6 @@ namespace SteamKit2.Internal
             set => __pbn__chat_id = value;
         }
         public bool ShouldSerializechat_id() => __pbn__chat_id != null;
-        public void Resetchat_id() => __pbn__chat_id = null;
         private ulong? __pbn__chat_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"user_steamid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -1796,7 +1655,6 @@ namespace SteamKit2.Internal
             set => __pbn__user_steamid = value;
         }
         public bool ShouldSerializeuser_steamid() => __pbn__user_steamid != null;
-        public void Resetuser_steamid() => __pbn__user_steamid = null;
         private ulong? __pbn__user_steamid;
     }
 
@@ -1822,7 +1680,6 @@ namespace SteamKit2.Internal
             set => __pbn__permission = value;
         }
         public bool ShouldSerializepermission() => __pbn__permission != null;
-        public void Resetpermission() => __pbn__permission = null;
         private int? __pbn__permission;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"gameid")]
@@ -1832,7 +1689,6 @@ namespace SteamKit2.Internal
             set => __pbn__gameid = value;
         }
         public bool ShouldSerializegameid() => __pbn__gameid != null;
-        public void Resetgameid() => __pbn__gameid = null;
         private ulong? __pbn__gameid;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"title")]
@@ -1843,7 +1699,6 @@ namespace SteamKit2.Internal
             set => __pbn__title = value;
         }
         public bool ShouldSerializetitle() => __pbn__title != null;
-        public void Resettitle() => __pbn__title = null;
         private string __pbn__title;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"game_data_config")]
@@ -1854,7 +1709,6 @@ namespace SteamKit2.Internal
             set => __pbn__game_data_config = value;
         }
         public bool ShouldSerializegame_data_config() => __pbn__game_data_config != null;
-        public void Resetgame_data_config() => __pbn__game_data_config = null;
         private string __pbn__game_data_config;
     }
 
@@ -1881,7 +1735,6 @@ namespace SteamKit2.Internal
             set => __pbn__thumbnail_upload_token = value;
         }
         public bool ShouldSerializethumbnail_upload_token() => __pbn__thumbnail_upload_token != null;
-        public void Resetthumbnail_upload_token() => __pbn__thumbnail_upload_token = null;
         private string __pbn__thumbnail_upload_token;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"thumbnail_broadcast_session_id", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -1891,7 +1744,6 @@ namespace SteamKit2.Internal
             set => __pbn__thumbnail_broadcast_session_id = value;
         }
         public bool ShouldSerializethumbnail_broadcast_session_id() => __pbn__thumbnail_broadcast_session_id != null;
-        public void Resetthumbnail_broadcast_session_id() => __pbn__thumbnail_broadcast_session_id = null;
         private ulong? __pbn__thumbnail_broadcast_session_id;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"thumbnail_data")]
@@ -1901,7 +1753,6 @@ namespace SteamKit2.Internal
             set => __pbn__thumbnail_data = value;
         }
         public bool ShouldSerializethumbnail_data() => __pbn__thumbnail_data != null;
-        public void Resetthumbnail_data() => __pbn__thumbnail_data = null;
         private byte[] __pbn__thumbnail_data;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"thumbnail_width")]
@@ -1911,7 +1762,6 @@ namespace SteamKit2.Internal
             set => __pbn__thumbnail_width = value;
         }
         public bool ShouldSerializethumbnail_width() => __pbn__thumbnail_width != null;
-        public void Resetthumbnail_width() => __pbn__thumbnail_width = null;
         private uint? __pbn__thumbnail_width;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"thumbnail_height")]
@@ -1921,7 +1771,6 @@ namespace SteamKit2.Internal
             set => __pbn__thumbnail_height = value;
         }
         public bool ShouldSerializethumbnail_height() => __pbn__thumbnail_height != null;
-        public void Resetthumbnail_height() => __pbn__thumbnail_height = null;
         private uint? __pbn__thumbnail_height;
     }
 
@@ -1939,7 +1788,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_id = value;
         }
         public bool ShouldSerializebroadcast_id() => __pbn__broadcast_id != null;
-        public void Resetbroadcast_id() => __pbn__broadcast_id = null;
         private ulong? __pbn__broadcast_id;
     }
 
@@ -1957,7 +1805,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_clip_id = value;
         }
         public bool ShouldSerializebroadcast_clip_id() => __pbn__broadcast_clip_id != null;
-        public void Resetbroadcast_clip_id() => __pbn__broadcast_clip_id = null;
         private ulong? __pbn__broadcast_clip_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"start_time")]
@@ -1967,7 +1814,6 @@ namespace SteamKit2.Internal
             set => __pbn__start_time = value;
         }
         public bool ShouldSerializestart_time() => __pbn__start_time != null;
-        public void Resetstart_time() => __pbn__start_time = null;
         private uint? __pbn__start_time;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"end_time")]
@@ -1977,7 +1823,6 @@ namespace SteamKit2.Internal
             set => __pbn__end_time = value;
         }
         public bool ShouldSerializeend_time() => __pbn__end_time != null;
-        public void Resetend_time() => __pbn__end_time = null;
         private uint? __pbn__end_time;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"video_description")]
@@ -1988,7 +1833,6 @@ namespace SteamKit2.Internal
             set => __pbn__video_description = value;
         }
         public bool ShouldSerializevideo_description() => __pbn__video_description != null;
-        public void Resetvideo_description() => __pbn__video_description = null;
         private string __pbn__video_description;
     }
 
@@ -2014,7 +1858,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_permission = value;
         }
         public bool ShouldSerializebroadcast_permission() => __pbn__broadcast_permission != null;
-        public void Resetbroadcast_permission() => __pbn__broadcast_permission = null;
         private int? __pbn__broadcast_permission;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"update_token")]
@@ -2024,7 +1867,6 @@ namespace SteamKit2.Internal
             set => __pbn__update_token = value;
         }
         public bool ShouldSerializeupdate_token() => __pbn__update_token != null;
-        public void Resetupdate_token() => __pbn__update_token = null;
         private bool? __pbn__update_token;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"broadcast_delay")]
@@ -2034,7 +1876,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_delay = value;
         }
         public bool ShouldSerializebroadcast_delay() => __pbn__broadcast_delay != null;
-        public void Resetbroadcast_delay() => __pbn__broadcast_delay = null;
         private int? __pbn__broadcast_delay;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"app_id")]
@@ -2044,7 +1885,6 @@ namespace SteamKit2.Internal
             set => __pbn__app_id = value;
         }
         public bool ShouldSerializeapp_id() => __pbn__app_id != null;
-        public void Resetapp_id() => __pbn__app_id = null;
         private uint? __pbn__app_id;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"required_app_id")]
@@ -2054,7 +1894,6 @@ namespace SteamKit2.Internal
             set => __pbn__required_app_id = value;
         }
         public bool ShouldSerializerequired_app_id() => __pbn__required_app_id != null;
-        public void Resetrequired_app_id() => __pbn__required_app_id = null;
         private uint? __pbn__required_app_id;
 
         [global::ProtoBuf.ProtoMember(6, Name = @"broadcast_chat_permission")]
@@ -2064,7 +1903,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_chat_permission = value;
         }
         public bool ShouldSerializebroadcast_chat_permission() => __pbn__broadcast_chat_permission != null;
-        public void Resetbroadcast_chat_permission() => __pbn__broadcast_chat_permission = null;
         private EBroadcastChatPermission? __pbn__broadcast_chat_permission;
 
         [global::ProtoBuf.ProtoMember(7, Name = @"broadcast_buffer")]
@@ -2074,7 +1912,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_buffer = value;
         }
         public bool ShouldSerializebroadcast_buffer() => __pbn__broadcast_buffer != null;
-        public void Resetbroadcast_buffer() => __pbn__broadcast_buffer = null;
         private int? __pbn__broadcast_buffer;
 
         [global::ProtoBuf.ProtoMember(8, Name = @"steamid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -2084,7 +1921,6 @@ namespace SteamKit2.Internal
             set => __pbn__steamid = value;
         }
         public bool ShouldSerializesteamid() => __pbn__steamid != null;
-        public void Resetsteamid() => __pbn__steamid = null;
         private ulong? __pbn__steamid;
 
         [global::ProtoBuf.ProtoMember(9, Name = @"chat_rate_limit")]
@@ -2094,7 +1930,6 @@ namespace SteamKit2.Internal
             set => __pbn__chat_rate_limit = value;
         }
         public bool ShouldSerializechat_rate_limit() => __pbn__chat_rate_limit != null;
-        public void Resetchat_rate_limit() => __pbn__chat_rate_limit = null;
         private uint? __pbn__chat_rate_limit;
 
         [global::ProtoBuf.ProtoMember(10, Name = @"enable_replay")]
@@ -2104,7 +1939,6 @@ namespace SteamKit2.Internal
             set => __pbn__enable_replay = value;
         }
         public bool ShouldSerializeenable_replay() => __pbn__enable_replay != null;
-        public void Resetenable_replay() => __pbn__enable_replay = null;
         private bool? __pbn__enable_replay;
 
         [global::ProtoBuf.ProtoMember(11, Name = @"is_partner_chat_only")]
@@ -2114,7 +1948,6 @@ namespace SteamKit2.Internal
             set => __pbn__is_partner_chat_only = value;
         }
         public bool ShouldSerializeis_partner_chat_only() => __pbn__is_partner_chat_only != null;
-        public void Resetis_partner_chat_only() => __pbn__is_partner_chat_only = null;
         private bool? __pbn__is_partner_chat_only;
 
         [global::ProtoBuf.ProtoMember(12, Name = @"wordban_list")]
@@ -2125,7 +1958,6 @@ namespace SteamKit2.Internal
             set => __pbn__wordban_list = value;
         }
         public bool ShouldSerializewordban_list() => __pbn__wordban_list != null;
-        public void Resetwordban_list() => __pbn__wordban_list = null;
         private string __pbn__wordban_list;
     }
 
@@ -2151,7 +1983,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_id = value;
         }
         public bool ShouldSerializebroadcast_id() => __pbn__broadcast_id != null;
-        public void Resetbroadcast_id() => __pbn__broadcast_id = null;
         private ulong? __pbn__broadcast_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"cellid")]
@@ -2161,7 +1992,6 @@ namespace SteamKit2.Internal
             set => __pbn__cellid = value;
         }
         public bool ShouldSerializecellid() => __pbn__cellid != null;
-        public void Resetcellid() => __pbn__cellid = null;
         private uint? __pbn__cellid;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"as_rtmp")]
@@ -2171,7 +2001,6 @@ namespace SteamKit2.Internal
             set => __pbn__as_rtmp = value;
         }
         public bool ShouldSerializeas_rtmp() => __pbn__as_rtmp != null;
-        public void Resetas_rtmp() => __pbn__as_rtmp = null;
         private bool? __pbn__as_rtmp;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"delay_seconds")]
@@ -2181,7 +2010,6 @@ namespace SteamKit2.Internal
             set => __pbn__delay_seconds = value;
         }
         public bool ShouldSerializedelay_seconds() => __pbn__delay_seconds != null;
-        public void Resetdelay_seconds() => __pbn__delay_seconds = null;
         private uint? __pbn__delay_seconds;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"rtmp_token")]
@@ -2191,7 +2019,6 @@ namespace SteamKit2.Internal
             set => __pbn__rtmp_token = value;
         }
         public bool ShouldSerializertmp_token() => __pbn__rtmp_token != null;
-        public void Resetrtmp_token() => __pbn__rtmp_token = null;
         private ulong? __pbn__rtmp_token;
 
         [global::ProtoBuf.ProtoMember(6, Name = @"upload_ip_address")]
@@ -2201,7 +2028,6 @@ namespace SteamKit2.Internal
             set => __pbn__upload_ip_address = value;
         }
         public bool ShouldSerializeupload_ip_address() => __pbn__upload_ip_address != null;
-        public void Resetupload_ip_address() => __pbn__upload_ip_address = null;
         private uint? __pbn__upload_ip_address;
 
         [global::ProtoBuf.ProtoMember(7, Name = @"is_replay")]
@@ -2211,7 +2037,6 @@ namespace SteamKit2.Internal
             set => __pbn__is_replay = value;
         }
         public bool ShouldSerializeis_replay() => __pbn__is_replay != null;
-        public void Resetis_replay() => __pbn__is_replay = null;
         private bool? __pbn__is_replay;
 
         [global::ProtoBuf.ProtoMember(8, Name = @"sysid")]
@@ -2221,7 +2046,6 @@ namespace SteamKit2.Internal
             set => __pbn__sysid = value;
         }
         public bool ShouldSerializesysid() => __pbn__sysid != null;
-        public void Resetsysid() => __pbn__sysid = null;
         private uint? __pbn__sysid;
     }
 
@@ -2240,7 +2064,6 @@ namespace SteamKit2.Internal
             set => __pbn__upload_token = value;
         }
         public bool ShouldSerializeupload_token() => __pbn__upload_token != null;
-        public void Resetupload_token() => __pbn__upload_token = null;
         private string __pbn__upload_token;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"upload_address")]
@@ -2251,7 +2074,6 @@ namespace SteamKit2.Internal
             set => __pbn__upload_address = value;
         }
         public bool ShouldSerializeupload_address() => __pbn__upload_address != null;
-        public void Resetupload_address() => __pbn__upload_address = null;
         private string __pbn__upload_address;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"broadcast_upload_id", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -2261,7 +2083,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_upload_id = value;
         }
         public bool ShouldSerializebroadcast_upload_id() => __pbn__broadcast_upload_id != null;
-        public void Resetbroadcast_upload_id() => __pbn__broadcast_upload_id = null;
         private ulong? __pbn__broadcast_upload_id;
 
         [global::ProtoBuf.ProtoMember(6, Name = @"enable_replay")]
@@ -2271,7 +2092,6 @@ namespace SteamKit2.Internal
             set => __pbn__enable_replay = value;
         }
         public bool ShouldSerializeenable_replay() => __pbn__enable_replay != null;
-        public void Resetenable_replay() => __pbn__enable_replay = null;
         private bool? __pbn__enable_replay;
 
         [global::ProtoBuf.ProtoMember(7, Name = @"http_address")]
@@ -2282,7 +2102,6 @@ namespace SteamKit2.Internal
             set => __pbn__http_address = value;
         }
         public bool ShouldSerializehttp_address() => __pbn__http_address != null;
-        public void Resethttp_address() => __pbn__http_address = null;
         private string __pbn__http_address;
     }
 
@@ -2300,7 +2119,6 @@ namespace SteamKit2.Internal
             set => __pbn__steamid = value;
         }
         public bool ShouldSerializesteamid() => __pbn__steamid != null;
-        public void Resetsteamid() => __pbn__steamid = null;
         private ulong? __pbn__steamid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"broadcast_session_id", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -2310,7 +2128,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_session_id = value;
         }
         public bool ShouldSerializebroadcast_session_id() => __pbn__broadcast_session_id != null;
-        public void Resetbroadcast_session_id() => __pbn__broadcast_session_id = null;
         private ulong? __pbn__broadcast_session_id;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"first_segment")]
@@ -2320,7 +2137,6 @@ namespace SteamKit2.Internal
             set => __pbn__first_segment = value;
         }
         public bool ShouldSerializefirst_segment() => __pbn__first_segment != null;
-        public void Resetfirst_segment() => __pbn__first_segment = null;
         private int? __pbn__first_segment;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"num_segments")]
@@ -2330,7 +2146,6 @@ namespace SteamKit2.Internal
             set => __pbn__num_segments = value;
         }
         public bool ShouldSerializenum_segments() => __pbn__num_segments != null;
-        public void Resetnum_segments() => __pbn__num_segments = null;
         private int? __pbn__num_segments;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"clip_description")]
@@ -2341,7 +2156,6 @@ namespace SteamKit2.Internal
             set => __pbn__clip_description = value;
         }
         public bool ShouldSerializeclip_description() => __pbn__clip_description != null;
-        public void Resetclip_description() => __pbn__clip_description = null;
         private string __pbn__clip_description;
     }
 
@@ -2359,7 +2173,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_clip_id = value;
         }
         public bool ShouldSerializebroadcast_clip_id() => __pbn__broadcast_clip_id != null;
-        public void Resetbroadcast_clip_id() => __pbn__broadcast_clip_id = null;
         private ulong? __pbn__broadcast_clip_id;
     }
 
@@ -2377,7 +2190,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_id = value;
         }
         public bool ShouldSerializebroadcast_id() => __pbn__broadcast_id != null;
-        public void Resetbroadcast_id() => __pbn__broadcast_id = null;
         private ulong? __pbn__broadcast_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"broadcast_relay_id", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -2387,7 +2199,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_relay_id = value;
         }
         public bool ShouldSerializebroadcast_relay_id() => __pbn__broadcast_relay_id != null;
-        public void Resetbroadcast_relay_id() => __pbn__broadcast_relay_id = null;
         private ulong? __pbn__broadcast_relay_id;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"upload_result")]
@@ -2397,7 +2208,6 @@ namespace SteamKit2.Internal
             set => __pbn__upload_result = value;
         }
         public bool ShouldSerializeupload_result() => __pbn__upload_result != null;
-        public void Resetupload_result() => __pbn__upload_result = null;
         private uint? __pbn__upload_result;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"too_many_poor_uploads")]
@@ -2407,7 +2217,6 @@ namespace SteamKit2.Internal
             set => __pbn__too_many_poor_uploads = value;
         }
         public bool ShouldSerializetoo_many_poor_uploads() => __pbn__too_many_poor_uploads != null;
-        public void Resettoo_many_poor_uploads() => __pbn__too_many_poor_uploads = null;
         private bool? __pbn__too_many_poor_uploads;
     }
 
@@ -2425,7 +2234,6 @@ namespace SteamKit2.Internal
             set => __pbn__steamid = value;
         }
         public bool ShouldSerializesteamid() => __pbn__steamid != null;
-        public void Resetsteamid() => __pbn__steamid = null;
         private ulong? __pbn__steamid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"broadcast_id", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -2435,7 +2243,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_id = value;
         }
         public bool ShouldSerializebroadcast_id() => __pbn__broadcast_id != null;
-        public void Resetbroadcast_id() => __pbn__broadcast_id = null;
         private ulong? __pbn__broadcast_id;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"viewer_token", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -2445,7 +2252,6 @@ namespace SteamKit2.Internal
             set => __pbn__viewer_token = value;
         }
         public bool ShouldSerializeviewer_token() => __pbn__viewer_token != null;
-        public void Resetviewer_token() => __pbn__viewer_token = null;
         private ulong? __pbn__viewer_token;
     }
 
@@ -2463,7 +2269,6 @@ namespace SteamKit2.Internal
             set => __pbn__chat_id = value;
         }
         public bool ShouldSerializechat_id() => __pbn__chat_id != null;
-        public void Resetchat_id() => __pbn__chat_id = null;
         private ulong? __pbn__chat_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"flair")]
@@ -2474,7 +2279,6 @@ namespace SteamKit2.Internal
             set => __pbn__flair = value;
         }
         public bool ShouldSerializeflair() => __pbn__flair != null;
-        public void Resetflair() => __pbn__flair = null;
         private string __pbn__flair;
     }
 
@@ -2492,7 +2296,6 @@ namespace SteamKit2.Internal
             set => __pbn__result = value;
         }
         public bool ShouldSerializeresult() => __pbn__result != null;
-        public void Resetresult() => __pbn__result = null;
         private int? __pbn__result;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"chat_id", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -2502,7 +2305,6 @@ namespace SteamKit2.Internal
             set => __pbn__chat_id = value;
         }
         public bool ShouldSerializechat_id() => __pbn__chat_id != null;
-        public void Resetchat_id() => __pbn__chat_id = null;
         private ulong? __pbn__chat_id;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"flair")]
@@ -2513,7 +2315,6 @@ namespace SteamKit2.Internal
             set => __pbn__flair = value;
         }
         public bool ShouldSerializeflair() => __pbn__flair != null;
-        public void Resetflair() => __pbn__flair = null;
         private string __pbn__flair;
     }
 
@@ -2531,7 +2332,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcaster_steamid = value;
         }
         public bool ShouldSerializebroadcaster_steamid() => __pbn__broadcaster_steamid != null;
-        public void Resetbroadcaster_steamid() => __pbn__broadcaster_steamid = null;
         private ulong? __pbn__broadcaster_steamid;
     }
 
@@ -2549,7 +2349,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_id = value;
         }
         public bool ShouldSerializebroadcast_id() => __pbn__broadcast_id != null;
-        public void Resetbroadcast_id() => __pbn__broadcast_id = null;
         private ulong? __pbn__broadcast_id;
     }
 
@@ -2567,7 +2366,6 @@ namespace SteamKit2.Internal
             set => __pbn__steamid = value;
         }
         public bool ShouldSerializesteamid() => __pbn__steamid != null;
-        public void Resetsteamid() => __pbn__steamid = null;
         private ulong? __pbn__steamid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"existing_broadcast_id", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -2577,7 +2375,6 @@ namespace SteamKit2.Internal
             set => __pbn__existing_broadcast_id = value;
         }
         public bool ShouldSerializeexisting_broadcast_id() => __pbn__existing_broadcast_id != null;
-        public void Resetexisting_broadcast_id() => __pbn__existing_broadcast_id = null;
         private ulong? __pbn__existing_broadcast_id;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"viewer_token", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -2587,7 +2384,6 @@ namespace SteamKit2.Internal
             set => __pbn__viewer_token = value;
         }
         public bool ShouldSerializeviewer_token() => __pbn__viewer_token != null;
-        public void Resetviewer_token() => __pbn__viewer_token = null;
         private ulong? __pbn__viewer_token;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"client_cell")]
@@ -2597,7 +2393,6 @@ namespace SteamKit2.Internal
             set => __pbn__client_cell = value;
         }
         public bool ShouldSerializeclient_cell() => __pbn__client_cell != null;
-        public void Resetclient_cell() => __pbn__client_cell = null;
         private uint? __pbn__client_cell;
 
         [global::ProtoBuf.ProtoMember(6, Name = @"watch_location")]
@@ -2607,7 +2402,6 @@ namespace SteamKit2.Internal
             set => __pbn__watch_location = value;
         }
         public bool ShouldSerializewatch_location() => __pbn__watch_location != null;
-        public void Resetwatch_location() => __pbn__watch_location = null;
         private EBroadcastWatchLocation? __pbn__watch_location;
 
         [global::ProtoBuf.ProtoMember(7, Name = @"is_webrtc")]
@@ -2617,7 +2411,6 @@ namespace SteamKit2.Internal
             set => __pbn__is_webrtc = value;
         }
         public bool ShouldSerializeis_webrtc() => __pbn__is_webrtc != null;
-        public void Resetis_webrtc() => __pbn__is_webrtc = null;
         private bool? __pbn__is_webrtc;
     }
 
@@ -2635,7 +2428,6 @@ namespace SteamKit2.Internal
             set => __pbn__response = value;
         }
         public bool ShouldSerializeresponse() => __pbn__response != null;
-        public void Resetresponse() => __pbn__response = null;
         private CBroadcast_WatchBroadcast_Response.EWatchResponse? __pbn__response;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"mpd_url")]
@@ -2646,7 +2438,6 @@ namespace SteamKit2.Internal
             set => __pbn__mpd_url = value;
         }
         public bool ShouldSerializempd_url() => __pbn__mpd_url != null;
-        public void Resetmpd_url() => __pbn__mpd_url = null;
         private string __pbn__mpd_url;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"broadcast_id", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -2656,7 +2447,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_id = value;
         }
         public bool ShouldSerializebroadcast_id() => __pbn__broadcast_id != null;
-        public void Resetbroadcast_id() => __pbn__broadcast_id = null;
         private ulong? __pbn__broadcast_id;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"gameid")]
@@ -2666,7 +2456,6 @@ namespace SteamKit2.Internal
             set => __pbn__gameid = value;
         }
         public bool ShouldSerializegameid() => __pbn__gameid != null;
-        public void Resetgameid() => __pbn__gameid = null;
         private ulong? __pbn__gameid;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"title")]
@@ -2677,7 +2466,6 @@ namespace SteamKit2.Internal
             set => __pbn__title = value;
         }
         public bool ShouldSerializetitle() => __pbn__title != null;
-        public void Resettitle() => __pbn__title = null;
         private string __pbn__title;
 
         [global::ProtoBuf.ProtoMember(6, Name = @"num_viewers")]
@@ -2687,7 +2475,6 @@ namespace SteamKit2.Internal
             set => __pbn__num_viewers = value;
         }
         public bool ShouldSerializenum_viewers() => __pbn__num_viewers != null;
-        public void Resetnum_viewers() => __pbn__num_viewers = null;
         private uint? __pbn__num_viewers;
 
         [global::ProtoBuf.ProtoMember(7, Name = @"permission")]
@@ -2697,7 +2484,6 @@ namespace SteamKit2.Internal
             set => __pbn__permission = value;
         }
         public bool ShouldSerializepermission() => __pbn__permission != null;
-        public void Resetpermission() => __pbn__permission = null;
         private int? __pbn__permission;
 
         [global::ProtoBuf.ProtoMember(8, Name = @"is_rtmp")]
@@ -2707,7 +2493,6 @@ namespace SteamKit2.Internal
             set => __pbn__is_rtmp = value;
         }
         public bool ShouldSerializeis_rtmp() => __pbn__is_rtmp != null;
-        public void Resetis_rtmp() => __pbn__is_rtmp = null;
         private bool? __pbn__is_rtmp;
 
         [global::ProtoBuf.ProtoMember(9, Name = @"seconds_delay")]
@@ -2717,7 +2502,6 @@ namespace SteamKit2.Internal
             set => __pbn__seconds_delay = value;
         }
         public bool ShouldSerializeseconds_delay() => __pbn__seconds_delay != null;
-        public void Resetseconds_delay() => __pbn__seconds_delay = null;
         private int? __pbn__seconds_delay;
 
         [global::ProtoBuf.ProtoMember(10, Name = @"viewer_token", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -2727,7 +2511,6 @@ namespace SteamKit2.Internal
             set => __pbn__viewer_token = value;
         }
         public bool ShouldSerializeviewer_token() => __pbn__viewer_token != null;
-        public void Resetviewer_token() => __pbn__viewer_token = null;
         private ulong? __pbn__viewer_token;
 
         [global::ProtoBuf.ProtoMember(11, Name = @"hls_m3u8_master_url")]
@@ -2738,7 +2521,6 @@ namespace SteamKit2.Internal
             set => __pbn__hls_m3u8_master_url = value;
         }
         public bool ShouldSerializehls_m3u8_master_url() => __pbn__hls_m3u8_master_url != null;
-        public void Resethls_m3u8_master_url() => __pbn__hls_m3u8_master_url = null;
         private string __pbn__hls_m3u8_master_url;
 
         [global::ProtoBuf.ProtoMember(12, Name = @"heartbeat_interval")]
@@ -2748,7 +2530,6 @@ namespace SteamKit2.Internal
             set => __pbn__heartbeat_interval = value;
         }
         public bool ShouldSerializeheartbeat_interval() => __pbn__heartbeat_interval != null;
-        public void Resetheartbeat_interval() => __pbn__heartbeat_interval = null;
         private int? __pbn__heartbeat_interval;
 
         [global::ProtoBuf.ProtoMember(13, Name = @"thumbnail_url")]
@@ -2759,7 +2540,6 @@ namespace SteamKit2.Internal
             set => __pbn__thumbnail_url = value;
         }
         public bool ShouldSerializethumbnail_url() => __pbn__thumbnail_url != null;
-        public void Resetthumbnail_url() => __pbn__thumbnail_url = null;
         private string __pbn__thumbnail_url;
 
         [global::ProtoBuf.ProtoMember(14, Name = @"is_webrtc")]
@@ -2769,7 +2549,6 @@ namespace SteamKit2.Internal
             set => __pbn__is_webrtc = value;
         }
         public bool ShouldSerializeis_webrtc() => __pbn__is_webrtc != null;
-        public void Resetis_webrtc() => __pbn__is_webrtc = null;
         private bool? __pbn__is_webrtc;
 
         [global::ProtoBuf.ProtoMember(15, Name = @"webrtc_session_id", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -2779,7 +2558,6 @@ namespace SteamKit2.Internal
             set => __pbn__webrtc_session_id = value;
         }
         public bool ShouldSerializewebrtc_session_id() => __pbn__webrtc_session_id != null;
-        public void Resetwebrtc_session_id() => __pbn__webrtc_session_id = null;
         private ulong? __pbn__webrtc_session_id;
 
         [global::ProtoBuf.ProtoMember(16, Name = @"webrtc_offer_sdp")]
@@ -2790,7 +2568,6 @@ namespace SteamKit2.Internal
             set => __pbn__webrtc_offer_sdp = value;
         }
         public bool ShouldSerializewebrtc_offer_sdp() => __pbn__webrtc_offer_sdp != null;
-        public void Resetwebrtc_offer_sdp() => __pbn__webrtc_offer_sdp = null;
         private string __pbn__webrtc_offer_sdp;
 
         [global::ProtoBuf.ProtoMember(17, Name = @"webrtc_turn_server")]
@@ -2801,7 +2578,6 @@ namespace SteamKit2.Internal
             set => __pbn__webrtc_turn_server = value;
         }
         public bool ShouldSerializewebrtc_turn_server() => __pbn__webrtc_turn_server != null;
-        public void Resetwebrtc_turn_server() => __pbn__webrtc_turn_server = null;
         private string __pbn__webrtc_turn_server;
 
         [global::ProtoBuf.ProtoMember(18, Name = @"is_replay")]
@@ -2811,7 +2587,6 @@ namespace SteamKit2.Internal
             set => __pbn__is_replay = value;
         }
         public bool ShouldSerializeis_replay() => __pbn__is_replay != null;
-        public void Resetis_replay() => __pbn__is_replay = null;
         private bool? __pbn__is_replay;
 
         [global::ProtoBuf.ProtoMember(19, Name = @"duration")]
@@ -2821,7 +2596,6 @@ namespace SteamKit2.Internal
             set => __pbn__duration = value;
         }
         public bool ShouldSerializeduration() => __pbn__duration != null;
-        public void Resetduration() => __pbn__duration = null;
         private int? __pbn__duration;
 
         [global::ProtoBuf.ProtoMember(20, Name = @"cdn_auth_url_parameters")]
@@ -2832,7 +2606,6 @@ namespace SteamKit2.Internal
             set => __pbn__cdn_auth_url_parameters = value;
         }
         public bool ShouldSerializecdn_auth_url_parameters() => __pbn__cdn_auth_url_parameters != null;
-        public void Resetcdn_auth_url_parameters() => __pbn__cdn_auth_url_parameters = null;
         private string __pbn__cdn_auth_url_parameters;
 
         [global::ProtoBuf.ProtoContract()]
@@ -2855,7 +2628,6 @@ namespace SteamKit2.Internal
             set => __pbn__webrtc_session_id = value;
         }
         public bool ShouldSerializewebrtc_session_id() => __pbn__webrtc_session_id != null;
-        public void Resetwebrtc_session_id() => __pbn__webrtc_session_id = null;
         private ulong? __pbn__webrtc_session_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"candidate")]
@@ -2884,7 +2656,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_session_id = value;
         }
         public bool ShouldSerializebroadcast_session_id() => __pbn__broadcast_session_id != null;
-        public void Resetbroadcast_session_id() => __pbn__broadcast_session_id = null;
         private ulong? __pbn__broadcast_session_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"webrtc_session_id", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -2894,7 +2665,6 @@ namespace SteamKit2.Internal
             set => __pbn__webrtc_session_id = value;
         }
         public bool ShouldSerializewebrtc_session_id() => __pbn__webrtc_session_id != null;
-        public void Resetwebrtc_session_id() => __pbn__webrtc_session_id = null;
         private ulong? __pbn__webrtc_session_id;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"candidate")]
@@ -2915,7 +2685,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcaster_steamid = value;
         }
         public bool ShouldSerializebroadcaster_steamid() => __pbn__broadcaster_steamid != null;
-        public void Resetbroadcaster_steamid() => __pbn__broadcaster_steamid = null;
         private ulong? __pbn__broadcaster_steamid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"webrtc_session_id", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -2925,7 +2694,6 @@ namespace SteamKit2.Internal
             set => __pbn__webrtc_session_id = value;
         }
         public bool ShouldSerializewebrtc_session_id() => __pbn__webrtc_session_id != null;
-        public void Resetwebrtc_session_id() => __pbn__webrtc_session_id = null;
         private ulong? __pbn__webrtc_session_id;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"candidate")]
@@ -2954,7 +2722,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcaster_steamid = value;
         }
         public bool ShouldSerializebroadcaster_steamid() => __pbn__broadcaster_steamid != null;
-        public void Resetbroadcaster_steamid() => __pbn__broadcaster_steamid = null;
         private ulong? __pbn__broadcaster_steamid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"webrtc_session_id", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -2964,7 +2731,6 @@ namespace SteamKit2.Internal
             set => __pbn__webrtc_session_id = value;
         }
         public bool ShouldSerializewebrtc_session_id() => __pbn__webrtc_session_id != null;
-        public void Resetwebrtc_session_id() => __pbn__webrtc_session_id = null;
         private ulong? __pbn__webrtc_session_id;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"candidate_generation")]
@@ -2974,7 +2740,6 @@ namespace SteamKit2.Internal
             set => __pbn__candidate_generation = value;
         }
         public bool ShouldSerializecandidate_generation() => __pbn__candidate_generation != null;
-        public void Resetcandidate_generation() => __pbn__candidate_generation = null;
         private uint? __pbn__candidate_generation;
     }
 
@@ -2992,7 +2757,6 @@ namespace SteamKit2.Internal
             set => __pbn__candidate_generation = value;
         }
         public bool ShouldSerializecandidate_generation() => __pbn__candidate_generation != null;
-        public void Resetcandidate_generation() => __pbn__candidate_generation = null;
         private uint? __pbn__candidate_generation;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"candidates")]
@@ -3013,7 +2777,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_session_id = value;
         }
         public bool ShouldSerializebroadcast_session_id() => __pbn__broadcast_session_id != null;
-        public void Resetbroadcast_session_id() => __pbn__broadcast_session_id = null;
         private ulong? __pbn__broadcast_session_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"turn_server")]
@@ -3024,7 +2787,6 @@ namespace SteamKit2.Internal
             set => __pbn__turn_server = value;
         }
         public bool ShouldSerializeturn_server() => __pbn__turn_server != null;
-        public void Resetturn_server() => __pbn__turn_server = null;
         private string __pbn__turn_server;
     }
 
@@ -3042,7 +2804,6 @@ namespace SteamKit2.Internal
             set => __pbn__cellid = value;
         }
         public bool ShouldSerializecellid() => __pbn__cellid != null;
-        public void Resetcellid() => __pbn__cellid = null;
         private uint? __pbn__cellid;
     }
 
@@ -3061,7 +2822,6 @@ namespace SteamKit2.Internal
             set => __pbn__turn_server = value;
         }
         public bool ShouldSerializeturn_server() => __pbn__turn_server != null;
-        public void Resetturn_server() => __pbn__turn_server = null;
         private string __pbn__turn_server;
     }
 
@@ -3079,7 +2839,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_session_id = value;
         }
         public bool ShouldSerializebroadcast_session_id() => __pbn__broadcast_session_id != null;
-        public void Resetbroadcast_session_id() => __pbn__broadcast_session_id = null;
         private ulong? __pbn__broadcast_session_id;
     }
 
@@ -3097,7 +2856,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_session_id = value;
         }
         public bool ShouldSerializebroadcast_session_id() => __pbn__broadcast_session_id != null;
-        public void Resetbroadcast_session_id() => __pbn__broadcast_session_id = null;
         private ulong? __pbn__broadcast_session_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"webrtc_session_id", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -3107,7 +2865,6 @@ namespace SteamKit2.Internal
             set => __pbn__webrtc_session_id = value;
         }
         public bool ShouldSerializewebrtc_session_id() => __pbn__webrtc_session_id != null;
-        public void Resetwebrtc_session_id() => __pbn__webrtc_session_id = null;
         private ulong? __pbn__webrtc_session_id;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"answer")]
@@ -3118,7 +2875,6 @@ namespace SteamKit2.Internal
             set => __pbn__answer = value;
         }
         public bool ShouldSerializeanswer() => __pbn__answer != null;
-        public void Resetanswer() => __pbn__answer = null;
         private string __pbn__answer;
     }
 
@@ -3136,7 +2892,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcaster_steamid = value;
         }
         public bool ShouldSerializebroadcaster_steamid() => __pbn__broadcaster_steamid != null;
-        public void Resetbroadcaster_steamid() => __pbn__broadcaster_steamid = null;
         private ulong? __pbn__broadcaster_steamid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"webrtc_session_id", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -3146,7 +2901,6 @@ namespace SteamKit2.Internal
             set => __pbn__webrtc_session_id = value;
         }
         public bool ShouldSerializewebrtc_session_id() => __pbn__webrtc_session_id != null;
-        public void Resetwebrtc_session_id() => __pbn__webrtc_session_id = null;
         private ulong? __pbn__webrtc_session_id;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"answer")]
@@ -3157,7 +2911,6 @@ namespace SteamKit2.Internal
             set => __pbn__answer = value;
         }
         public bool ShouldSerializeanswer() => __pbn__answer != null;
-        public void Resetanswer() => __pbn__answer = null;
         private string __pbn__answer;
     }
 
@@ -3183,7 +2936,6 @@ namespace SteamKit2.Internal
             set => __pbn__webrtc_session_id = value;
         }
         public bool ShouldSerializewebrtc_session_id() => __pbn__webrtc_session_id != null;
-        public void Resetwebrtc_session_id() => __pbn__webrtc_session_id = null;
         private ulong? __pbn__webrtc_session_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"started")]
@@ -3193,7 +2945,6 @@ namespace SteamKit2.Internal
             set => __pbn__started = value;
         }
         public bool ShouldSerializestarted() => __pbn__started != null;
-        public void Resetstarted() => __pbn__started = null;
         private bool? __pbn__started;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"offer")]
@@ -3204,7 +2955,6 @@ namespace SteamKit2.Internal
             set => __pbn__offer = value;
         }
         public bool ShouldSerializeoffer() => __pbn__offer != null;
-        public void Resetoffer() => __pbn__offer = null;
         private string __pbn__offer;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"resolution_x")]
@@ -3214,7 +2964,6 @@ namespace SteamKit2.Internal
             set => __pbn__resolution_x = value;
         }
         public bool ShouldSerializeresolution_x() => __pbn__resolution_x != null;
-        public void Resetresolution_x() => __pbn__resolution_x = null;
         private uint? __pbn__resolution_x;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"resolution_y")]
@@ -3224,7 +2973,6 @@ namespace SteamKit2.Internal
             set => __pbn__resolution_y = value;
         }
         public bool ShouldSerializeresolution_y() => __pbn__resolution_y != null;
-        public void Resetresolution_y() => __pbn__resolution_y = null;
         private uint? __pbn__resolution_y;
 
         [global::ProtoBuf.ProtoMember(6, Name = @"fps")]
@@ -3234,7 +2982,6 @@ namespace SteamKit2.Internal
             set => __pbn__fps = value;
         }
         public bool ShouldSerializefps() => __pbn__fps != null;
-        public void Resetfps() => __pbn__fps = null;
         private uint? __pbn__fps;
     }
 
@@ -3260,7 +3007,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_session_id = value;
         }
         public bool ShouldSerializebroadcast_session_id() => __pbn__broadcast_session_id != null;
-        public void Resetbroadcast_session_id() => __pbn__broadcast_session_id = null;
         private ulong? __pbn__broadcast_session_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"webrtc_session_id", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -3270,7 +3016,6 @@ namespace SteamKit2.Internal
             set => __pbn__webrtc_session_id = value;
         }
         public bool ShouldSerializewebrtc_session_id() => __pbn__webrtc_session_id != null;
-        public void Resetwebrtc_session_id() => __pbn__webrtc_session_id = null;
         private ulong? __pbn__webrtc_session_id;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"viewer_steamid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -3280,7 +3025,6 @@ namespace SteamKit2.Internal
             set => __pbn__viewer_steamid = value;
         }
         public bool ShouldSerializeviewer_steamid() => __pbn__viewer_steamid != null;
-        public void Resetviewer_steamid() => __pbn__viewer_steamid = null;
         private ulong? __pbn__viewer_steamid;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"viewer_token", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -3290,7 +3034,6 @@ namespace SteamKit2.Internal
             set => __pbn__viewer_token = value;
         }
         public bool ShouldSerializeviewer_token() => __pbn__viewer_token != null;
-        public void Resetviewer_token() => __pbn__viewer_token = null;
         private ulong? __pbn__viewer_token;
     }
 
@@ -3308,7 +3051,6 @@ namespace SteamKit2.Internal
             set => __pbn__webrtc_session_id = value;
         }
         public bool ShouldSerializewebrtc_session_id() => __pbn__webrtc_session_id != null;
-        public void Resetwebrtc_session_id() => __pbn__webrtc_session_id = null;
         private ulong? __pbn__webrtc_session_id;
     }
 
@@ -3335,7 +3077,6 @@ namespace SteamKit2.Internal
             set => __pbn__sdp_mid = value;
         }
         public bool ShouldSerializesdp_mid() => __pbn__sdp_mid != null;
-        public void Resetsdp_mid() => __pbn__sdp_mid = null;
         private string __pbn__sdp_mid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"sdp_mline_index")]
@@ -3345,7 +3086,6 @@ namespace SteamKit2.Internal
             set => __pbn__sdp_mline_index = value;
         }
         public bool ShouldSerializesdp_mline_index() => __pbn__sdp_mline_index != null;
-        public void Resetsdp_mline_index() => __pbn__sdp_mline_index = null;
         private int? __pbn__sdp_mline_index;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"candidate")]
@@ -3356,7 +3096,6 @@ namespace SteamKit2.Internal
             set => __pbn__candidate = value;
         }
         public bool ShouldSerializecandidate() => __pbn__candidate != null;
-        public void Resetcandidate() => __pbn__candidate = null;
         private string __pbn__candidate;
     }
 }

@@ -51,7 +51,6 @@ namespace SteamKit2.Internal
             set => __pbn__publishedfileid = value;
         }
         public bool ShouldSerializepublishedfileid() => __pbn__publishedfileid != null;
-        public void Resetpublishedfileid() => __pbn__publishedfileid = null;
         private ulong? __pbn__publishedfileid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"resolved_by_automation")]
@@ -61,7 +60,6 @@ namespace SteamKit2.Internal
             set => __pbn__resolved_by_automation = value;
         }
         public bool ShouldSerializeresolved_by_automation() => __pbn__resolved_by_automation != null;
-        public void Resetresolved_by_automation() => __pbn__resolved_by_automation = null;
         private EResolutionAutomation? __pbn__resolved_by_automation;
     }
 
@@ -74,7 +72,6 @@ namespace SteamKit2.Internal
             set => __pbn__publishedfileid = value;
         }
         public bool ShouldSerializepublishedfileid() => __pbn__publishedfileid != null;
-        public void Resetpublishedfileid() => __pbn__publishedfileid = null;
         private ulong? __pbn__publishedfileid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"appid")]
@@ -84,7 +81,6 @@ namespace SteamKit2.Internal
             set => __pbn__appid = value;
         }
         public bool ShouldSerializeappid() => __pbn__appid != null;
-        public void Resetappid() => __pbn__appid = null;
         private uint? __pbn__appid;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"relationship")]
@@ -94,7 +90,6 @@ namespace SteamKit2.Internal
             set => __pbn__relationship = value;
         }
         public bool ShouldSerializerelationship() => __pbn__relationship != null;
-        public void Resetrelationship() => __pbn__relationship = null;
         private uint? __pbn__relationship;
     }
 
@@ -107,7 +102,6 @@ namespace SteamKit2.Internal
             set => __pbn__publishedfileid = value;
         }
         public bool ShouldSerializepublishedfileid() => __pbn__publishedfileid != null;
-        public void Resetpublishedfileid() => __pbn__publishedfileid = null;
         private ulong? __pbn__publishedfileid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"child_publishedfileid")]
@@ -117,7 +111,6 @@ namespace SteamKit2.Internal
             set => __pbn__child_publishedfileid = value;
         }
         public bool ShouldSerializechild_publishedfileid() => __pbn__child_publishedfileid != null;
-        public void Resetchild_publishedfileid() => __pbn__child_publishedfileid = null;
         private ulong? __pbn__child_publishedfileid;
     }
 
@@ -130,7 +123,6 @@ namespace SteamKit2.Internal
             set => __pbn__appid = value;
         }
         public bool ShouldSerializeappid() => __pbn__appid != null;
-        public void Resetappid() => __pbn__appid = null;
         private uint? __pbn__appid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"publishedfileids", DataFormat = global::ProtoBuf.DataFormat.FixedSize, IsPacked = true)]
@@ -143,7 +135,6 @@ namespace SteamKit2.Internal
             set => __pbn__listtype = value;
         }
         public bool ShouldSerializelisttype() => __pbn__listtype != null;
-        public void Resetlisttype() => __pbn__listtype = null;
         private uint? __pbn__listtype;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"filetype")]
@@ -153,7 +144,6 @@ namespace SteamKit2.Internal
             set => __pbn__filetype = value;
         }
         public bool ShouldSerializefiletype() => __pbn__filetype != null;
-        public void Resetfiletype() => __pbn__filetype = null;
         private uint? __pbn__filetype;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"workshopfiletype")]
@@ -163,7 +153,6 @@ namespace SteamKit2.Internal
             set => __pbn__workshopfiletype = value;
         }
         public bool ShouldSerializeworkshopfiletype() => __pbn__workshopfiletype != null;
-        public void Resetworkshopfiletype() => __pbn__workshopfiletype = null;
         private uint? __pbn__workshopfiletype;
     }
 
@@ -186,7 +175,6 @@ namespace SteamKit2.Internal
                 set => __pbn__publishedfileid = value;
             }
             public bool ShouldSerializepublishedfileid() => __pbn__publishedfileid != null;
-            public void Resetpublishedfileid() => __pbn__publishedfileid = null;
             private ulong? __pbn__publishedfileid;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"inlist")]
@@ -196,7 +184,6 @@ namespace SteamKit2.Internal
                 set => __pbn__inlist = value;
             }
             public bool ShouldSerializeinlist() => __pbn__inlist != null;
-            public void Resetinlist() => __pbn__inlist = null;
             private bool? __pbn__inlist;
         }
     }
@@ -210,7 +197,6 @@ namespace SteamKit2.Internal
             set => __pbn__publishedfileid = value;
         }
         public bool ShouldSerializepublishedfileid() => __pbn__publishedfileid != null;
-        public void Resetpublishedfileid() => __pbn__publishedfileid = null;
         private ulong? __pbn__publishedfileid;
     }
 
@@ -223,7 +209,6 @@ namespace SteamKit2.Internal
             set => __pbn__can_subscribe = value;
         }
         public bool ShouldSerializecan_subscribe() => __pbn__can_subscribe != null;
-        public void Resetcan_subscribe() => __pbn__can_subscribe = null;
         private bool? __pbn__can_subscribe;
     }
 
@@ -236,7 +221,6 @@ namespace SteamKit2.Internal
             set => __pbn__publishedfileid = value;
         }
         public bool ShouldSerializepublishedfileid() => __pbn__publishedfileid != null;
-        public void Resetpublishedfileid() => __pbn__publishedfileid = null;
         private ulong? __pbn__publishedfileid;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"appid")]
@@ -246,7 +230,6 @@ namespace SteamKit2.Internal
             set => __pbn__appid = value;
         }
         public bool ShouldSerializeappid() => __pbn__appid != null;
-        public void Resetappid() => __pbn__appid = null;
         private uint? __pbn__appid;
     }
 
@@ -264,7 +247,6 @@ namespace SteamKit2.Internal
             set => __pbn__published_file_id = value;
         }
         public bool ShouldSerializepublished_file_id() => __pbn__published_file_id != null;
-        public void Resetpublished_file_id() => __pbn__published_file_id = null;
         private ulong? __pbn__published_file_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"app_id")]
@@ -274,7 +256,6 @@ namespace SteamKit2.Internal
             set => __pbn__app_id = value;
         }
         public bool ShouldSerializeapp_id() => __pbn__app_id != null;
-        public void Resetapp_id() => __pbn__app_id = null;
         private uint? __pbn__app_id;
     }
 
@@ -292,7 +273,6 @@ namespace SteamKit2.Internal
             set => __pbn__published_file_id = value;
         }
         public bool ShouldSerializepublished_file_id() => __pbn__published_file_id != null;
-        public void Resetpublished_file_id() => __pbn__published_file_id = null;
         private ulong? __pbn__published_file_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"app_id")]
@@ -302,7 +282,6 @@ namespace SteamKit2.Internal
             set => __pbn__app_id = value;
         }
         public bool ShouldSerializeapp_id() => __pbn__app_id != null;
-        public void Resetapp_id() => __pbn__app_id = null;
         private uint? __pbn__app_id;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"file_hcontent", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -312,7 +291,6 @@ namespace SteamKit2.Internal
             set => __pbn__file_hcontent = value;
         }
         public bool ShouldSerializefile_hcontent() => __pbn__file_hcontent != null;
-        public void Resetfile_hcontent() => __pbn__file_hcontent = null;
         private ulong? __pbn__file_hcontent;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"file_size")]
@@ -322,7 +300,6 @@ namespace SteamKit2.Internal
             set => __pbn__file_size = value;
         }
         public bool ShouldSerializefile_size() => __pbn__file_size != null;
-        public void Resetfile_size() => __pbn__file_size = null;
         private uint? __pbn__file_size;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"rtime_subscribed")]
@@ -332,7 +309,6 @@ namespace SteamKit2.Internal
             set => __pbn__rtime_subscribed = value;
         }
         public bool ShouldSerializertime_subscribed() => __pbn__rtime_subscribed != null;
-        public void Resetrtime_subscribed() => __pbn__rtime_subscribed = null;
         private uint? __pbn__rtime_subscribed;
 
         [global::ProtoBuf.ProtoMember(6, Name = @"is_depot_content")]
@@ -342,7 +318,6 @@ namespace SteamKit2.Internal
             set => __pbn__is_depot_content = value;
         }
         public bool ShouldSerializeis_depot_content() => __pbn__is_depot_content != null;
-        public void Resetis_depot_content() => __pbn__is_depot_content = null;
         private bool? __pbn__is_depot_content;
 
         [global::ProtoBuf.ProtoMember(7, Name = @"rtime_updated")]
@@ -352,7 +327,6 @@ namespace SteamKit2.Internal
             set => __pbn__rtime_updated = value;
         }
         public bool ShouldSerializertime_updated() => __pbn__rtime_updated != null;
-        public void Resetrtime_updated() => __pbn__rtime_updated = null;
         private uint? __pbn__rtime_updated;
 
         [global::ProtoBuf.ProtoMember(8, Name = @"revisions")]
@@ -365,7 +339,6 @@ namespace SteamKit2.Internal
             set => __pbn__revision = value;
         }
         public bool ShouldSerializerevision() => __pbn__revision != null;
-        public void Resetrevision() => __pbn__revision = null;
         private EPublishedFileRevision? __pbn__revision;
 
         [global::ProtoBuf.ProtoContract()]
@@ -382,7 +355,6 @@ namespace SteamKit2.Internal
                 set => __pbn__revision = value;
             }
             public bool ShouldSerializerevision() => __pbn__revision != null;
-            public void Resetrevision() => __pbn__revision = null;
             private EPublishedFileRevision? __pbn__revision;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"file_hcontent", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -392,7 +364,6 @@ namespace SteamKit2.Internal
                 set => __pbn__file_hcontent = value;
             }
             public bool ShouldSerializefile_hcontent() => __pbn__file_hcontent != null;
-            public void Resetfile_hcontent() => __pbn__file_hcontent = null;
             private ulong? __pbn__file_hcontent;
 
             [global::ProtoBuf.ProtoMember(3, Name = @"rtime_updated")]
@@ -402,7 +373,6 @@ namespace SteamKit2.Internal
                 set => __pbn__rtime_updated = value;
             }
             public bool ShouldSerializertime_updated() => __pbn__rtime_updated != null;
-            public void Resetrtime_updated() => __pbn__rtime_updated = null;
             private uint? __pbn__rtime_updated;
 
             [global::ProtoBuf.ProtoMember(4, Name = @"game_branch_min")]
@@ -413,7 +383,6 @@ namespace SteamKit2.Internal
                 set => __pbn__game_branch_min = value;
             }
             public bool ShouldSerializegame_branch_min() => __pbn__game_branch_min != null;
-            public void Resetgame_branch_min() => __pbn__game_branch_min = null;
             private string __pbn__game_branch_min;
 
             [global::ProtoBuf.ProtoMember(5, Name = @"game_branch_max")]
@@ -424,7 +393,6 @@ namespace SteamKit2.Internal
                 set => __pbn__game_branch_max = value;
             }
             public bool ShouldSerializegame_branch_max() => __pbn__game_branch_max != null;
-            public void Resetgame_branch_max() => __pbn__game_branch_max = null;
             private string __pbn__game_branch_max;
         }
     }
@@ -443,7 +411,6 @@ namespace SteamKit2.Internal
             set => __pbn__published_file_id = value;
         }
         public bool ShouldSerializepublished_file_id() => __pbn__published_file_id != null;
-        public void Resetpublished_file_id() => __pbn__published_file_id = null;
         private ulong? __pbn__published_file_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"app_id")]
@@ -453,7 +420,6 @@ namespace SteamKit2.Internal
             set => __pbn__app_id = value;
         }
         public bool ShouldSerializeapp_id() => __pbn__app_id != null;
-        public void Resetapp_id() => __pbn__app_id = null;
         private uint? __pbn__app_id;
     }
 
@@ -469,7 +435,6 @@ namespace SteamKit2.Internal
             set => __pbn__filter_relationship = value;
         }
         public bool ShouldSerializefilter_relationship() => __pbn__filter_relationship != null;
-        public void Resetfilter_relationship() => __pbn__filter_relationship = null;
         private uint? __pbn__filter_relationship;
     }
 
@@ -492,7 +457,6 @@ namespace SteamKit2.Internal
                 set => __pbn__appid = value;
             }
             public bool ShouldSerializeappid() => __pbn__appid != null;
-            public void Resetappid() => __pbn__appid = null;
             private uint? __pbn__appid;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"relationship")]
@@ -502,7 +466,6 @@ namespace SteamKit2.Internal
                 set => __pbn__relationship = value;
             }
             public bool ShouldSerializerelationship() => __pbn__relationship != null;
-            public void Resetrelationship() => __pbn__relationship = null;
             private uint? __pbn__relationship;
         }
 
@@ -520,7 +483,6 @@ namespace SteamKit2.Internal
                 set => __pbn__publishedfileid = value;
             }
             public bool ShouldSerializepublishedfileid() => __pbn__publishedfileid != null;
-            public void Resetpublishedfileid() => __pbn__publishedfileid = null;
             private ulong? __pbn__publishedfileid;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"result")]
@@ -530,7 +492,6 @@ namespace SteamKit2.Internal
                 set => __pbn__result = value;
             }
             public bool ShouldSerializeresult() => __pbn__result != null;
-            public void Resetresult() => __pbn__result = null;
             private uint? __pbn__result;
 
             [global::ProtoBuf.ProtoMember(3, Name = @"app_relationships")]
@@ -547,7 +508,6 @@ namespace SteamKit2.Internal
             set => __pbn__publishedfileid = value;
         }
         public bool ShouldSerializepublishedfileid() => __pbn__publishedfileid != null;
-        public void Resetpublishedfileid() => __pbn__publishedfileid = null;
         private ulong? __pbn__publishedfileid;
     }
 
@@ -570,7 +530,6 @@ namespace SteamKit2.Internal
                 set => __pbn__appid = value;
             }
             public bool ShouldSerializeappid() => __pbn__appid != null;
-            public void Resetappid() => __pbn__appid = null;
             private uint? __pbn__appid;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"relationship")]
@@ -580,7 +539,6 @@ namespace SteamKit2.Internal
                 set => __pbn__relationship = value;
             }
             public bool ShouldSerializerelationship() => __pbn__relationship != null;
-            public void Resetrelationship() => __pbn__relationship = null;
             private uint? __pbn__relationship;
         }
     }
@@ -594,7 +552,6 @@ namespace SteamKit2.Internal
             set => __pbn__publishedfileid = value;
         }
         public bool ShouldSerializepublishedfileid() => __pbn__publishedfileid != null;
-        public void Resetpublishedfileid() => __pbn__publishedfileid = null;
         private ulong? __pbn__publishedfileid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"timestamp")]
@@ -604,7 +561,6 @@ namespace SteamKit2.Internal
             set => __pbn__timestamp = value;
         }
         public bool ShouldSerializetimestamp() => __pbn__timestamp != null;
-        public void Resettimestamp() => __pbn__timestamp = null;
         private uint? __pbn__timestamp;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"language")]
@@ -614,7 +570,6 @@ namespace SteamKit2.Internal
             set => __pbn__language = value;
         }
         public bool ShouldSerializelanguage() => __pbn__language != null;
-        public void Resetlanguage() => __pbn__language = null;
         private int? __pbn__language;
     }
 
@@ -628,7 +583,6 @@ namespace SteamKit2.Internal
             set => __pbn__change_description = value;
         }
         public bool ShouldSerializechange_description() => __pbn__change_description != null;
-        public void Resetchange_description() => __pbn__change_description = null;
         private string __pbn__change_description;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"language")]
@@ -638,7 +592,6 @@ namespace SteamKit2.Internal
             set => __pbn__language = value;
         }
         public bool ShouldSerializelanguage() => __pbn__language != null;
-        public void Resetlanguage() => __pbn__language = null;
         private int? __pbn__language;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"saved_snapshot")]
@@ -648,7 +601,6 @@ namespace SteamKit2.Internal
             set => __pbn__saved_snapshot = value;
         }
         public bool ShouldSerializesaved_snapshot() => __pbn__saved_snapshot != null;
-        public void Resetsaved_snapshot() => __pbn__saved_snapshot = null;
         private bool? __pbn__saved_snapshot;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"snapshot_game_branch_min")]
@@ -659,7 +611,6 @@ namespace SteamKit2.Internal
             set => __pbn__snapshot_game_branch_min = value;
         }
         public bool ShouldSerializesnapshot_game_branch_min() => __pbn__snapshot_game_branch_min != null;
-        public void Resetsnapshot_game_branch_min() => __pbn__snapshot_game_branch_min = null;
         private string __pbn__snapshot_game_branch_min;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"snapshot_game_branch_max")]
@@ -670,7 +621,6 @@ namespace SteamKit2.Internal
             set => __pbn__snapshot_game_branch_max = value;
         }
         public bool ShouldSerializesnapshot_game_branch_max() => __pbn__snapshot_game_branch_max != null;
-        public void Resetsnapshot_game_branch_max() => __pbn__snapshot_game_branch_max = null;
         private string __pbn__snapshot_game_branch_max;
 
         [global::ProtoBuf.ProtoMember(6, Name = @"manifest_id", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -680,7 +630,6 @@ namespace SteamKit2.Internal
             set => __pbn__manifest_id = value;
         }
         public bool ShouldSerializemanifest_id() => __pbn__manifest_id != null;
-        public void Resetmanifest_id() => __pbn__manifest_id = null;
         private ulong? __pbn__manifest_id;
 
         [global::ProtoBuf.ProtoMember(7, Name = @"accountid")]
@@ -690,7 +639,6 @@ namespace SteamKit2.Internal
             set => __pbn__accountid = value;
         }
         public bool ShouldSerializeaccountid() => __pbn__accountid != null;
-        public void Resetaccountid() => __pbn__accountid = null;
         private uint? __pbn__accountid;
     }
 
@@ -703,7 +651,6 @@ namespace SteamKit2.Internal
             set => __pbn__publishedfileid = value;
         }
         public bool ShouldSerializepublishedfileid() => __pbn__publishedfileid != null;
-        public void Resetpublishedfileid() => __pbn__publishedfileid = null;
         private ulong? __pbn__publishedfileid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"total_only")]
@@ -713,7 +660,6 @@ namespace SteamKit2.Internal
             set => __pbn__total_only = value;
         }
         public bool ShouldSerializetotal_only() => __pbn__total_only != null;
-        public void Resettotal_only() => __pbn__total_only = null;
         private bool? __pbn__total_only;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"startindex")]
@@ -723,7 +669,6 @@ namespace SteamKit2.Internal
             set => __pbn__startindex = value;
         }
         public bool ShouldSerializestartindex() => __pbn__startindex != null;
-        public void Resetstartindex() => __pbn__startindex = null;
         private uint? __pbn__startindex;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"count")]
@@ -733,7 +678,6 @@ namespace SteamKit2.Internal
             set => __pbn__count = value;
         }
         public bool ShouldSerializecount() => __pbn__count != null;
-        public void Resetcount() => __pbn__count = null;
         private uint? __pbn__count;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"language")]
@@ -743,7 +687,6 @@ namespace SteamKit2.Internal
             set => __pbn__language = value;
         }
         public bool ShouldSerializelanguage() => __pbn__language != null;
-        public void Resetlanguage() => __pbn__language = null;
         private int? __pbn__language;
     }
 
@@ -759,7 +702,6 @@ namespace SteamKit2.Internal
             set => __pbn__total = value;
         }
         public bool ShouldSerializetotal() => __pbn__total != null;
-        public void Resettotal() => __pbn__total = null;
         private uint? __pbn__total;
 
         [global::ProtoBuf.ProtoContract()]
@@ -776,7 +718,6 @@ namespace SteamKit2.Internal
                 set => __pbn__timestamp = value;
             }
             public bool ShouldSerializetimestamp() => __pbn__timestamp != null;
-            public void Resettimestamp() => __pbn__timestamp = null;
             private uint? __pbn__timestamp;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"change_description")]
@@ -787,7 +728,6 @@ namespace SteamKit2.Internal
                 set => __pbn__change_description = value;
             }
             public bool ShouldSerializechange_description() => __pbn__change_description != null;
-            public void Resetchange_description() => __pbn__change_description = null;
             private string __pbn__change_description;
 
             [global::ProtoBuf.ProtoMember(3, Name = @"language")]
@@ -797,7 +737,6 @@ namespace SteamKit2.Internal
                 set => __pbn__language = value;
             }
             public bool ShouldSerializelanguage() => __pbn__language != null;
-            public void Resetlanguage() => __pbn__language = null;
             private int? __pbn__language;
 
             [global::ProtoBuf.ProtoMember(4, Name = @"saved_snapshot")]
@@ -807,7 +746,6 @@ namespace SteamKit2.Internal
                 set => __pbn__saved_snapshot = value;
             }
             public bool ShouldSerializesaved_snapshot() => __pbn__saved_snapshot != null;
-            public void Resetsaved_snapshot() => __pbn__saved_snapshot = null;
             private bool? __pbn__saved_snapshot;
 
             [global::ProtoBuf.ProtoMember(5, Name = @"snapshot_game_branch_min")]
@@ -818,7 +756,6 @@ namespace SteamKit2.Internal
                 set => __pbn__snapshot_game_branch_min = value;
             }
             public bool ShouldSerializesnapshot_game_branch_min() => __pbn__snapshot_game_branch_min != null;
-            public void Resetsnapshot_game_branch_min() => __pbn__snapshot_game_branch_min = null;
             private string __pbn__snapshot_game_branch_min;
 
             [global::ProtoBuf.ProtoMember(6, Name = @"snapshot_game_branch_max")]
@@ -829,7 +766,6 @@ namespace SteamKit2.Internal
                 set => __pbn__snapshot_game_branch_max = value;
             }
             public bool ShouldSerializesnapshot_game_branch_max() => __pbn__snapshot_game_branch_max != null;
-            public void Resetsnapshot_game_branch_max() => __pbn__snapshot_game_branch_max = null;
             private string __pbn__snapshot_game_branch_max;
 
             [global::ProtoBuf.ProtoMember(7, Name = @"manifest_id", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -839,7 +775,6 @@ namespace SteamKit2.Internal
                 set => __pbn__manifest_id = value;
             }
             public bool ShouldSerializemanifest_id() => __pbn__manifest_id != null;
-            public void Resetmanifest_id() => __pbn__manifest_id = null;
             private ulong? __pbn__manifest_id;
 
             [global::ProtoBuf.ProtoMember(8, Name = @"accountid")]
@@ -849,7 +784,6 @@ namespace SteamKit2.Internal
                 set => __pbn__accountid = value;
             }
             public bool ShouldSerializeaccountid() => __pbn__accountid != null;
-            public void Resetaccountid() => __pbn__accountid = null;
             private uint? __pbn__accountid;
         }
     }
@@ -863,7 +797,6 @@ namespace SteamKit2.Internal
             set => __pbn__publishedfileid = value;
         }
         public bool ShouldSerializepublishedfileid() => __pbn__publishedfileid != null;
-        public void Resetpublishedfileid() => __pbn__publishedfileid = null;
         private ulong? __pbn__publishedfileid;
     }
 
@@ -886,7 +819,6 @@ namespace SteamKit2.Internal
                 set => __pbn__descriptorid = value;
             }
             public bool ShouldSerializedescriptorid() => __pbn__descriptorid != null;
-            public void Resetdescriptorid() => __pbn__descriptorid = null;
             private EContentDescriptorID? __pbn__descriptorid;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"accountid")]
@@ -896,7 +828,6 @@ namespace SteamKit2.Internal
                 set => __pbn__accountid = value;
             }
             public bool ShouldSerializeaccountid() => __pbn__accountid != null;
-            public void Resetaccountid() => __pbn__accountid = null;
             private uint? __pbn__accountid;
 
             [global::ProtoBuf.ProtoMember(3, Name = @"timestamp")]
@@ -906,7 +837,6 @@ namespace SteamKit2.Internal
                 set => __pbn__timestamp = value;
             }
             public bool ShouldSerializetimestamp() => __pbn__timestamp != null;
-            public void Resettimestamp() => __pbn__timestamp = null;
             private uint? __pbn__timestamp;
 
             [global::ProtoBuf.ProtoMember(4, Name = @"moderator_set")]
@@ -916,7 +846,6 @@ namespace SteamKit2.Internal
                 set => __pbn__moderator_set = value;
             }
             public bool ShouldSerializemoderator_set() => __pbn__moderator_set != null;
-            public void Resetmoderator_set() => __pbn__moderator_set = null;
             private bool? __pbn__moderator_set;
         }
     }
@@ -933,7 +862,6 @@ namespace SteamKit2.Internal
             set => __pbn__includetags = value;
         }
         public bool ShouldSerializeincludetags() => __pbn__includetags != null;
-        public void Resetincludetags() => __pbn__includetags = null;
         private bool? __pbn__includetags;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"includeadditionalpreviews")]
@@ -943,7 +871,6 @@ namespace SteamKit2.Internal
             set => __pbn__includeadditionalpreviews = value;
         }
         public bool ShouldSerializeincludeadditionalpreviews() => __pbn__includeadditionalpreviews != null;
-        public void Resetincludeadditionalpreviews() => __pbn__includeadditionalpreviews = null;
         private bool? __pbn__includeadditionalpreviews;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"includechildren")]
@@ -953,7 +880,6 @@ namespace SteamKit2.Internal
             set => __pbn__includechildren = value;
         }
         public bool ShouldSerializeincludechildren() => __pbn__includechildren != null;
-        public void Resetincludechildren() => __pbn__includechildren = null;
         private bool? __pbn__includechildren;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"includekvtags")]
@@ -963,7 +889,6 @@ namespace SteamKit2.Internal
             set => __pbn__includekvtags = value;
         }
         public bool ShouldSerializeincludekvtags() => __pbn__includekvtags != null;
-        public void Resetincludekvtags() => __pbn__includekvtags = null;
         private bool? __pbn__includekvtags;
 
         [global::ProtoBuf.ProtoMember(6, Name = @"includevotes")]
@@ -973,7 +898,6 @@ namespace SteamKit2.Internal
             set => __pbn__includevotes = value;
         }
         public bool ShouldSerializeincludevotes() => __pbn__includevotes != null;
-        public void Resetincludevotes() => __pbn__includevotes = null;
         private bool? __pbn__includevotes;
 
         [global::ProtoBuf.ProtoMember(8, Name = @"short_description")]
@@ -983,7 +907,6 @@ namespace SteamKit2.Internal
             set => __pbn__short_description = value;
         }
         public bool ShouldSerializeshort_description() => __pbn__short_description != null;
-        public void Resetshort_description() => __pbn__short_description = null;
         private bool? __pbn__short_description;
 
         [global::ProtoBuf.ProtoMember(10, Name = @"includeforsaledata")]
@@ -993,7 +916,6 @@ namespace SteamKit2.Internal
             set => __pbn__includeforsaledata = value;
         }
         public bool ShouldSerializeincludeforsaledata() => __pbn__includeforsaledata != null;
-        public void Resetincludeforsaledata() => __pbn__includeforsaledata = null;
         private bool? __pbn__includeforsaledata;
 
         [global::ProtoBuf.ProtoMember(11, Name = @"includemetadata")]
@@ -1003,7 +925,6 @@ namespace SteamKit2.Internal
             set => __pbn__includemetadata = value;
         }
         public bool ShouldSerializeincludemetadata() => __pbn__includemetadata != null;
-        public void Resetincludemetadata() => __pbn__includemetadata = null;
         private bool? __pbn__includemetadata;
 
         [global::ProtoBuf.ProtoMember(12, Name = @"language")]
@@ -1013,7 +934,6 @@ namespace SteamKit2.Internal
             set => __pbn__language = value;
         }
         public bool ShouldSerializelanguage() => __pbn__language != null;
-        public void Resetlanguage() => __pbn__language = null;
         private int? __pbn__language;
 
         [global::ProtoBuf.ProtoMember(13, Name = @"return_playtime_stats")]
@@ -1023,7 +943,6 @@ namespace SteamKit2.Internal
             set => __pbn__return_playtime_stats = value;
         }
         public bool ShouldSerializereturn_playtime_stats() => __pbn__return_playtime_stats != null;
-        public void Resetreturn_playtime_stats() => __pbn__return_playtime_stats = null;
         private uint? __pbn__return_playtime_stats;
 
         [global::ProtoBuf.ProtoMember(14, Name = @"appid")]
@@ -1033,7 +952,6 @@ namespace SteamKit2.Internal
             set => __pbn__appid = value;
         }
         public bool ShouldSerializeappid() => __pbn__appid != null;
-        public void Resetappid() => __pbn__appid = null;
         private uint? __pbn__appid;
 
         [global::ProtoBuf.ProtoMember(15, Name = @"strip_description_bbcode")]
@@ -1043,7 +961,6 @@ namespace SteamKit2.Internal
             set => __pbn__strip_description_bbcode = value;
         }
         public bool ShouldSerializestrip_description_bbcode() => __pbn__strip_description_bbcode != null;
-        public void Resetstrip_description_bbcode() => __pbn__strip_description_bbcode = null;
         private bool? __pbn__strip_description_bbcode;
 
         [global::ProtoBuf.ProtoMember(16, Name = @"desired_revision")]
@@ -1053,7 +970,6 @@ namespace SteamKit2.Internal
             set => __pbn__desired_revision = value;
         }
         public bool ShouldSerializedesired_revision() => __pbn__desired_revision != null;
-        public void Resetdesired_revision() => __pbn__desired_revision = null;
         private EPublishedFileRevision? __pbn__desired_revision;
 
         [global::ProtoBuf.ProtoMember(17, Name = @"includereactions")]
@@ -1063,7 +979,6 @@ namespace SteamKit2.Internal
             set => __pbn__includereactions = value;
         }
         public bool ShouldSerializeincludereactions() => __pbn__includereactions != null;
-        public void Resetincludereactions() => __pbn__includereactions = null;
         private bool? __pbn__includereactions;
 
         [global::ProtoBuf.ProtoMember(18, Name = @"admin_query")]
@@ -1073,7 +988,6 @@ namespace SteamKit2.Internal
             set => __pbn__admin_query = value;
         }
         public bool ShouldSerializeadmin_query() => __pbn__admin_query != null;
-        public void Resetadmin_query() => __pbn__admin_query = null;
         private bool? __pbn__admin_query;
     }
 
@@ -1092,7 +1006,6 @@ namespace SteamKit2.Internal
             set => __pbn__appid = value;
         }
         public bool ShouldSerializeappid() => __pbn__appid != null;
-        public void Resetappid() => __pbn__appid = null;
         private uint? __pbn__appid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"last_time_updated")]
@@ -1102,7 +1015,6 @@ namespace SteamKit2.Internal
             set => __pbn__last_time_updated = value;
         }
         public bool ShouldSerializelast_time_updated() => __pbn__last_time_updated != null;
-        public void Resetlast_time_updated() => __pbn__last_time_updated = null;
         private uint? __pbn__last_time_updated;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"num_items_max")]
@@ -1112,7 +1024,6 @@ namespace SteamKit2.Internal
             set => __pbn__num_items_max = value;
         }
         public bool ShouldSerializenum_items_max() => __pbn__num_items_max != null;
-        public void Resetnum_items_max() => __pbn__num_items_max = null;
         private uint? __pbn__num_items_max;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"desired_revision")]
@@ -1122,7 +1033,6 @@ namespace SteamKit2.Internal
             set => __pbn__desired_revision = value;
         }
         public bool ShouldSerializedesired_revision() => __pbn__desired_revision != null;
-        public void Resetdesired_revision() => __pbn__desired_revision = null;
         private EPublishedFileRevision? __pbn__desired_revision;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"include_legacy_items")]
@@ -1132,7 +1042,6 @@ namespace SteamKit2.Internal
             set => __pbn__include_legacy_items = value;
         }
         public bool ShouldSerializeinclude_legacy_items() => __pbn__include_legacy_items != null;
-        public void Resetinclude_legacy_items() => __pbn__include_legacy_items = null;
         private bool? __pbn__include_legacy_items;
     }
 
@@ -1145,7 +1054,6 @@ namespace SteamKit2.Internal
             set => __pbn__update_time = value;
         }
         public bool ShouldSerializeupdate_time() => __pbn__update_time != null;
-        public void Resetupdate_time() => __pbn__update_time = null;
         private uint? __pbn__update_time;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"workshop_items")]
@@ -1165,7 +1073,6 @@ namespace SteamKit2.Internal
                 set => __pbn__published_file_id = value;
             }
             public bool ShouldSerializepublished_file_id() => __pbn__published_file_id != null;
-            public void Resetpublished_file_id() => __pbn__published_file_id = null;
             private ulong? __pbn__published_file_id;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"time_updated")]
@@ -1175,7 +1082,6 @@ namespace SteamKit2.Internal
                 set => __pbn__time_updated = value;
             }
             public bool ShouldSerializetime_updated() => __pbn__time_updated != null;
-            public void Resettime_updated() => __pbn__time_updated = null;
             private uint? __pbn__time_updated;
 
             [global::ProtoBuf.ProtoMember(3, Name = @"manifest_id", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -1185,7 +1091,6 @@ namespace SteamKit2.Internal
                 set => __pbn__manifest_id = value;
             }
             public bool ShouldSerializemanifest_id() => __pbn__manifest_id != null;
-            public void Resetmanifest_id() => __pbn__manifest_id = null;
             private ulong? __pbn__manifest_id;
 
             [global::ProtoBuf.ProtoMember(4, Name = @"author_snapshots")]
@@ -1198,7 +1103,6 @@ namespace SteamKit2.Internal
                 set => __pbn__flags = value;
             }
             public bool ShouldSerializeflags() => __pbn__flags != null;
-            public void Resetflags() => __pbn__flags = null;
             private uint? __pbn__flags;
         }
     }
@@ -1212,7 +1116,6 @@ namespace SteamKit2.Internal
             set => __pbn__appid = value;
         }
         public bool ShouldSerializeappid() => __pbn__appid != null;
-        public void Resetappid() => __pbn__appid = null;
         private uint? __pbn__appid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"last_time_updated")]
@@ -1222,7 +1125,6 @@ namespace SteamKit2.Internal
             set => __pbn__last_time_updated = value;
         }
         public bool ShouldSerializelast_time_updated() => __pbn__last_time_updated != null;
-        public void Resetlast_time_updated() => __pbn__last_time_updated = null;
         private uint? __pbn__last_time_updated;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"workshop_items")]
@@ -1235,7 +1137,6 @@ namespace SteamKit2.Internal
             set => __pbn__desired_revision = value;
         }
         public bool ShouldSerializedesired_revision() => __pbn__desired_revision != null;
-        public void Resetdesired_revision() => __pbn__desired_revision = null;
         private EPublishedFileRevision? __pbn__desired_revision;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"full_reconcile")]
@@ -1245,7 +1146,6 @@ namespace SteamKit2.Internal
             set => __pbn__full_reconcile = value;
         }
         public bool ShouldSerializefull_reconcile() => __pbn__full_reconcile != null;
-        public void Resetfull_reconcile() => __pbn__full_reconcile = null;
         private bool? __pbn__full_reconcile;
 
         [global::ProtoBuf.ProtoContract()]
@@ -1262,7 +1162,6 @@ namespace SteamKit2.Internal
                 set => __pbn__published_file_id = value;
             }
             public bool ShouldSerializepublished_file_id() => __pbn__published_file_id != null;
-            public void Resetpublished_file_id() => __pbn__published_file_id = null;
             private ulong? __pbn__published_file_id;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"time_updated")]
@@ -1272,7 +1171,6 @@ namespace SteamKit2.Internal
                 set => __pbn__time_updated = value;
             }
             public bool ShouldSerializetime_updated() => __pbn__time_updated != null;
-            public void Resettime_updated() => __pbn__time_updated = null;
             private uint? __pbn__time_updated;
 
             [global::ProtoBuf.ProtoMember(3, Name = @"desired_revision")]
@@ -1282,7 +1180,6 @@ namespace SteamKit2.Internal
                 set => __pbn__desired_revision = value;
             }
             public bool ShouldSerializedesired_revision() => __pbn__desired_revision != null;
-            public void Resetdesired_revision() => __pbn__desired_revision = null;
             private EPublishedFileRevision? __pbn__desired_revision;
         }
     }
@@ -1296,7 +1193,6 @@ namespace SteamKit2.Internal
             set => __pbn__update_time = value;
         }
         public bool ShouldSerializeupdate_time() => __pbn__update_time != null;
-        public void Resetupdate_time() => __pbn__update_time = null;
         private uint? __pbn__update_time;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"workshop_items")]
@@ -1319,7 +1215,6 @@ namespace SteamKit2.Internal
                 set => __pbn__published_file_id = value;
             }
             public bool ShouldSerializepublished_file_id() => __pbn__published_file_id != null;
-            public void Resetpublished_file_id() => __pbn__published_file_id = null;
             private ulong? __pbn__published_file_id;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"time_updated")]
@@ -1329,7 +1224,6 @@ namespace SteamKit2.Internal
                 set => __pbn__time_updated = value;
             }
             public bool ShouldSerializetime_updated() => __pbn__time_updated != null;
-            public void Resettime_updated() => __pbn__time_updated = null;
             private uint? __pbn__time_updated;
 
             [global::ProtoBuf.ProtoMember(3, Name = @"manifest_id", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -1339,7 +1233,6 @@ namespace SteamKit2.Internal
                 set => __pbn__manifest_id = value;
             }
             public bool ShouldSerializemanifest_id() => __pbn__manifest_id != null;
-            public void Resetmanifest_id() => __pbn__manifest_id = null;
             private ulong? __pbn__manifest_id;
 
             [global::ProtoBuf.ProtoMember(4, Name = @"flags")]
@@ -1349,7 +1242,6 @@ namespace SteamKit2.Internal
                 set => __pbn__flags = value;
             }
             public bool ShouldSerializeflags() => __pbn__flags != null;
-            public void Resetflags() => __pbn__flags = null;
             private uint? __pbn__flags;
 
             [global::ProtoBuf.ProtoMember(5, Name = @"revision")]
@@ -1359,7 +1251,6 @@ namespace SteamKit2.Internal
                 set => __pbn__revision = value;
             }
             public bool ShouldSerializerevision() => __pbn__revision != null;
-            public void Resetrevision() => __pbn__revision = null;
             private EPublishedFileRevision? __pbn__revision;
 
             [global::ProtoBuf.ProtoMember(6, Name = @"author_snapshots")]
@@ -1376,7 +1267,6 @@ namespace SteamKit2.Internal
             set => __pbn__publishedfileid = value;
         }
         public bool ShouldSerializepublishedfileid() => __pbn__publishedfileid != null;
-        public void Resetpublishedfileid() => __pbn__publishedfileid = null;
         private ulong? __pbn__publishedfileid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"for_table_of_contents")]
@@ -1386,7 +1276,6 @@ namespace SteamKit2.Internal
             set => __pbn__for_table_of_contents = value;
         }
         public bool ShouldSerializefor_table_of_contents() => __pbn__for_table_of_contents != null;
-        public void Resetfor_table_of_contents() => __pbn__for_table_of_contents = null;
         private bool? __pbn__for_table_of_contents;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"specific_sectionid")]
@@ -1396,7 +1285,6 @@ namespace SteamKit2.Internal
             set => __pbn__specific_sectionid = value;
         }
         public bool ShouldSerializespecific_sectionid() => __pbn__specific_sectionid != null;
-        public void Resetspecific_sectionid() => __pbn__specific_sectionid = null;
         private ulong? __pbn__specific_sectionid;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"desired_revision")]
@@ -1406,7 +1294,6 @@ namespace SteamKit2.Internal
             set => __pbn__desired_revision = value;
         }
         public bool ShouldSerializedesired_revision() => __pbn__desired_revision != null;
-        public void Resetdesired_revision() => __pbn__desired_revision = null;
         private EPublishedFileRevision? __pbn__desired_revision;
     }
 
@@ -1463,7 +1350,6 @@ namespace SteamKit2.Internal
                 set => __pbn__timestamp_start = value;
             }
             public bool ShouldSerializetimestamp_start() => __pbn__timestamp_start != null;
-            public void Resettimestamp_start() => __pbn__timestamp_start = null;
             private uint? __pbn__timestamp_start;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"timestamp_end")]
@@ -1473,7 +1359,6 @@ namespace SteamKit2.Internal
                 set => __pbn__timestamp_end = value;
             }
             public bool ShouldSerializetimestamp_end() => __pbn__timestamp_end != null;
-            public void Resettimestamp_end() => __pbn__timestamp_end = null;
             private uint? __pbn__timestamp_end;
         }
 
@@ -1492,7 +1377,6 @@ namespace SteamKit2.Internal
                 set => __pbn__key = value;
             }
             public bool ShouldSerializekey() => __pbn__key != null;
-            public void Resetkey() => __pbn__key = null;
             private string __pbn__key;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"value")]
@@ -1503,7 +1387,6 @@ namespace SteamKit2.Internal
                 set => __pbn__value = value;
             }
             public bool ShouldSerializevalue() => __pbn__value != null;
-            public void Resetvalue() => __pbn__value = null;
             private string __pbn__value;
         }
 
@@ -1528,7 +1411,6 @@ namespace SteamKit2.Internal
             set => __pbn__total = value;
         }
         public bool ShouldSerializetotal() => __pbn__total != null;
-        public void Resettotal() => __pbn__total = null;
         private uint? __pbn__total;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"startindex")]
@@ -1538,7 +1420,6 @@ namespace SteamKit2.Internal
             set => __pbn__startindex = value;
         }
         public bool ShouldSerializestartindex() => __pbn__startindex != null;
-        public void Resetstartindex() => __pbn__startindex = null;
         private uint? __pbn__startindex;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"publishedfiledetails")]
@@ -1561,7 +1442,6 @@ namespace SteamKit2.Internal
                 set => __pbn__appid = value;
             }
             public bool ShouldSerializeappid() => __pbn__appid != null;
-            public void Resetappid() => __pbn__appid = null;
             private uint? __pbn__appid;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"name")]
@@ -1572,7 +1452,6 @@ namespace SteamKit2.Internal
                 set => __pbn__name = value;
             }
             public bool ShouldSerializename() => __pbn__name != null;
-            public void Resetname() => __pbn__name = null;
             private string __pbn__name;
 
             [global::ProtoBuf.ProtoMember(3, Name = @"shortcutid")]
@@ -1582,7 +1461,6 @@ namespace SteamKit2.Internal
                 set => __pbn__shortcutid = value;
             }
             public bool ShouldSerializeshortcutid() => __pbn__shortcutid != null;
-            public void Resetshortcutid() => __pbn__shortcutid = null;
             private uint? __pbn__shortcutid;
 
             [global::ProtoBuf.ProtoMember(4, Name = @"private")]
@@ -1592,7 +1470,6 @@ namespace SteamKit2.Internal
                 set => __pbn__private = value;
             }
             public bool ShouldSerializeprivate() => __pbn__private != null;
-            public void Resetprivate() => __pbn__private = null;
             private bool? __pbn__private;
         }
     }
@@ -1622,7 +1499,6 @@ namespace SteamKit2.Internal
                 set => __pbn__publishedfileid = value;
             }
             public bool ShouldSerializepublishedfileid() => __pbn__publishedfileid != null;
-            public void Resetpublishedfileid() => __pbn__publishedfileid = null;
             private ulong? __pbn__publishedfileid;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"vote_for")]
@@ -1632,7 +1508,6 @@ namespace SteamKit2.Internal
                 set => __pbn__vote_for = value;
             }
             public bool ShouldSerializevote_for() => __pbn__vote_for != null;
-            public void Resetvote_for() => __pbn__vote_for = null;
             private bool? __pbn__vote_for;
 
             [global::ProtoBuf.ProtoMember(3, Name = @"vote_against")]
@@ -1642,7 +1517,6 @@ namespace SteamKit2.Internal
                 set => __pbn__vote_against = value;
             }
             public bool ShouldSerializevote_against() => __pbn__vote_against != null;
-            public void Resetvote_against() => __pbn__vote_against = null;
             private bool? __pbn__vote_against;
 
             [global::ProtoBuf.ProtoMember(4, Name = @"reported")]
@@ -1652,7 +1526,6 @@ namespace SteamKit2.Internal
                 set => __pbn__reported = value;
             }
             public bool ShouldSerializereported() => __pbn__reported != null;
-            public void Resetreported() => __pbn__reported = null;
             private bool? __pbn__reported;
 
             [global::ProtoBuf.ProtoMember(5, Name = @"vote_later")]
@@ -1662,7 +1535,6 @@ namespace SteamKit2.Internal
                 set => __pbn__vote_later = value;
             }
             public bool ShouldSerializevote_later() => __pbn__vote_later != null;
-            public void Resetvote_later() => __pbn__vote_later = null;
             private bool? __pbn__vote_later;
         }
     }
@@ -1676,7 +1548,6 @@ namespace SteamKit2.Internal
             set => __pbn__appid = value;
         }
         public bool ShouldSerializeappid() => __pbn__appid != null;
-        public void Resetappid() => __pbn__appid = null;
         private uint? __pbn__appid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"consumer_appid")]
@@ -1686,7 +1557,6 @@ namespace SteamKit2.Internal
             set => __pbn__consumer_appid = value;
         }
         public bool ShouldSerializeconsumer_appid() => __pbn__consumer_appid != null;
-        public void Resetconsumer_appid() => __pbn__consumer_appid = null;
         private uint? __pbn__consumer_appid;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"cloudfilename")]
@@ -1697,7 +1567,6 @@ namespace SteamKit2.Internal
             set => __pbn__cloudfilename = value;
         }
         public bool ShouldSerializecloudfilename() => __pbn__cloudfilename != null;
-        public void Resetcloudfilename() => __pbn__cloudfilename = null;
         private string __pbn__cloudfilename;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"preview_cloudfilename")]
@@ -1708,7 +1577,6 @@ namespace SteamKit2.Internal
             set => __pbn__preview_cloudfilename = value;
         }
         public bool ShouldSerializepreview_cloudfilename() => __pbn__preview_cloudfilename != null;
-        public void Resetpreview_cloudfilename() => __pbn__preview_cloudfilename = null;
         private string __pbn__preview_cloudfilename;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"title")]
@@ -1719,7 +1587,6 @@ namespace SteamKit2.Internal
             set => __pbn__title = value;
         }
         public bool ShouldSerializetitle() => __pbn__title != null;
-        public void Resettitle() => __pbn__title = null;
         private string __pbn__title;
 
         [global::ProtoBuf.ProtoMember(6, Name = @"file_description")]
@@ -1730,7 +1597,6 @@ namespace SteamKit2.Internal
             set => __pbn__file_description = value;
         }
         public bool ShouldSerializefile_description() => __pbn__file_description != null;
-        public void Resetfile_description() => __pbn__file_description = null;
         private string __pbn__file_description;
 
         [global::ProtoBuf.ProtoMember(7, Name = @"file_type")]
@@ -1740,7 +1606,6 @@ namespace SteamKit2.Internal
             set => __pbn__file_type = value;
         }
         public bool ShouldSerializefile_type() => __pbn__file_type != null;
-        public void Resetfile_type() => __pbn__file_type = null;
         private uint? __pbn__file_type;
 
         [global::ProtoBuf.ProtoMember(8, Name = @"consumer_shortcut_name")]
@@ -1751,7 +1616,6 @@ namespace SteamKit2.Internal
             set => __pbn__consumer_shortcut_name = value;
         }
         public bool ShouldSerializeconsumer_shortcut_name() => __pbn__consumer_shortcut_name != null;
-        public void Resetconsumer_shortcut_name() => __pbn__consumer_shortcut_name = null;
         private string __pbn__consumer_shortcut_name;
 
         [global::ProtoBuf.ProtoMember(9, Name = @"youtube_username")]
@@ -1762,7 +1626,6 @@ namespace SteamKit2.Internal
             set => __pbn__youtube_username = value;
         }
         public bool ShouldSerializeyoutube_username() => __pbn__youtube_username != null;
-        public void Resetyoutube_username() => __pbn__youtube_username = null;
         private string __pbn__youtube_username;
 
         [global::ProtoBuf.ProtoMember(10, Name = @"youtube_videoid")]
@@ -1773,7 +1636,6 @@ namespace SteamKit2.Internal
             set => __pbn__youtube_videoid = value;
         }
         public bool ShouldSerializeyoutube_videoid() => __pbn__youtube_videoid != null;
-        public void Resetyoutube_videoid() => __pbn__youtube_videoid = null;
         private string __pbn__youtube_videoid;
 
         [global::ProtoBuf.ProtoMember(11, Name = @"visibility")]
@@ -1783,7 +1645,6 @@ namespace SteamKit2.Internal
             set => __pbn__visibility = value;
         }
         public bool ShouldSerializevisibility() => __pbn__visibility != null;
-        public void Resetvisibility() => __pbn__visibility = null;
         private uint? __pbn__visibility;
 
         [global::ProtoBuf.ProtoMember(12, Name = @"redirect_uri")]
@@ -1794,7 +1655,6 @@ namespace SteamKit2.Internal
             set => __pbn__redirect_uri = value;
         }
         public bool ShouldSerializeredirect_uri() => __pbn__redirect_uri != null;
-        public void Resetredirect_uri() => __pbn__redirect_uri = null;
         private string __pbn__redirect_uri;
 
         [global::ProtoBuf.ProtoMember(13, Name = @"tags")]
@@ -1808,7 +1668,6 @@ namespace SteamKit2.Internal
             set => __pbn__collection_type = value;
         }
         public bool ShouldSerializecollection_type() => __pbn__collection_type != null;
-        public void Resetcollection_type() => __pbn__collection_type = null;
         private string __pbn__collection_type;
 
         [global::ProtoBuf.ProtoMember(15, Name = @"game_type")]
@@ -1819,7 +1678,6 @@ namespace SteamKit2.Internal
             set => __pbn__game_type = value;
         }
         public bool ShouldSerializegame_type() => __pbn__game_type != null;
-        public void Resetgame_type() => __pbn__game_type = null;
         private string __pbn__game_type;
 
         [global::ProtoBuf.ProtoMember(16, Name = @"url")]
@@ -1830,7 +1688,6 @@ namespace SteamKit2.Internal
             set => __pbn__url = value;
         }
         public bool ShouldSerializeurl() => __pbn__url != null;
-        public void Reseturl() => __pbn__url = null;
         private string __pbn__url;
 
         [global::ProtoBuf.ProtoMember(17, Name = @"language")]
@@ -1840,7 +1697,6 @@ namespace SteamKit2.Internal
             set => __pbn__language = value;
         }
         public bool ShouldSerializelanguage() => __pbn__language != null;
-        public void Resetlanguage() => __pbn__language = null;
         private int? __pbn__language;
     }
 
@@ -1853,7 +1709,6 @@ namespace SteamKit2.Internal
             set => __pbn__publishedfileid = value;
         }
         public bool ShouldSerializepublishedfileid() => __pbn__publishedfileid != null;
-        public void Resetpublishedfileid() => __pbn__publishedfileid = null;
         private ulong? __pbn__publishedfileid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"redirect_uri")]
@@ -1864,7 +1719,6 @@ namespace SteamKit2.Internal
             set => __pbn__redirect_uri = value;
         }
         public bool ShouldSerializeredirect_uri() => __pbn__redirect_uri != null;
-        public void Resetredirect_uri() => __pbn__redirect_uri = null;
         private string __pbn__redirect_uri;
     }
 
@@ -1877,7 +1731,6 @@ namespace SteamKit2.Internal
             set => __pbn__query_type = value;
         }
         public bool ShouldSerializequery_type() => __pbn__query_type != null;
-        public void Resetquery_type() => __pbn__query_type = null;
         private uint? __pbn__query_type;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"page")]
@@ -1887,7 +1740,6 @@ namespace SteamKit2.Internal
             set => __pbn__page = value;
         }
         public bool ShouldSerializepage() => __pbn__page != null;
-        public void Resetpage() => __pbn__page = null;
         private uint? __pbn__page;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"numperpage")]
@@ -1897,7 +1749,6 @@ namespace SteamKit2.Internal
             set => __pbn__numperpage = value;
         }
         public bool ShouldSerializenumperpage() => __pbn__numperpage != null;
-        public void Resetnumperpage() => __pbn__numperpage = null;
         private uint? __pbn__numperpage;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"creator_appid")]
@@ -1907,7 +1758,6 @@ namespace SteamKit2.Internal
             set => __pbn__creator_appid = value;
         }
         public bool ShouldSerializecreator_appid() => __pbn__creator_appid != null;
-        public void Resetcreator_appid() => __pbn__creator_appid = null;
         private uint? __pbn__creator_appid;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"appid")]
@@ -1917,7 +1767,6 @@ namespace SteamKit2.Internal
             set => __pbn__appid = value;
         }
         public bool ShouldSerializeappid() => __pbn__appid != null;
-        public void Resetappid() => __pbn__appid = null;
         private uint? __pbn__appid;
 
         [global::ProtoBuf.ProtoMember(6, Name = @"requiredtags")]
@@ -1933,7 +1782,6 @@ namespace SteamKit2.Internal
             set => __pbn__match_all_tags = value;
         }
         public bool ShouldSerializematch_all_tags() => __pbn__match_all_tags != null;
-        public void Resetmatch_all_tags() => __pbn__match_all_tags = null;
         private bool? __pbn__match_all_tags;
 
         [global::ProtoBuf.ProtoMember(9, Name = @"required_flags")]
@@ -1950,7 +1798,6 @@ namespace SteamKit2.Internal
             set => __pbn__search_text = value;
         }
         public bool ShouldSerializesearch_text() => __pbn__search_text != null;
-        public void Resetsearch_text() => __pbn__search_text = null;
         private string __pbn__search_text;
 
         [global::ProtoBuf.ProtoMember(12, Name = @"filetype")]
@@ -1960,7 +1807,6 @@ namespace SteamKit2.Internal
             set => __pbn__filetype = value;
         }
         public bool ShouldSerializefiletype() => __pbn__filetype != null;
-        public void Resetfiletype() => __pbn__filetype = null;
         private uint? __pbn__filetype;
 
         [global::ProtoBuf.ProtoMember(13, Name = @"child_publishedfileid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -1970,7 +1816,6 @@ namespace SteamKit2.Internal
             set => __pbn__child_publishedfileid = value;
         }
         public bool ShouldSerializechild_publishedfileid() => __pbn__child_publishedfileid != null;
-        public void Resetchild_publishedfileid() => __pbn__child_publishedfileid = null;
         private ulong? __pbn__child_publishedfileid;
 
         [global::ProtoBuf.ProtoMember(14, Name = @"days")]
@@ -1980,7 +1825,6 @@ namespace SteamKit2.Internal
             set => __pbn__days = value;
         }
         public bool ShouldSerializedays() => __pbn__days != null;
-        public void Resetdays() => __pbn__days = null;
         private uint? __pbn__days;
 
         [global::ProtoBuf.ProtoMember(15, Name = @"include_recent_votes_only")]
@@ -1990,7 +1834,6 @@ namespace SteamKit2.Internal
             set => __pbn__include_recent_votes_only = value;
         }
         public bool ShouldSerializeinclude_recent_votes_only() => __pbn__include_recent_votes_only != null;
-        public void Resetinclude_recent_votes_only() => __pbn__include_recent_votes_only = null;
         private bool? __pbn__include_recent_votes_only;
 
         [global::ProtoBuf.ProtoMember(16, Name = @"totalonly")]
@@ -2000,7 +1843,6 @@ namespace SteamKit2.Internal
             set => __pbn__totalonly = value;
         }
         public bool ShouldSerializetotalonly() => __pbn__totalonly != null;
-        public void Resettotalonly() => __pbn__totalonly = null;
         private bool? __pbn__totalonly;
 
         [global::ProtoBuf.ProtoMember(17, Name = @"return_vote_data")]
@@ -2010,7 +1852,6 @@ namespace SteamKit2.Internal
             set => __pbn__return_vote_data = value;
         }
         public bool ShouldSerializereturn_vote_data() => __pbn__return_vote_data != null;
-        public void Resetreturn_vote_data() => __pbn__return_vote_data = null;
         private bool? __pbn__return_vote_data;
 
         [global::ProtoBuf.ProtoMember(18, Name = @"return_tags")]
@@ -2020,7 +1861,6 @@ namespace SteamKit2.Internal
             set => __pbn__return_tags = value;
         }
         public bool ShouldSerializereturn_tags() => __pbn__return_tags != null;
-        public void Resetreturn_tags() => __pbn__return_tags = null;
         private bool? __pbn__return_tags;
 
         [global::ProtoBuf.ProtoMember(19, Name = @"return_kv_tags")]
@@ -2030,7 +1870,6 @@ namespace SteamKit2.Internal
             set => __pbn__return_kv_tags = value;
         }
         public bool ShouldSerializereturn_kv_tags() => __pbn__return_kv_tags != null;
-        public void Resetreturn_kv_tags() => __pbn__return_kv_tags = null;
         private bool? __pbn__return_kv_tags;
 
         [global::ProtoBuf.ProtoMember(20, Name = @"return_previews")]
@@ -2040,7 +1879,6 @@ namespace SteamKit2.Internal
             set => __pbn__return_previews = value;
         }
         public bool ShouldSerializereturn_previews() => __pbn__return_previews != null;
-        public void Resetreturn_previews() => __pbn__return_previews = null;
         private bool? __pbn__return_previews;
 
         [global::ProtoBuf.ProtoMember(21, Name = @"return_children")]
@@ -2050,7 +1888,6 @@ namespace SteamKit2.Internal
             set => __pbn__return_children = value;
         }
         public bool ShouldSerializereturn_children() => __pbn__return_children != null;
-        public void Resetreturn_children() => __pbn__return_children = null;
         private bool? __pbn__return_children;
 
         [global::ProtoBuf.ProtoMember(22, Name = @"return_short_description")]
@@ -2060,7 +1897,6 @@ namespace SteamKit2.Internal
             set => __pbn__return_short_description = value;
         }
         public bool ShouldSerializereturn_short_description() => __pbn__return_short_description != null;
-        public void Resetreturn_short_description() => __pbn__return_short_description = null;
         private bool? __pbn__return_short_description;
 
         [global::ProtoBuf.ProtoMember(30, Name = @"return_for_sale_data")]
@@ -2070,7 +1906,6 @@ namespace SteamKit2.Internal
             set => __pbn__return_for_sale_data = value;
         }
         public bool ShouldSerializereturn_for_sale_data() => __pbn__return_for_sale_data != null;
-        public void Resetreturn_for_sale_data() => __pbn__return_for_sale_data = null;
         private bool? __pbn__return_for_sale_data;
 
         [global::ProtoBuf.ProtoMember(31, Name = @"cache_max_age_seconds")]
@@ -2080,7 +1915,6 @@ namespace SteamKit2.Internal
             set => __pbn__cache_max_age_seconds = value;
         }
         public bool ShouldSerializecache_max_age_seconds() => __pbn__cache_max_age_seconds != null;
-        public void Resetcache_max_age_seconds() => __pbn__cache_max_age_seconds = null;
         private uint? __pbn__cache_max_age_seconds;
 
         [global::ProtoBuf.ProtoMember(32, Name = @"return_metadata")]
@@ -2090,7 +1924,6 @@ namespace SteamKit2.Internal
             set => __pbn__return_metadata = value;
         }
         public bool ShouldSerializereturn_metadata() => __pbn__return_metadata != null;
-        public void Resetreturn_metadata() => __pbn__return_metadata = null;
         private bool? __pbn__return_metadata;
 
         [global::ProtoBuf.ProtoMember(33, Name = @"language")]
@@ -2100,7 +1933,6 @@ namespace SteamKit2.Internal
             set => __pbn__language = value;
         }
         public bool ShouldSerializelanguage() => __pbn__language != null;
-        public void Resetlanguage() => __pbn__language = null;
         private int? __pbn__language;
 
         [global::ProtoBuf.ProtoMember(34, Name = @"required_kv_tags")]
@@ -2113,7 +1945,6 @@ namespace SteamKit2.Internal
             set => __pbn__ids_only = value;
         }
         public bool ShouldSerializeids_only() => __pbn__ids_only != null;
-        public void Resetids_only() => __pbn__ids_only = null;
         private bool? __pbn__ids_only;
 
         [global::ProtoBuf.ProtoMember(36, Name = @"return_playtime_stats")]
@@ -2123,7 +1954,6 @@ namespace SteamKit2.Internal
             set => __pbn__return_playtime_stats = value;
         }
         public bool ShouldSerializereturn_playtime_stats() => __pbn__return_playtime_stats != null;
-        public void Resetreturn_playtime_stats() => __pbn__return_playtime_stats = null;
         private uint? __pbn__return_playtime_stats;
 
         [global::ProtoBuf.ProtoMember(37, Name = @"return_details")]
@@ -2133,7 +1963,6 @@ namespace SteamKit2.Internal
             set => __pbn__return_details = value;
         }
         public bool ShouldSerializereturn_details() => __pbn__return_details != null;
-        public void Resetreturn_details() => __pbn__return_details = null;
         private bool? __pbn__return_details;
 
         [global::ProtoBuf.ProtoMember(38, Name = @"strip_description_bbcode")]
@@ -2143,7 +1972,6 @@ namespace SteamKit2.Internal
             set => __pbn__strip_description_bbcode = value;
         }
         public bool ShouldSerializestrip_description_bbcode() => __pbn__strip_description_bbcode != null;
-        public void Resetstrip_description_bbcode() => __pbn__strip_description_bbcode = null;
         private bool? __pbn__strip_description_bbcode;
 
         [global::ProtoBuf.ProtoMember(39, Name = @"cursor")]
@@ -2154,7 +1982,6 @@ namespace SteamKit2.Internal
             set => __pbn__cursor = value;
         }
         public bool ShouldSerializecursor() => __pbn__cursor != null;
-        public void Resetcursor() => __pbn__cursor = null;
         private string __pbn__cursor;
 
         [global::ProtoBuf.ProtoMember(40, Name = @"desired_revision")]
@@ -2164,7 +1991,6 @@ namespace SteamKit2.Internal
             set => __pbn__desired_revision = value;
         }
         public bool ShouldSerializedesired_revision() => __pbn__desired_revision != null;
-        public void Resetdesired_revision() => __pbn__desired_revision = null;
         private EPublishedFileRevision? __pbn__desired_revision;
 
         [global::ProtoBuf.ProtoMember(42, Name = @"taggroups")]
@@ -2177,7 +2003,6 @@ namespace SteamKit2.Internal
             set => __pbn__return_reactions = value;
         }
         public bool ShouldSerializereturn_reactions() => __pbn__return_reactions != null;
-        public void Resetreturn_reactions() => __pbn__return_reactions = null;
         private bool? __pbn__return_reactions;
 
         [global::ProtoBuf.ProtoMember(44, Name = @"date_range_created")]
@@ -2196,7 +2021,6 @@ namespace SteamKit2.Internal
             set => __pbn__admin_query = value;
         }
         public bool ShouldSerializeadmin_query() => __pbn__admin_query != null;
-        public void Resetadmin_query() => __pbn__admin_query = null;
         private bool? __pbn__admin_query;
 
         [global::ProtoBuf.ProtoMember(48, Name = @"special_filter")]
@@ -2206,7 +2030,6 @@ namespace SteamKit2.Internal
             set => __pbn__special_filter = value;
         }
         public bool ShouldSerializespecial_filter() => __pbn__special_filter != null;
-        public void Resetspecial_filter() => __pbn__special_filter = null;
         private EQueryFilesSpecialFilter? __pbn__special_filter;
 
         [global::ProtoBuf.ProtoMember(49, Name = @"appids_required_for_use")]
@@ -2219,7 +2042,6 @@ namespace SteamKit2.Internal
             set => __pbn__search_text_target = value;
         }
         public bool ShouldSerializesearch_text_target() => __pbn__search_text_target != null;
-        public void Resetsearch_text_target() => __pbn__search_text_target = null;
         private EQueryFilesSearchTextTarget? __pbn__search_text_target;
 
         [global::ProtoBuf.ProtoMember(51, Name = @"excluded_appids_required_for_use")]
@@ -2239,7 +2061,6 @@ namespace SteamKit2.Internal
                 set => __pbn__timestamp_start = value;
             }
             public bool ShouldSerializetimestamp_start() => __pbn__timestamp_start != null;
-            public void Resettimestamp_start() => __pbn__timestamp_start = null;
             private uint? __pbn__timestamp_start;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"timestamp_end")]
@@ -2249,7 +2070,6 @@ namespace SteamKit2.Internal
                 set => __pbn__timestamp_end = value;
             }
             public bool ShouldSerializetimestamp_end() => __pbn__timestamp_end != null;
-            public void Resettimestamp_end() => __pbn__timestamp_end = null;
             private uint? __pbn__timestamp_end;
         }
 
@@ -2268,7 +2088,6 @@ namespace SteamKit2.Internal
                 set => __pbn__key = value;
             }
             public bool ShouldSerializekey() => __pbn__key != null;
-            public void Resetkey() => __pbn__key = null;
             private string __pbn__key;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"value")]
@@ -2279,7 +2098,6 @@ namespace SteamKit2.Internal
                 set => __pbn__value = value;
             }
             public bool ShouldSerializevalue() => __pbn__value != null;
-            public void Resetvalue() => __pbn__value = null;
             private string __pbn__value;
         }
 
@@ -2304,7 +2122,6 @@ namespace SteamKit2.Internal
             set => __pbn__total = value;
         }
         public bool ShouldSerializetotal() => __pbn__total != null;
-        public void Resettotal() => __pbn__total = null;
         private uint? __pbn__total;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"publishedfiledetails")]
@@ -2318,7 +2135,6 @@ namespace SteamKit2.Internal
             set => __pbn__next_cursor = value;
         }
         public bool ShouldSerializenext_cursor() => __pbn__next_cursor != null;
-        public void Resetnext_cursor() => __pbn__next_cursor = null;
         private string __pbn__next_cursor;
     }
 
@@ -2331,7 +2147,6 @@ namespace SteamKit2.Internal
             set => __pbn__appid = value;
         }
         public bool ShouldSerializeappid() => __pbn__appid != null;
-        public void Resetappid() => __pbn__appid = null;
         private uint? __pbn__appid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"matching_file_type")]
@@ -2341,7 +2156,6 @@ namespace SteamKit2.Internal
             set => __pbn__matching_file_type = value;
         }
         public bool ShouldSerializematching_file_type() => __pbn__matching_file_type != null;
-        public void Resetmatching_file_type() => __pbn__matching_file_type = null;
         private uint? __pbn__matching_file_type;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"tags")]
@@ -2354,7 +2168,6 @@ namespace SteamKit2.Internal
             set => __pbn__match_all_tags = value;
         }
         public bool ShouldSerializematch_all_tags() => __pbn__match_all_tags != null;
-        public void Resetmatch_all_tags() => __pbn__match_all_tags = null;
         private bool? __pbn__match_all_tags;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"excluded_tags")]
@@ -2367,7 +2180,6 @@ namespace SteamKit2.Internal
             set => __pbn__desired_queue_size = value;
         }
         public bool ShouldSerializedesired_queue_size() => __pbn__desired_queue_size != null;
-        public void Resetdesired_queue_size() => __pbn__desired_queue_size = null;
         private uint? __pbn__desired_queue_size;
 
         [global::ProtoBuf.ProtoMember(8, Name = @"desired_revision")]
@@ -2377,7 +2189,6 @@ namespace SteamKit2.Internal
             set => __pbn__desired_revision = value;
         }
         public bool ShouldSerializedesired_revision() => __pbn__desired_revision != null;
-        public void Resetdesired_revision() => __pbn__desired_revision = null;
         private EPublishedFileRevision? __pbn__desired_revision;
     }
 
@@ -2390,7 +2201,6 @@ namespace SteamKit2.Internal
             set => __pbn__publishedfileid = value;
         }
         public bool ShouldSerializepublishedfileid() => __pbn__publishedfileid != null;
-        public void Resetpublishedfileid() => __pbn__publishedfileid = null;
         private ulong? __pbn__publishedfileid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"appid")]
@@ -2400,7 +2210,6 @@ namespace SteamKit2.Internal
             set => __pbn__appid = value;
         }
         public bool ShouldSerializeappid() => __pbn__appid != null;
-        public void Resetappid() => __pbn__appid = null;
         private uint? __pbn__appid;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"relationship")]
@@ -2410,7 +2219,6 @@ namespace SteamKit2.Internal
             set => __pbn__relationship = value;
         }
         public bool ShouldSerializerelationship() => __pbn__relationship != null;
-        public void Resetrelationship() => __pbn__relationship = null;
         private uint? __pbn__relationship;
     }
 
@@ -2423,7 +2231,6 @@ namespace SteamKit2.Internal
             set => __pbn__publishedfileid = value;
         }
         public bool ShouldSerializepublishedfileid() => __pbn__publishedfileid != null;
-        public void Resetpublishedfileid() => __pbn__publishedfileid = null;
         private ulong? __pbn__publishedfileid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"child_publishedfileid")]
@@ -2433,7 +2240,6 @@ namespace SteamKit2.Internal
             set => __pbn__child_publishedfileid = value;
         }
         public bool ShouldSerializechild_publishedfileid() => __pbn__child_publishedfileid != null;
-        public void Resetchild_publishedfileid() => __pbn__child_publishedfileid = null;
         private ulong? __pbn__child_publishedfileid;
     }
 
@@ -2446,7 +2252,6 @@ namespace SteamKit2.Internal
             set => __pbn__publishedfileid = value;
         }
         public bool ShouldSerializepublishedfileid() => __pbn__publishedfileid != null;
-        public void Resetpublishedfileid() => __pbn__publishedfileid = null;
         private ulong? __pbn__publishedfileid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"reason")]
@@ -2456,7 +2261,6 @@ namespace SteamKit2.Internal
             set => __pbn__reason = value;
         }
         public bool ShouldSerializereason() => __pbn__reason != null;
-        public void Resetreason() => __pbn__reason = null;
         private EContentReportReason? __pbn__reason;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"note")]
@@ -2467,7 +2271,6 @@ namespace SteamKit2.Internal
             set => __pbn__note = value;
         }
         public bool ShouldSerializenote() => __pbn__note != null;
-        public void Resetnote() => __pbn__note = null;
         private string __pbn__note;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"resolved_by_automation")]
@@ -2477,7 +2280,6 @@ namespace SteamKit2.Internal
             set => __pbn__resolved_by_automation = value;
         }
         public bool ShouldSerializeresolved_by_automation() => __pbn__resolved_by_automation != null;
-        public void Resetresolved_by_automation() => __pbn__resolved_by_automation = null;
         private EResolutionAutomation? __pbn__resolved_by_automation;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"sanctions")]
@@ -2497,7 +2299,6 @@ namespace SteamKit2.Internal
                 set => __pbn__sanction = value;
             }
             public bool ShouldSerializesanction() => __pbn__sanction != null;
-            public void Resetsanction() => __pbn__sanction = null;
             private EContentModerationSanction? __pbn__sanction;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"days")]
@@ -2507,7 +2308,6 @@ namespace SteamKit2.Internal
                 set => __pbn__days = value;
             }
             public bool ShouldSerializedays() => __pbn__days != null;
-            public void Resetdays() => __pbn__days = null;
             private int? __pbn__days;
 
             [global::ProtoBuf.ProtoMember(3, Name = @"escalate_to")]
@@ -2517,7 +2317,6 @@ namespace SteamKit2.Internal
                 set => __pbn__escalate_to = value;
             }
             public bool ShouldSerializeescalate_to() => __pbn__escalate_to != null;
-            public void Resetescalate_to() => __pbn__escalate_to = null;
             private EContentModeratorLevel? __pbn__escalate_to;
         }
     }
@@ -2531,7 +2330,6 @@ namespace SteamKit2.Internal
             set => __pbn__force_unbanned = value;
         }
         public bool ShouldSerializeforce_unbanned() => __pbn__force_unbanned != null;
-        public void Resetforce_unbanned() => __pbn__force_unbanned = null;
         private bool? __pbn__force_unbanned;
     }
 
@@ -2555,7 +2353,6 @@ namespace SteamKit2.Internal
             set => __pbn__appid = value;
         }
         public bool ShouldSerializeappid() => __pbn__appid != null;
-        public void Resetappid() => __pbn__appid = null;
         private uint? __pbn__appid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"list_type")]
@@ -2565,7 +2362,6 @@ namespace SteamKit2.Internal
             set => __pbn__list_type = value;
         }
         public bool ShouldSerializelist_type() => __pbn__list_type != null;
-        public void Resetlist_type() => __pbn__list_type = null;
         private uint? __pbn__list_type;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"publishedfileid")]
@@ -2575,7 +2371,6 @@ namespace SteamKit2.Internal
             set => __pbn__publishedfileid = value;
         }
         public bool ShouldSerializepublishedfileid() => __pbn__publishedfileid != null;
-        public void Resetpublishedfileid() => __pbn__publishedfileid = null;
         private ulong? __pbn__publishedfileid;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"add_only")]
@@ -2585,7 +2380,6 @@ namespace SteamKit2.Internal
             set => __pbn__add_only = value;
         }
         public bool ShouldSerializeadd_only() => __pbn__add_only != null;
-        public void Resetadd_only() => __pbn__add_only = null;
         private bool? __pbn__add_only;
     }
 
@@ -2598,7 +2392,6 @@ namespace SteamKit2.Internal
             set => __pbn__appid = value;
         }
         public bool ShouldSerializeappid() => __pbn__appid != null;
-        public void Resetappid() => __pbn__appid = null;
         private uint? __pbn__appid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"publishedfileids", IsPacked = true)]
@@ -2614,7 +2407,6 @@ namespace SteamKit2.Internal
             set => __pbn__appid = value;
         }
         public bool ShouldSerializeappid() => __pbn__appid != null;
-        public void Resetappid() => __pbn__appid = null;
         private uint? __pbn__appid;
     }
 
@@ -2627,7 +2419,6 @@ namespace SteamKit2.Internal
             set => __pbn__appid = value;
         }
         public bool ShouldSerializeappid() => __pbn__appid != null;
-        public void Resetappid() => __pbn__appid = null;
         private uint? __pbn__appid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"publishedfileids", IsPacked = true)]
@@ -2643,7 +2434,6 @@ namespace SteamKit2.Internal
             set => __pbn__publishedfileid = value;
         }
         public bool ShouldSerializepublishedfileid() => __pbn__publishedfileid != null;
-        public void Resetpublishedfileid() => __pbn__publishedfileid = null;
         private ulong? __pbn__publishedfileid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"list_type")]
@@ -2653,7 +2443,6 @@ namespace SteamKit2.Internal
             set => __pbn__list_type = value;
         }
         public bool ShouldSerializelist_type() => __pbn__list_type != null;
-        public void Resetlist_type() => __pbn__list_type = null;
         private uint? __pbn__list_type;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"appid")]
@@ -2663,7 +2452,6 @@ namespace SteamKit2.Internal
             set => __pbn__appid = value;
         }
         public bool ShouldSerializeappid() => __pbn__appid != null;
-        public void Resetappid() => __pbn__appid = null;
         private int? __pbn__appid;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"notify_client")]
@@ -2673,7 +2461,6 @@ namespace SteamKit2.Internal
             set => __pbn__notify_client = value;
         }
         public bool ShouldSerializenotify_client() => __pbn__notify_client != null;
-        public void Resetnotify_client() => __pbn__notify_client = null;
         private bool? __pbn__notify_client;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"include_dependencies")]
@@ -2683,7 +2470,6 @@ namespace SteamKit2.Internal
             set => __pbn__include_dependencies = value;
         }
         public bool ShouldSerializeinclude_dependencies() => __pbn__include_dependencies != null;
-        public void Resetinclude_dependencies() => __pbn__include_dependencies = null;
         private bool? __pbn__include_dependencies;
     }
 
@@ -2696,7 +2482,6 @@ namespace SteamKit2.Internal
             set => __pbn__publishedfileid = value;
         }
         public bool ShouldSerializepublishedfileid() => __pbn__publishedfileid != null;
-        public void Resetpublishedfileid() => __pbn__publishedfileid = null;
         private ulong? __pbn__publishedfileid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"list_type")]
@@ -2706,7 +2491,6 @@ namespace SteamKit2.Internal
             set => __pbn__list_type = value;
         }
         public bool ShouldSerializelist_type() => __pbn__list_type != null;
-        public void Resetlist_type() => __pbn__list_type = null;
         private uint? __pbn__list_type;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"appid")]
@@ -2716,7 +2500,6 @@ namespace SteamKit2.Internal
             set => __pbn__appid = value;
         }
         public bool ShouldSerializeappid() => __pbn__appid != null;
-        public void Resetappid() => __pbn__appid = null;
         private int? __pbn__appid;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"notify_client")]
@@ -2726,7 +2509,6 @@ namespace SteamKit2.Internal
             set => __pbn__notify_client = value;
         }
         public bool ShouldSerializenotify_client() => __pbn__notify_client != null;
-        public void Resetnotify_client() => __pbn__notify_client = null;
         private bool? __pbn__notify_client;
     }
 
@@ -2739,7 +2521,6 @@ namespace SteamKit2.Internal
             set => __pbn__publishedfileid = value;
         }
         public bool ShouldSerializepublishedfileid() => __pbn__publishedfileid != null;
-        public void Resetpublishedfileid() => __pbn__publishedfileid = null;
         private ulong? __pbn__publishedfileid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"descriptors_to_add", IsPacked = true)]
@@ -2758,7 +2539,6 @@ namespace SteamKit2.Internal
             set => __pbn__timestamp_updated = value;
         }
         public bool ShouldSerializetimestamp_updated() => __pbn__timestamp_updated != null;
-        public void Resettimestamp_updated() => __pbn__timestamp_updated = null;
         private uint? __pbn__timestamp_updated;
     }
 
@@ -2802,7 +2582,6 @@ namespace SteamKit2.Internal
             set => __pbn__result = value;
         }
         public bool ShouldSerializeresult() => __pbn__result != null;
-        public void Resetresult() => __pbn__result = null;
         private uint? __pbn__result;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"publishedfileid")]
@@ -2812,7 +2591,6 @@ namespace SteamKit2.Internal
             set => __pbn__publishedfileid = value;
         }
         public bool ShouldSerializepublishedfileid() => __pbn__publishedfileid != null;
-        public void Resetpublishedfileid() => __pbn__publishedfileid = null;
         private ulong? __pbn__publishedfileid;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"creator", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -2822,7 +2600,6 @@ namespace SteamKit2.Internal
             set => __pbn__creator = value;
         }
         public bool ShouldSerializecreator() => __pbn__creator != null;
-        public void Resetcreator() => __pbn__creator = null;
         private ulong? __pbn__creator;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"creator_appid")]
@@ -2832,7 +2609,6 @@ namespace SteamKit2.Internal
             set => __pbn__creator_appid = value;
         }
         public bool ShouldSerializecreator_appid() => __pbn__creator_appid != null;
-        public void Resetcreator_appid() => __pbn__creator_appid = null;
         private uint? __pbn__creator_appid;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"consumer_appid")]
@@ -2842,7 +2618,6 @@ namespace SteamKit2.Internal
             set => __pbn__consumer_appid = value;
         }
         public bool ShouldSerializeconsumer_appid() => __pbn__consumer_appid != null;
-        public void Resetconsumer_appid() => __pbn__consumer_appid = null;
         private uint? __pbn__consumer_appid;
 
         [global::ProtoBuf.ProtoMember(6, Name = @"consumer_shortcutid")]
@@ -2852,7 +2627,6 @@ namespace SteamKit2.Internal
             set => __pbn__consumer_shortcutid = value;
         }
         public bool ShouldSerializeconsumer_shortcutid() => __pbn__consumer_shortcutid != null;
-        public void Resetconsumer_shortcutid() => __pbn__consumer_shortcutid = null;
         private uint? __pbn__consumer_shortcutid;
 
         [global::ProtoBuf.ProtoMember(7, Name = @"filename")]
@@ -2863,7 +2637,6 @@ namespace SteamKit2.Internal
             set => __pbn__filename = value;
         }
         public bool ShouldSerializefilename() => __pbn__filename != null;
-        public void Resetfilename() => __pbn__filename = null;
         private string __pbn__filename;
 
         [global::ProtoBuf.ProtoMember(8, Name = @"file_size")]
@@ -2873,7 +2646,6 @@ namespace SteamKit2.Internal
             set => __pbn__file_size = value;
         }
         public bool ShouldSerializefile_size() => __pbn__file_size != null;
-        public void Resetfile_size() => __pbn__file_size = null;
         private ulong? __pbn__file_size;
 
         [global::ProtoBuf.ProtoMember(9, Name = @"preview_file_size")]
@@ -2883,7 +2655,6 @@ namespace SteamKit2.Internal
             set => __pbn__preview_file_size = value;
         }
         public bool ShouldSerializepreview_file_size() => __pbn__preview_file_size != null;
-        public void Resetpreview_file_size() => __pbn__preview_file_size = null;
         private ulong? __pbn__preview_file_size;
 
         [global::ProtoBuf.ProtoMember(10, Name = @"file_url")]
@@ -2894,7 +2665,6 @@ namespace SteamKit2.Internal
             set => __pbn__file_url = value;
         }
         public bool ShouldSerializefile_url() => __pbn__file_url != null;
-        public void Resetfile_url() => __pbn__file_url = null;
         private string __pbn__file_url;
 
         [global::ProtoBuf.ProtoMember(11, Name = @"preview_url")]
@@ -2905,7 +2675,6 @@ namespace SteamKit2.Internal
             set => __pbn__preview_url = value;
         }
         public bool ShouldSerializepreview_url() => __pbn__preview_url != null;
-        public void Resetpreview_url() => __pbn__preview_url = null;
         private string __pbn__preview_url;
 
         [global::ProtoBuf.ProtoMember(12, Name = @"youtubevideoid")]
@@ -2916,7 +2685,6 @@ namespace SteamKit2.Internal
             set => __pbn__youtubevideoid = value;
         }
         public bool ShouldSerializeyoutubevideoid() => __pbn__youtubevideoid != null;
-        public void Resetyoutubevideoid() => __pbn__youtubevideoid = null;
         private string __pbn__youtubevideoid;
 
         [global::ProtoBuf.ProtoMember(13, Name = @"url")]
@@ -2927,7 +2695,6 @@ namespace SteamKit2.Internal
             set => __pbn__url = value;
         }
         public bool ShouldSerializeurl() => __pbn__url != null;
-        public void Reseturl() => __pbn__url = null;
         private string __pbn__url;
 
         [global::ProtoBuf.ProtoMember(14, Name = @"hcontent_file", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -2937,7 +2704,6 @@ namespace SteamKit2.Internal
             set => __pbn__hcontent_file = value;
         }
         public bool ShouldSerializehcontent_file() => __pbn__hcontent_file != null;
-        public void Resethcontent_file() => __pbn__hcontent_file = null;
         private ulong? __pbn__hcontent_file;
 
         [global::ProtoBuf.ProtoMember(15, Name = @"hcontent_preview", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -2947,7 +2713,6 @@ namespace SteamKit2.Internal
             set => __pbn__hcontent_preview = value;
         }
         public bool ShouldSerializehcontent_preview() => __pbn__hcontent_preview != null;
-        public void Resethcontent_preview() => __pbn__hcontent_preview = null;
         private ulong? __pbn__hcontent_preview;
 
         [global::ProtoBuf.ProtoMember(16, Name = @"title")]
@@ -2958,7 +2723,6 @@ namespace SteamKit2.Internal
             set => __pbn__title = value;
         }
         public bool ShouldSerializetitle() => __pbn__title != null;
-        public void Resettitle() => __pbn__title = null;
         private string __pbn__title;
 
         [global::ProtoBuf.ProtoMember(17, Name = @"file_description")]
@@ -2969,7 +2733,6 @@ namespace SteamKit2.Internal
             set => __pbn__file_description = value;
         }
         public bool ShouldSerializefile_description() => __pbn__file_description != null;
-        public void Resetfile_description() => __pbn__file_description = null;
         private string __pbn__file_description;
 
         [global::ProtoBuf.ProtoMember(18, Name = @"short_description")]
@@ -2980,7 +2743,6 @@ namespace SteamKit2.Internal
             set => __pbn__short_description = value;
         }
         public bool ShouldSerializeshort_description() => __pbn__short_description != null;
-        public void Resetshort_description() => __pbn__short_description = null;
         private string __pbn__short_description;
 
         [global::ProtoBuf.ProtoMember(19, Name = @"time_created")]
@@ -2990,7 +2752,6 @@ namespace SteamKit2.Internal
             set => __pbn__time_created = value;
         }
         public bool ShouldSerializetime_created() => __pbn__time_created != null;
-        public void Resettime_created() => __pbn__time_created = null;
         private uint? __pbn__time_created;
 
         [global::ProtoBuf.ProtoMember(20, Name = @"time_updated")]
@@ -3000,7 +2761,6 @@ namespace SteamKit2.Internal
             set => __pbn__time_updated = value;
         }
         public bool ShouldSerializetime_updated() => __pbn__time_updated != null;
-        public void Resettime_updated() => __pbn__time_updated = null;
         private uint? __pbn__time_updated;
 
         [global::ProtoBuf.ProtoMember(21, Name = @"visibility")]
@@ -3010,7 +2770,6 @@ namespace SteamKit2.Internal
             set => __pbn__visibility = value;
         }
         public bool ShouldSerializevisibility() => __pbn__visibility != null;
-        public void Resetvisibility() => __pbn__visibility = null;
         private uint? __pbn__visibility;
 
         [global::ProtoBuf.ProtoMember(22, Name = @"flags")]
@@ -3020,7 +2779,6 @@ namespace SteamKit2.Internal
             set => __pbn__flags = value;
         }
         public bool ShouldSerializeflags() => __pbn__flags != null;
-        public void Resetflags() => __pbn__flags = null;
         private uint? __pbn__flags;
 
         [global::ProtoBuf.ProtoMember(23, Name = @"workshop_file")]
@@ -3030,7 +2788,6 @@ namespace SteamKit2.Internal
             set => __pbn__workshop_file = value;
         }
         public bool ShouldSerializeworkshop_file() => __pbn__workshop_file != null;
-        public void Resetworkshop_file() => __pbn__workshop_file = null;
         private bool? __pbn__workshop_file;
 
         [global::ProtoBuf.ProtoMember(24, Name = @"workshop_accepted")]
@@ -3040,7 +2797,6 @@ namespace SteamKit2.Internal
             set => __pbn__workshop_accepted = value;
         }
         public bool ShouldSerializeworkshop_accepted() => __pbn__workshop_accepted != null;
-        public void Resetworkshop_accepted() => __pbn__workshop_accepted = null;
         private bool? __pbn__workshop_accepted;
 
         [global::ProtoBuf.ProtoMember(25, Name = @"show_subscribe_all")]
@@ -3050,7 +2806,6 @@ namespace SteamKit2.Internal
             set => __pbn__show_subscribe_all = value;
         }
         public bool ShouldSerializeshow_subscribe_all() => __pbn__show_subscribe_all != null;
-        public void Resetshow_subscribe_all() => __pbn__show_subscribe_all = null;
         private bool? __pbn__show_subscribe_all;
 
         [global::ProtoBuf.ProtoMember(26, Name = @"num_comments_developer")]
@@ -3060,7 +2815,6 @@ namespace SteamKit2.Internal
             set => __pbn__num_comments_developer = value;
         }
         public bool ShouldSerializenum_comments_developer() => __pbn__num_comments_developer != null;
-        public void Resetnum_comments_developer() => __pbn__num_comments_developer = null;
         private int? __pbn__num_comments_developer;
 
         [global::ProtoBuf.ProtoMember(27, Name = @"num_comments_public")]
@@ -3070,7 +2824,6 @@ namespace SteamKit2.Internal
             set => __pbn__num_comments_public = value;
         }
         public bool ShouldSerializenum_comments_public() => __pbn__num_comments_public != null;
-        public void Resetnum_comments_public() => __pbn__num_comments_public = null;
         private int? __pbn__num_comments_public;
 
         [global::ProtoBuf.ProtoMember(28, Name = @"banned")]
@@ -3080,7 +2833,6 @@ namespace SteamKit2.Internal
             set => __pbn__banned = value;
         }
         public bool ShouldSerializebanned() => __pbn__banned != null;
-        public void Resetbanned() => __pbn__banned = null;
         private bool? __pbn__banned;
 
         [global::ProtoBuf.ProtoMember(29, Name = @"ban_reason")]
@@ -3091,7 +2843,6 @@ namespace SteamKit2.Internal
             set => __pbn__ban_reason = value;
         }
         public bool ShouldSerializeban_reason() => __pbn__ban_reason != null;
-        public void Resetban_reason() => __pbn__ban_reason = null;
         private string __pbn__ban_reason;
 
         [global::ProtoBuf.ProtoMember(30, Name = @"banner", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -3101,7 +2852,6 @@ namespace SteamKit2.Internal
             set => __pbn__banner = value;
         }
         public bool ShouldSerializebanner() => __pbn__banner != null;
-        public void Resetbanner() => __pbn__banner = null;
         private ulong? __pbn__banner;
 
         [global::ProtoBuf.ProtoMember(31, Name = @"can_be_deleted")]
@@ -3111,7 +2861,6 @@ namespace SteamKit2.Internal
             set => __pbn__can_be_deleted = value;
         }
         public bool ShouldSerializecan_be_deleted() => __pbn__can_be_deleted != null;
-        public void Resetcan_be_deleted() => __pbn__can_be_deleted = null;
         private bool? __pbn__can_be_deleted;
 
         [global::ProtoBuf.ProtoMember(32, Name = @"incompatible")]
@@ -3121,7 +2870,6 @@ namespace SteamKit2.Internal
             set => __pbn__incompatible = value;
         }
         public bool ShouldSerializeincompatible() => __pbn__incompatible != null;
-        public void Resetincompatible() => __pbn__incompatible = null;
         private bool? __pbn__incompatible;
 
         [global::ProtoBuf.ProtoMember(33, Name = @"app_name")]
@@ -3132,7 +2880,6 @@ namespace SteamKit2.Internal
             set => __pbn__app_name = value;
         }
         public bool ShouldSerializeapp_name() => __pbn__app_name != null;
-        public void Resetapp_name() => __pbn__app_name = null;
         private string __pbn__app_name;
 
         [global::ProtoBuf.ProtoMember(34, Name = @"file_type")]
@@ -3142,7 +2889,6 @@ namespace SteamKit2.Internal
             set => __pbn__file_type = value;
         }
         public bool ShouldSerializefile_type() => __pbn__file_type != null;
-        public void Resetfile_type() => __pbn__file_type = null;
         private uint? __pbn__file_type;
 
         [global::ProtoBuf.ProtoMember(35, Name = @"can_subscribe")]
@@ -3152,7 +2898,6 @@ namespace SteamKit2.Internal
             set => __pbn__can_subscribe = value;
         }
         public bool ShouldSerializecan_subscribe() => __pbn__can_subscribe != null;
-        public void Resetcan_subscribe() => __pbn__can_subscribe = null;
         private bool? __pbn__can_subscribe;
 
         [global::ProtoBuf.ProtoMember(36, Name = @"subscriptions")]
@@ -3162,7 +2907,6 @@ namespace SteamKit2.Internal
             set => __pbn__subscriptions = value;
         }
         public bool ShouldSerializesubscriptions() => __pbn__subscriptions != null;
-        public void Resetsubscriptions() => __pbn__subscriptions = null;
         private uint? __pbn__subscriptions;
 
         [global::ProtoBuf.ProtoMember(37, Name = @"favorited")]
@@ -3172,7 +2916,6 @@ namespace SteamKit2.Internal
             set => __pbn__favorited = value;
         }
         public bool ShouldSerializefavorited() => __pbn__favorited != null;
-        public void Resetfavorited() => __pbn__favorited = null;
         private uint? __pbn__favorited;
 
         [global::ProtoBuf.ProtoMember(38, Name = @"followers")]
@@ -3182,7 +2925,6 @@ namespace SteamKit2.Internal
             set => __pbn__followers = value;
         }
         public bool ShouldSerializefollowers() => __pbn__followers != null;
-        public void Resetfollowers() => __pbn__followers = null;
         private uint? __pbn__followers;
 
         [global::ProtoBuf.ProtoMember(39, Name = @"lifetime_subscriptions")]
@@ -3192,7 +2934,6 @@ namespace SteamKit2.Internal
             set => __pbn__lifetime_subscriptions = value;
         }
         public bool ShouldSerializelifetime_subscriptions() => __pbn__lifetime_subscriptions != null;
-        public void Resetlifetime_subscriptions() => __pbn__lifetime_subscriptions = null;
         private uint? __pbn__lifetime_subscriptions;
 
         [global::ProtoBuf.ProtoMember(40, Name = @"lifetime_favorited")]
@@ -3202,7 +2943,6 @@ namespace SteamKit2.Internal
             set => __pbn__lifetime_favorited = value;
         }
         public bool ShouldSerializelifetime_favorited() => __pbn__lifetime_favorited != null;
-        public void Resetlifetime_favorited() => __pbn__lifetime_favorited = null;
         private uint? __pbn__lifetime_favorited;
 
         [global::ProtoBuf.ProtoMember(41, Name = @"lifetime_followers")]
@@ -3212,7 +2952,6 @@ namespace SteamKit2.Internal
             set => __pbn__lifetime_followers = value;
         }
         public bool ShouldSerializelifetime_followers() => __pbn__lifetime_followers != null;
-        public void Resetlifetime_followers() => __pbn__lifetime_followers = null;
         private uint? __pbn__lifetime_followers;
 
         [global::ProtoBuf.ProtoMember(42, Name = @"views")]
@@ -3222,7 +2961,6 @@ namespace SteamKit2.Internal
             set => __pbn__views = value;
         }
         public bool ShouldSerializeviews() => __pbn__views != null;
-        public void Resetviews() => __pbn__views = null;
         private uint? __pbn__views;
 
         [global::ProtoBuf.ProtoMember(43, Name = @"image_width")]
@@ -3232,7 +2970,6 @@ namespace SteamKit2.Internal
             set => __pbn__image_width = value;
         }
         public bool ShouldSerializeimage_width() => __pbn__image_width != null;
-        public void Resetimage_width() => __pbn__image_width = null;
         private uint? __pbn__image_width;
 
         [global::ProtoBuf.ProtoMember(44, Name = @"image_height")]
@@ -3242,7 +2979,6 @@ namespace SteamKit2.Internal
             set => __pbn__image_height = value;
         }
         public bool ShouldSerializeimage_height() => __pbn__image_height != null;
-        public void Resetimage_height() => __pbn__image_height = null;
         private uint? __pbn__image_height;
 
         [global::ProtoBuf.ProtoMember(45, Name = @"image_url")]
@@ -3253,7 +2989,6 @@ namespace SteamKit2.Internal
             set => __pbn__image_url = value;
         }
         public bool ShouldSerializeimage_url() => __pbn__image_url != null;
-        public void Resetimage_url() => __pbn__image_url = null;
         private string __pbn__image_url;
 
         [global::ProtoBuf.ProtoMember(46, Name = @"spoiler_tag")]
@@ -3263,7 +2998,6 @@ namespace SteamKit2.Internal
             set => __pbn__spoiler_tag = value;
         }
         public bool ShouldSerializespoiler_tag() => __pbn__spoiler_tag != null;
-        public void Resetspoiler_tag() => __pbn__spoiler_tag = null;
         private bool? __pbn__spoiler_tag;
 
         [global::ProtoBuf.ProtoMember(47, Name = @"shortcutid")]
@@ -3273,7 +3007,6 @@ namespace SteamKit2.Internal
             set => __pbn__shortcutid = value;
         }
         public bool ShouldSerializeshortcutid() => __pbn__shortcutid != null;
-        public void Resetshortcutid() => __pbn__shortcutid = null;
         private uint? __pbn__shortcutid;
 
         [global::ProtoBuf.ProtoMember(48, Name = @"shortcutname")]
@@ -3284,7 +3017,6 @@ namespace SteamKit2.Internal
             set => __pbn__shortcutname = value;
         }
         public bool ShouldSerializeshortcutname() => __pbn__shortcutname != null;
-        public void Resetshortcutname() => __pbn__shortcutname = null;
         private string __pbn__shortcutname;
 
         [global::ProtoBuf.ProtoMember(49, Name = @"num_children")]
@@ -3294,7 +3026,6 @@ namespace SteamKit2.Internal
             set => __pbn__num_children = value;
         }
         public bool ShouldSerializenum_children() => __pbn__num_children != null;
-        public void Resetnum_children() => __pbn__num_children = null;
         private uint? __pbn__num_children;
 
         [global::ProtoBuf.ProtoMember(50, Name = @"num_reports")]
@@ -3304,7 +3035,6 @@ namespace SteamKit2.Internal
             set => __pbn__num_reports = value;
         }
         public bool ShouldSerializenum_reports() => __pbn__num_reports != null;
-        public void Resetnum_reports() => __pbn__num_reports = null;
         private uint? __pbn__num_reports;
 
         [global::ProtoBuf.ProtoMember(51, Name = @"previews")]
@@ -3329,7 +3059,6 @@ namespace SteamKit2.Internal
             set => __pbn__time_subscribed = value;
         }
         public bool ShouldSerializetime_subscribed() => __pbn__time_subscribed != null;
-        public void Resettime_subscribed() => __pbn__time_subscribed = null;
         private uint? __pbn__time_subscribed;
 
         [global::ProtoBuf.ProtoMember(57, Name = @"for_sale_data")]
@@ -3343,7 +3072,6 @@ namespace SteamKit2.Internal
             set => __pbn__metadata = value;
         }
         public bool ShouldSerializemetadata() => __pbn__metadata != null;
-        public void Resetmetadata() => __pbn__metadata = null;
         private string __pbn__metadata;
 
         [global::ProtoBuf.ProtoMember(61, Name = @"language")]
@@ -3353,7 +3081,6 @@ namespace SteamKit2.Internal
             set => __pbn__language = value;
         }
         public bool ShouldSerializelanguage() => __pbn__language != null;
-        public void Resetlanguage() => __pbn__language = null;
         private int? __pbn__language;
 
         [global::ProtoBuf.ProtoMember(62, Name = @"lifetime_playtime")]
@@ -3363,7 +3090,6 @@ namespace SteamKit2.Internal
             set => __pbn__lifetime_playtime = value;
         }
         public bool ShouldSerializelifetime_playtime() => __pbn__lifetime_playtime != null;
-        public void Resetlifetime_playtime() => __pbn__lifetime_playtime = null;
         private ulong? __pbn__lifetime_playtime;
 
         [global::ProtoBuf.ProtoMember(63, Name = @"lifetime_playtime_sessions")]
@@ -3373,7 +3099,6 @@ namespace SteamKit2.Internal
             set => __pbn__lifetime_playtime_sessions = value;
         }
         public bool ShouldSerializelifetime_playtime_sessions() => __pbn__lifetime_playtime_sessions != null;
-        public void Resetlifetime_playtime_sessions() => __pbn__lifetime_playtime_sessions = null;
         private ulong? __pbn__lifetime_playtime_sessions;
 
         [global::ProtoBuf.ProtoMember(64, Name = @"playtime_stats")]
@@ -3386,7 +3111,6 @@ namespace SteamKit2.Internal
             set => __pbn__maybe_inappropriate_sex = value;
         }
         public bool ShouldSerializemaybe_inappropriate_sex() => __pbn__maybe_inappropriate_sex != null;
-        public void Resetmaybe_inappropriate_sex() => __pbn__maybe_inappropriate_sex = null;
         private bool? __pbn__maybe_inappropriate_sex;
 
         [global::ProtoBuf.ProtoMember(66, Name = @"maybe_inappropriate_violence")]
@@ -3396,7 +3120,6 @@ namespace SteamKit2.Internal
             set => __pbn__maybe_inappropriate_violence = value;
         }
         public bool ShouldSerializemaybe_inappropriate_violence() => __pbn__maybe_inappropriate_violence != null;
-        public void Resetmaybe_inappropriate_violence() => __pbn__maybe_inappropriate_violence = null;
         private bool? __pbn__maybe_inappropriate_violence;
 
         [global::ProtoBuf.ProtoMember(67, Name = @"revision_change_number")]
@@ -3406,7 +3129,6 @@ namespace SteamKit2.Internal
             set => __pbn__revision_change_number = value;
         }
         public bool ShouldSerializerevision_change_number() => __pbn__revision_change_number != null;
-        public void Resetrevision_change_number() => __pbn__revision_change_number = null;
         private ulong? __pbn__revision_change_number;
 
         [global::ProtoBuf.ProtoMember(68, Name = @"revision")]
@@ -3416,7 +3138,6 @@ namespace SteamKit2.Internal
             set => __pbn__revision = value;
         }
         public bool ShouldSerializerevision() => __pbn__revision != null;
-        public void Resetrevision() => __pbn__revision = null;
         private EPublishedFileRevision? __pbn__revision;
 
         [global::ProtoBuf.ProtoMember(69, Name = @"available_revisions", IsPacked = true)]
@@ -3432,7 +3153,6 @@ namespace SteamKit2.Internal
             set => __pbn__ban_text_check_result = value;
         }
         public bool ShouldSerializeban_text_check_result() => __pbn__ban_text_check_result != null;
-        public void Resetban_text_check_result() => __pbn__ban_text_check_result = null;
         private EBanContentCheckResult? __pbn__ban_text_check_result;
 
         [global::ProtoBuf.ProtoMember(72, Name = @"content_descriptorids", IsPacked = true)]
@@ -3445,7 +3165,6 @@ namespace SteamKit2.Internal
             set => __pbn__search_score = value;
         }
         public bool ShouldSerializesearch_score() => __pbn__search_score != null;
-        public void Resetsearch_score() => __pbn__search_score = null;
         private float? __pbn__search_score;
 
         [global::ProtoBuf.ProtoMember(74, Name = @"external_asset_id")]
@@ -3455,7 +3174,6 @@ namespace SteamKit2.Internal
             set => __pbn__external_asset_id = value;
         }
         public bool ShouldSerializeexternal_asset_id() => __pbn__external_asset_id != null;
-        public void Resetexternal_asset_id() => __pbn__external_asset_id = null;
         private ulong? __pbn__external_asset_id;
 
         [global::ProtoBuf.ProtoMember(75, Name = @"author_snapshots")]
@@ -3475,7 +3193,6 @@ namespace SteamKit2.Internal
                 set => __pbn__publishedfileid = value;
             }
             public bool ShouldSerializepublishedfileid() => __pbn__publishedfileid != null;
-            public void Resetpublishedfileid() => __pbn__publishedfileid = null;
             private ulong? __pbn__publishedfileid;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"sortorder")]
@@ -3485,7 +3202,6 @@ namespace SteamKit2.Internal
                 set => __pbn__sortorder = value;
             }
             public bool ShouldSerializesortorder() => __pbn__sortorder != null;
-            public void Resetsortorder() => __pbn__sortorder = null;
             private uint? __pbn__sortorder;
 
             [global::ProtoBuf.ProtoMember(3, Name = @"file_type")]
@@ -3495,7 +3211,6 @@ namespace SteamKit2.Internal
                 set => __pbn__file_type = value;
             }
             public bool ShouldSerializefile_type() => __pbn__file_type != null;
-            public void Resetfile_type() => __pbn__file_type = null;
             private uint? __pbn__file_type;
         }
 
@@ -3513,7 +3228,6 @@ namespace SteamKit2.Internal
                 set => __pbn__is_for_sale = value;
             }
             public bool ShouldSerializeis_for_sale() => __pbn__is_for_sale != null;
-            public void Resetis_for_sale() => __pbn__is_for_sale = null;
             private bool? __pbn__is_for_sale;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"price_category")]
@@ -3523,7 +3237,6 @@ namespace SteamKit2.Internal
                 set => __pbn__price_category = value;
             }
             public bool ShouldSerializeprice_category() => __pbn__price_category != null;
-            public void Resetprice_category() => __pbn__price_category = null;
             private uint? __pbn__price_category;
 
             [global::ProtoBuf.ProtoMember(3, Name = @"estatus")]
@@ -3533,7 +3246,6 @@ namespace SteamKit2.Internal
                 set => __pbn__estatus = value;
             }
             public bool ShouldSerializeestatus() => __pbn__estatus != null;
-            public void Resetestatus() => __pbn__estatus = null;
             private EPublishedFileForSaleStatus? __pbn__estatus;
 
             [global::ProtoBuf.ProtoMember(4, Name = @"price_category_floor")]
@@ -3543,7 +3255,6 @@ namespace SteamKit2.Internal
                 set => __pbn__price_category_floor = value;
             }
             public bool ShouldSerializeprice_category_floor() => __pbn__price_category_floor != null;
-            public void Resetprice_category_floor() => __pbn__price_category_floor = null;
             private uint? __pbn__price_category_floor;
 
             [global::ProtoBuf.ProtoMember(5, Name = @"price_is_pay_what_you_want")]
@@ -3553,7 +3264,6 @@ namespace SteamKit2.Internal
                 set => __pbn__price_is_pay_what_you_want = value;
             }
             public bool ShouldSerializeprice_is_pay_what_you_want() => __pbn__price_is_pay_what_you_want != null;
-            public void Resetprice_is_pay_what_you_want() => __pbn__price_is_pay_what_you_want = null;
             private bool? __pbn__price_is_pay_what_you_want;
 
             [global::ProtoBuf.ProtoMember(6, Name = @"discount_percentage")]
@@ -3563,7 +3273,6 @@ namespace SteamKit2.Internal
                 set => __pbn__discount_percentage = value;
             }
             public bool ShouldSerializediscount_percentage() => __pbn__discount_percentage != null;
-            public void Resetdiscount_percentage() => __pbn__discount_percentage = null;
             private uint? __pbn__discount_percentage;
         }
 
@@ -3582,7 +3291,6 @@ namespace SteamKit2.Internal
                 set => __pbn__key = value;
             }
             public bool ShouldSerializekey() => __pbn__key != null;
-            public void Resetkey() => __pbn__key = null;
             private string __pbn__key;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"value")]
@@ -3593,7 +3301,6 @@ namespace SteamKit2.Internal
                 set => __pbn__value = value;
             }
             public bool ShouldSerializevalue() => __pbn__value != null;
-            public void Resetvalue() => __pbn__value = null;
             private string __pbn__value;
         }
 
@@ -3611,7 +3318,6 @@ namespace SteamKit2.Internal
                 set => __pbn__playtime_seconds = value;
             }
             public bool ShouldSerializeplaytime_seconds() => __pbn__playtime_seconds != null;
-            public void Resetplaytime_seconds() => __pbn__playtime_seconds = null;
             private ulong? __pbn__playtime_seconds;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"num_sessions")]
@@ -3621,7 +3327,6 @@ namespace SteamKit2.Internal
                 set => __pbn__num_sessions = value;
             }
             public bool ShouldSerializenum_sessions() => __pbn__num_sessions != null;
-            public void Resetnum_sessions() => __pbn__num_sessions = null;
             private ulong? __pbn__num_sessions;
         }
 
@@ -3639,7 +3344,6 @@ namespace SteamKit2.Internal
                 set => __pbn__previewid = value;
             }
             public bool ShouldSerializepreviewid() => __pbn__previewid != null;
-            public void Resetpreviewid() => __pbn__previewid = null;
             private ulong? __pbn__previewid;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"sortorder")]
@@ -3649,7 +3353,6 @@ namespace SteamKit2.Internal
                 set => __pbn__sortorder = value;
             }
             public bool ShouldSerializesortorder() => __pbn__sortorder != null;
-            public void Resetsortorder() => __pbn__sortorder = null;
             private uint? __pbn__sortorder;
 
             [global::ProtoBuf.ProtoMember(3, Name = @"url")]
@@ -3660,7 +3363,6 @@ namespace SteamKit2.Internal
                 set => __pbn__url = value;
             }
             public bool ShouldSerializeurl() => __pbn__url != null;
-            public void Reseturl() => __pbn__url = null;
             private string __pbn__url;
 
             [global::ProtoBuf.ProtoMember(4, Name = @"size")]
@@ -3670,7 +3372,6 @@ namespace SteamKit2.Internal
                 set => __pbn__size = value;
             }
             public bool ShouldSerializesize() => __pbn__size != null;
-            public void Resetsize() => __pbn__size = null;
             private uint? __pbn__size;
 
             [global::ProtoBuf.ProtoMember(5, Name = @"filename")]
@@ -3681,7 +3382,6 @@ namespace SteamKit2.Internal
                 set => __pbn__filename = value;
             }
             public bool ShouldSerializefilename() => __pbn__filename != null;
-            public void Resetfilename() => __pbn__filename = null;
             private string __pbn__filename;
 
             [global::ProtoBuf.ProtoMember(6, Name = @"youtubevideoid")]
@@ -3692,7 +3392,6 @@ namespace SteamKit2.Internal
                 set => __pbn__youtubevideoid = value;
             }
             public bool ShouldSerializeyoutubevideoid() => __pbn__youtubevideoid != null;
-            public void Resetyoutubevideoid() => __pbn__youtubevideoid = null;
             private string __pbn__youtubevideoid;
 
             [global::ProtoBuf.ProtoMember(7, Name = @"preview_type")]
@@ -3702,7 +3401,6 @@ namespace SteamKit2.Internal
                 set => __pbn__preview_type = value;
             }
             public bool ShouldSerializepreview_type() => __pbn__preview_type != null;
-            public void Resetpreview_type() => __pbn__preview_type = null;
             private uint? __pbn__preview_type;
 
             [global::ProtoBuf.ProtoMember(8, Name = @"external_reference")]
@@ -3713,7 +3411,6 @@ namespace SteamKit2.Internal
                 set => __pbn__external_reference = value;
             }
             public bool ShouldSerializeexternal_reference() => __pbn__external_reference != null;
-            public void Resetexternal_reference() => __pbn__external_reference = null;
             private string __pbn__external_reference;
         }
 
@@ -3731,7 +3428,6 @@ namespace SteamKit2.Internal
                 set => __pbn__reactionid = value;
             }
             public bool ShouldSerializereactionid() => __pbn__reactionid != null;
-            public void Resetreactionid() => __pbn__reactionid = null;
             private uint? __pbn__reactionid;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"count")]
@@ -3741,7 +3437,6 @@ namespace SteamKit2.Internal
                 set => __pbn__count = value;
             }
             public bool ShouldSerializecount() => __pbn__count != null;
-            public void Resetcount() => __pbn__count = null;
             private uint? __pbn__count;
         }
 

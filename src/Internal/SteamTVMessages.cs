@@ -33,7 +33,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_channel_id = value;
         }
         public bool ShouldSerializebroadcast_channel_id() => __pbn__broadcast_channel_id != null;
-        public void Resetbroadcast_channel_id() => __pbn__broadcast_channel_id = null;
         private ulong? __pbn__broadcast_channel_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"chatter_steamid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -43,7 +42,6 @@ namespace SteamKit2.Internal
             set => __pbn__chatter_steamid = value;
         }
         public bool ShouldSerializechatter_steamid() => __pbn__chatter_steamid != null;
-        public void Resetchatter_steamid() => __pbn__chatter_steamid = null;
         private ulong? __pbn__chatter_steamid;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"duration")]
@@ -53,7 +51,6 @@ namespace SteamKit2.Internal
             set => __pbn__duration = value;
         }
         public bool ShouldSerializeduration() => __pbn__duration != null;
-        public void Resetduration() => __pbn__duration = null;
         private uint? __pbn__duration;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"permanent")]
@@ -63,7 +60,6 @@ namespace SteamKit2.Internal
             set => __pbn__permanent = value;
         }
         public bool ShouldSerializepermanent() => __pbn__permanent != null;
-        public void Resetpermanent() => __pbn__permanent = null;
         private bool? __pbn__permanent;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"undo")]
@@ -73,7 +69,6 @@ namespace SteamKit2.Internal
             set => __pbn__undo = value;
         }
         public bool ShouldSerializeundo() => __pbn__undo != null;
-        public void Resetundo() => __pbn__undo = null;
         private bool? __pbn__undo;
     }
 
@@ -99,7 +94,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_channel_id = value;
         }
         public bool ShouldSerializebroadcast_channel_id() => __pbn__broadcast_channel_id != null;
-        public void Resetbroadcast_channel_id() => __pbn__broadcast_channel_id = null;
         private ulong? __pbn__broadcast_channel_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"moderator_steamid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -109,7 +103,6 @@ namespace SteamKit2.Internal
             set => __pbn__moderator_steamid = value;
         }
         public bool ShouldSerializemoderator_steamid() => __pbn__moderator_steamid != null;
-        public void Resetmoderator_steamid() => __pbn__moderator_steamid = null;
         private ulong? __pbn__moderator_steamid;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"undo")]
@@ -119,7 +112,6 @@ namespace SteamKit2.Internal
             set => __pbn__undo = value;
         }
         public bool ShouldSerializeundo() => __pbn__undo != null;
-        public void Resetundo() => __pbn__undo = null;
         private bool? __pbn__undo;
     }
 
@@ -145,7 +137,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_channel_id = value;
         }
         public bool ShouldSerializebroadcast_channel_id() => __pbn__broadcast_channel_id != null;
-        public void Resetbroadcast_channel_id() => __pbn__broadcast_channel_id = null;
         private ulong? __pbn__broadcast_channel_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"word")]
@@ -156,7 +147,6 @@ namespace SteamKit2.Internal
             set => __pbn__word = value;
         }
         public bool ShouldSerializeword() => __pbn__word != null;
-        public void Resetword() => __pbn__word = null;
         private string __pbn__word;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"undo")]
@@ -166,7 +156,6 @@ namespace SteamKit2.Internal
             set => __pbn__undo = value;
         }
         public bool ShouldSerializeundo() => __pbn__undo != null;
-        public void Resetundo() => __pbn__undo = null;
         private bool? __pbn__undo;
     }
 
@@ -192,7 +181,6 @@ namespace SteamKit2.Internal
             set => __pbn__app_id = value;
         }
         public bool ShouldSerializeapp_id() => __pbn__app_id != null;
-        public void Resetapp_id() => __pbn__app_id = null;
         private uint? __pbn__app_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"cheer_target_id", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -202,7 +190,6 @@ namespace SteamKit2.Internal
             set => __pbn__cheer_target_id = value;
         }
         public bool ShouldSerializecheer_target_id() => __pbn__cheer_target_id != null;
-        public void Resetcheer_target_id() => __pbn__cheer_target_id = null;
         private ulong? __pbn__cheer_target_id;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"cheers")]
@@ -223,7 +210,6 @@ namespace SteamKit2.Internal
             set => __pbn__aggregation_delay_ms = value;
         }
         public bool ShouldSerializeaggregation_delay_ms() => __pbn__aggregation_delay_ms != null;
-        public void Resetaggregation_delay_ms() => __pbn__aggregation_delay_ms = null;
         private uint? __pbn__aggregation_delay_ms;
     }
 
@@ -241,7 +227,6 @@ namespace SteamKit2.Internal
             set => __pbn__cheer_type = value;
         }
         public bool ShouldSerializecheer_type() => __pbn__cheer_type != null;
-        public void Resetcheer_type() => __pbn__cheer_type = null;
         private uint? __pbn__cheer_type;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"cheer_amount")]
@@ -251,7 +236,6 @@ namespace SteamKit2.Internal
             set => __pbn__cheer_amount = value;
         }
         public bool ShouldSerializecheer_amount() => __pbn__cheer_amount != null;
-        public void Resetcheer_amount() => __pbn__cheer_amount = null;
         private uint? __pbn__cheer_amount;
     }
 
@@ -269,7 +253,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_clip_id = value;
         }
         public bool ShouldSerializebroadcast_clip_id() => __pbn__broadcast_clip_id != null;
-        public void Resetbroadcast_clip_id() => __pbn__broadcast_clip_id = null;
         private ulong? __pbn__broadcast_clip_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"channel_id")]
@@ -279,7 +262,6 @@ namespace SteamKit2.Internal
             set => __pbn__channel_id = value;
         }
         public bool ShouldSerializechannel_id() => __pbn__channel_id != null;
-        public void Resetchannel_id() => __pbn__channel_id = null;
         private ulong? __pbn__channel_id;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"app_id")]
@@ -289,7 +271,6 @@ namespace SteamKit2.Internal
             set => __pbn__app_id = value;
         }
         public bool ShouldSerializeapp_id() => __pbn__app_id != null;
-        public void Resetapp_id() => __pbn__app_id = null;
         private uint? __pbn__app_id;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"broadcaster_steamid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -299,7 +280,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcaster_steamid = value;
         }
         public bool ShouldSerializebroadcaster_steamid() => __pbn__broadcaster_steamid != null;
-        public void Resetbroadcaster_steamid() => __pbn__broadcaster_steamid = null;
         private ulong? __pbn__broadcaster_steamid;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"creator_steamid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -309,7 +289,6 @@ namespace SteamKit2.Internal
             set => __pbn__creator_steamid = value;
         }
         public bool ShouldSerializecreator_steamid() => __pbn__creator_steamid != null;
-        public void Resetcreator_steamid() => __pbn__creator_steamid = null;
         private ulong? __pbn__creator_steamid;
 
         [global::ProtoBuf.ProtoMember(6, Name = @"video_description")]
@@ -320,7 +299,6 @@ namespace SteamKit2.Internal
             set => __pbn__video_description = value;
         }
         public bool ShouldSerializevideo_description() => __pbn__video_description != null;
-        public void Resetvideo_description() => __pbn__video_description = null;
         private string __pbn__video_description;
 
         [global::ProtoBuf.ProtoMember(7, Name = @"live_time")]
@@ -330,7 +308,6 @@ namespace SteamKit2.Internal
             set => __pbn__live_time = value;
         }
         public bool ShouldSerializelive_time() => __pbn__live_time != null;
-        public void Resetlive_time() => __pbn__live_time = null;
         private uint? __pbn__live_time;
 
         [global::ProtoBuf.ProtoMember(8, Name = @"length_ms")]
@@ -340,7 +317,6 @@ namespace SteamKit2.Internal
             set => __pbn__length_ms = value;
         }
         public bool ShouldSerializelength_ms() => __pbn__length_ms != null;
-        public void Resetlength_ms() => __pbn__length_ms = null;
         private uint? __pbn__length_ms;
 
         [global::ProtoBuf.ProtoMember(9, Name = @"thumbnail_path")]
@@ -351,7 +327,6 @@ namespace SteamKit2.Internal
             set => __pbn__thumbnail_path = value;
         }
         public bool ShouldSerializethumbnail_path() => __pbn__thumbnail_path != null;
-        public void Resetthumbnail_path() => __pbn__thumbnail_path = null;
         private string __pbn__thumbnail_path;
     }
 
@@ -369,7 +344,6 @@ namespace SteamKit2.Internal
             set => __pbn__issuer_steamid = value;
         }
         public bool ShouldSerializeissuer_steamid() => __pbn__issuer_steamid != null;
-        public void Resetissuer_steamid() => __pbn__issuer_steamid = null;
         private ulong? __pbn__issuer_steamid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"chatter_steamid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -379,7 +353,6 @@ namespace SteamKit2.Internal
             set => __pbn__chatter_steamid = value;
         }
         public bool ShouldSerializechatter_steamid() => __pbn__chatter_steamid != null;
-        public void Resetchatter_steamid() => __pbn__chatter_steamid = null;
         private ulong? __pbn__chatter_steamid;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"time_expires")]
@@ -390,7 +363,6 @@ namespace SteamKit2.Internal
             set => __pbn__time_expires = value;
         }
         public bool ShouldSerializetime_expires() => __pbn__time_expires != null;
-        public void Resettime_expires() => __pbn__time_expires = null;
         private string __pbn__time_expires;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"permanent")]
@@ -400,7 +372,6 @@ namespace SteamKit2.Internal
             set => __pbn__permanent = value;
         }
         public bool ShouldSerializepermanent() => __pbn__permanent != null;
-        public void Resetpermanent() => __pbn__permanent = null;
         private bool? __pbn__permanent;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"name")]
@@ -411,7 +382,6 @@ namespace SteamKit2.Internal
             set => __pbn__name = value;
         }
         public bool ShouldSerializename() => __pbn__name != null;
-        public void Resetname() => __pbn__name = null;
         private string __pbn__name;
     }
 
@@ -429,7 +399,6 @@ namespace SteamKit2.Internal
             set => __pbn__steamid = value;
         }
         public bool ShouldSerializesteamid() => __pbn__steamid != null;
-        public void Resetsteamid() => __pbn__steamid = null;
         private ulong? __pbn__steamid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"name")]
@@ -440,7 +409,6 @@ namespace SteamKit2.Internal
             set => __pbn__name = value;
         }
         public bool ShouldSerializename() => __pbn__name != null;
-        public void Resetname() => __pbn__name = null;
         private string __pbn__name;
     }
 
@@ -459,7 +427,6 @@ namespace SteamKit2.Internal
             set => __pbn__unique_name = value;
         }
         public bool ShouldSerializeunique_name() => __pbn__unique_name != null;
-        public void Resetunique_name() => __pbn__unique_name = null;
         private string __pbn__unique_name;
     }
 
@@ -477,7 +444,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_channel_id = value;
         }
         public bool ShouldSerializebroadcast_channel_id() => __pbn__broadcast_channel_id != null;
-        public void Resetbroadcast_channel_id() => __pbn__broadcast_channel_id = null;
         private ulong? __pbn__broadcast_channel_id;
     }
 
@@ -495,7 +461,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_channel_id = value;
         }
         public bool ShouldSerializebroadcast_channel_id() => __pbn__broadcast_channel_id != null;
-        public void Resetbroadcast_channel_id() => __pbn__broadcast_channel_id = null;
         private ulong? __pbn__broadcast_channel_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"undo")]
@@ -505,7 +470,6 @@ namespace SteamKit2.Internal
             set => __pbn__undo = value;
         }
         public bool ShouldSerializeundo() => __pbn__undo != null;
-        public void Resetundo() => __pbn__undo = null;
         private bool? __pbn__undo;
     }
 
@@ -523,7 +487,6 @@ namespace SteamKit2.Internal
             set => __pbn__is_followed = value;
         }
         public bool ShouldSerializeis_followed() => __pbn__is_followed != null;
-        public void Resetis_followed() => __pbn__is_followed = null;
         private bool? __pbn__is_followed;
     }
 
@@ -542,7 +505,6 @@ namespace SteamKit2.Internal
             set => __pbn__unique_name = value;
         }
         public bool ShouldSerializeunique_name() => __pbn__unique_name != null;
-        public void Resetunique_name() => __pbn__unique_name = null;
         private string __pbn__unique_name;
     }
 
@@ -560,7 +522,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_channel_id = value;
         }
         public bool ShouldSerializebroadcast_channel_id() => __pbn__broadcast_channel_id != null;
-        public void Resetbroadcast_channel_id() => __pbn__broadcast_channel_id = null;
         private ulong? __pbn__broadcast_channel_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"unique_name")]
@@ -571,7 +532,6 @@ namespace SteamKit2.Internal
             set => __pbn__unique_name = value;
         }
         public bool ShouldSerializeunique_name() => __pbn__unique_name != null;
-        public void Resetunique_name() => __pbn__unique_name = null;
         private string __pbn__unique_name;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"steamid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -581,7 +541,6 @@ namespace SteamKit2.Internal
             set => __pbn__steamid = value;
         }
         public bool ShouldSerializesteamid() => __pbn__steamid != null;
-        public void Resetsteamid() => __pbn__steamid = null;
         private ulong? __pbn__steamid;
     }
 
@@ -599,7 +558,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_channel_id = value;
         }
         public bool ShouldSerializebroadcast_channel_id() => __pbn__broadcast_channel_id != null;
-        public void Resetbroadcast_channel_id() => __pbn__broadcast_channel_id = null;
         private ulong? __pbn__broadcast_channel_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"image_types", IsPacked = true)]
@@ -630,7 +588,6 @@ namespace SteamKit2.Internal
                 set => __pbn__image_type = value;
             }
             public bool ShouldSerializeimage_type() => __pbn__image_type != null;
-            public void Resetimage_type() => __pbn__image_type = null;
             private EBroadcastImageType? __pbn__image_type;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"image_path")]
@@ -641,7 +598,6 @@ namespace SteamKit2.Internal
                 set => __pbn__image_path = value;
             }
             public bool ShouldSerializeimage_path() => __pbn__image_path != null;
-            public void Resetimage_path() => __pbn__image_path = null;
             private string __pbn__image_path;
 
             [global::ProtoBuf.ProtoMember(3, Name = @"image_index")]
@@ -651,7 +607,6 @@ namespace SteamKit2.Internal
                 set => __pbn__image_index = value;
             }
             public bool ShouldSerializeimage_index() => __pbn__image_index != null;
-            public void Resetimage_index() => __pbn__image_index = null;
             private uint? __pbn__image_index;
         }
     }
@@ -670,7 +625,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_channel_id = value;
         }
         public bool ShouldSerializebroadcast_channel_id() => __pbn__broadcast_channel_id != null;
-        public void Resetbroadcast_channel_id() => __pbn__broadcast_channel_id = null;
         private ulong? __pbn__broadcast_channel_id;
     }
 
@@ -688,7 +642,6 @@ namespace SteamKit2.Internal
             set => __pbn__is_followed = value;
         }
         public bool ShouldSerializeis_followed() => __pbn__is_followed != null;
-        public void Resetis_followed() => __pbn__is_followed = null;
         private bool? __pbn__is_followed;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"is_subscribed")]
@@ -698,7 +651,6 @@ namespace SteamKit2.Internal
             set => __pbn__is_subscribed = value;
         }
         public bool ShouldSerializeis_subscribed() => __pbn__is_subscribed != null;
-        public void Resetis_subscribed() => __pbn__is_subscribed = null;
         private bool? __pbn__is_subscribed;
     }
 
@@ -716,7 +668,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_channel_id = value;
         }
         public bool ShouldSerializebroadcast_channel_id() => __pbn__broadcast_channel_id != null;
-        public void Resetbroadcast_channel_id() => __pbn__broadcast_channel_id = null;
         private ulong? __pbn__broadcast_channel_id;
     }
 
@@ -744,7 +695,6 @@ namespace SteamKit2.Internal
                 set => __pbn__link_index = value;
             }
             public bool ShouldSerializelink_index() => __pbn__link_index != null;
-            public void Resetlink_index() => __pbn__link_index = null;
             private uint? __pbn__link_index;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"url")]
@@ -755,7 +705,6 @@ namespace SteamKit2.Internal
                 set => __pbn__url = value;
             }
             public bool ShouldSerializeurl() => __pbn__url != null;
-            public void Reseturl() => __pbn__url = null;
             private string __pbn__url;
 
             [global::ProtoBuf.ProtoMember(3, Name = @"link_description")]
@@ -766,7 +715,6 @@ namespace SteamKit2.Internal
                 set => __pbn__link_description = value;
             }
             public bool ShouldSerializelink_description() => __pbn__link_description != null;
-            public void Resetlink_description() => __pbn__link_description = null;
             private string __pbn__link_description;
 
             [global::ProtoBuf.ProtoMember(4, Name = @"left")]
@@ -776,7 +724,6 @@ namespace SteamKit2.Internal
                 set => __pbn__left = value;
             }
             public bool ShouldSerializeleft() => __pbn__left != null;
-            public void Resetleft() => __pbn__left = null;
             private uint? __pbn__left;
 
             [global::ProtoBuf.ProtoMember(5, Name = @"top")]
@@ -786,7 +733,6 @@ namespace SteamKit2.Internal
                 set => __pbn__top = value;
             }
             public bool ShouldSerializetop() => __pbn__top != null;
-            public void Resettop() => __pbn__top = null;
             private uint? __pbn__top;
 
             [global::ProtoBuf.ProtoMember(6, Name = @"width")]
@@ -796,7 +742,6 @@ namespace SteamKit2.Internal
                 set => __pbn__width = value;
             }
             public bool ShouldSerializewidth() => __pbn__width != null;
-            public void Resetwidth() => __pbn__width = null;
             private uint? __pbn__width;
 
             [global::ProtoBuf.ProtoMember(7, Name = @"height")]
@@ -806,7 +751,6 @@ namespace SteamKit2.Internal
                 set => __pbn__height = value;
             }
             public bool ShouldSerializeheight() => __pbn__height != null;
-            public void Resetheight() => __pbn__height = null;
             private uint? __pbn__height;
         }
     }
@@ -825,7 +769,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_channel_id = value;
         }
         public bool ShouldSerializebroadcast_channel_id() => __pbn__broadcast_channel_id != null;
-        public void Resetbroadcast_channel_id() => __pbn__broadcast_channel_id = null;
         private ulong? __pbn__broadcast_channel_id;
     }
 
@@ -844,7 +787,6 @@ namespace SteamKit2.Internal
             set => __pbn__unique_name = value;
         }
         public bool ShouldSerializeunique_name() => __pbn__unique_name != null;
-        public void Resetunique_name() => __pbn__unique_name = null;
         private string __pbn__unique_name;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"owner_steamid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -854,7 +796,6 @@ namespace SteamKit2.Internal
             set => __pbn__owner_steamid = value;
         }
         public bool ShouldSerializeowner_steamid() => __pbn__owner_steamid != null;
-        public void Resetowner_steamid() => __pbn__owner_steamid = null;
         private ulong? __pbn__owner_steamid;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"name")]
@@ -865,7 +806,6 @@ namespace SteamKit2.Internal
             set => __pbn__name = value;
         }
         public bool ShouldSerializename() => __pbn__name != null;
-        public void Resetname() => __pbn__name = null;
         private string __pbn__name;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"language")]
@@ -876,7 +816,6 @@ namespace SteamKit2.Internal
             set => __pbn__language = value;
         }
         public bool ShouldSerializelanguage() => __pbn__language != null;
-        public void Resetlanguage() => __pbn__language = null;
         private string __pbn__language;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"headline")]
@@ -887,7 +826,6 @@ namespace SteamKit2.Internal
             set => __pbn__headline = value;
         }
         public bool ShouldSerializeheadline() => __pbn__headline != null;
-        public void Resetheadline() => __pbn__headline = null;
         private string __pbn__headline;
 
         [global::ProtoBuf.ProtoMember(6, Name = @"summary")]
@@ -898,7 +836,6 @@ namespace SteamKit2.Internal
             set => __pbn__summary = value;
         }
         public bool ShouldSerializesummary() => __pbn__summary != null;
-        public void Resetsummary() => __pbn__summary = null;
         private string __pbn__summary;
 
         [global::ProtoBuf.ProtoMember(7, Name = @"schedule")]
@@ -909,7 +846,6 @@ namespace SteamKit2.Internal
             set => __pbn__schedule = value;
         }
         public bool ShouldSerializeschedule() => __pbn__schedule != null;
-        public void Resetschedule() => __pbn__schedule = null;
         private string __pbn__schedule;
 
         [global::ProtoBuf.ProtoMember(8, Name = @"rules")]
@@ -920,7 +856,6 @@ namespace SteamKit2.Internal
             set => __pbn__rules = value;
         }
         public bool ShouldSerializerules() => __pbn__rules != null;
-        public void Resetrules() => __pbn__rules = null;
         private string __pbn__rules;
 
         [global::ProtoBuf.ProtoMember(9, Name = @"panels")]
@@ -931,7 +866,6 @@ namespace SteamKit2.Internal
             set => __pbn__panels = value;
         }
         public bool ShouldSerializepanels() => __pbn__panels != null;
-        public void Resetpanels() => __pbn__panels = null;
         private string __pbn__panels;
 
         [global::ProtoBuf.ProtoMember(10, Name = @"is_partnered")]
@@ -941,7 +875,6 @@ namespace SteamKit2.Internal
             set => __pbn__is_partnered = value;
         }
         public bool ShouldSerializeis_partnered() => __pbn__is_partnered != null;
-        public void Resetis_partnered() => __pbn__is_partnered = null;
         private bool? __pbn__is_partnered;
     }
 
@@ -959,7 +892,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_channel_id = value;
         }
         public bool ShouldSerializebroadcast_channel_id() => __pbn__broadcast_channel_id != null;
-        public void Resetbroadcast_channel_id() => __pbn__broadcast_channel_id = null;
         private ulong? __pbn__broadcast_channel_id;
     }
 
@@ -977,7 +909,6 @@ namespace SteamKit2.Internal
             set => __pbn__is_live = value;
         }
         public bool ShouldSerializeis_live() => __pbn__is_live != null;
-        public void Resetis_live() => __pbn__is_live = null;
         private bool? __pbn__is_live;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"is_disabled")]
@@ -987,7 +918,6 @@ namespace SteamKit2.Internal
             set => __pbn__is_disabled = value;
         }
         public bool ShouldSerializeis_disabled() => __pbn__is_disabled != null;
-        public void Resetis_disabled() => __pbn__is_disabled = null;
         private bool? __pbn__is_disabled;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"appid")]
@@ -997,7 +927,6 @@ namespace SteamKit2.Internal
             set => __pbn__appid = value;
         }
         public bool ShouldSerializeappid() => __pbn__appid != null;
-        public void Resetappid() => __pbn__appid = null;
         private uint? __pbn__appid;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"viewers")]
@@ -1007,7 +936,6 @@ namespace SteamKit2.Internal
             set => __pbn__viewers = value;
         }
         public bool ShouldSerializeviewers() => __pbn__viewers != null;
-        public void Resetviewers() => __pbn__viewers = null;
         private ulong? __pbn__viewers;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"views")]
@@ -1017,7 +945,6 @@ namespace SteamKit2.Internal
             set => __pbn__views = value;
         }
         public bool ShouldSerializeviews() => __pbn__views != null;
-        public void Resetviews() => __pbn__views = null;
         private ulong? __pbn__views;
 
         [global::ProtoBuf.ProtoMember(6, Name = @"broadcaster_steamid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -1027,7 +954,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcaster_steamid = value;
         }
         public bool ShouldSerializebroadcaster_steamid() => __pbn__broadcaster_steamid != null;
-        public void Resetbroadcaster_steamid() => __pbn__broadcaster_steamid = null;
         private ulong? __pbn__broadcaster_steamid;
 
         [global::ProtoBuf.ProtoMember(7, Name = @"thumbnail_url")]
@@ -1038,7 +964,6 @@ namespace SteamKit2.Internal
             set => __pbn__thumbnail_url = value;
         }
         public bool ShouldSerializethumbnail_url() => __pbn__thumbnail_url != null;
-        public void Resetthumbnail_url() => __pbn__thumbnail_url = null;
         private string __pbn__thumbnail_url;
 
         [global::ProtoBuf.ProtoMember(8, Name = @"followers")]
@@ -1048,7 +973,6 @@ namespace SteamKit2.Internal
             set => __pbn__followers = value;
         }
         public bool ShouldSerializefollowers() => __pbn__followers != null;
-        public void Resetfollowers() => __pbn__followers = null;
         private ulong? __pbn__followers;
 
         [global::ProtoBuf.ProtoMember(9, Name = @"subscribers")]
@@ -1058,7 +982,6 @@ namespace SteamKit2.Internal
             set => __pbn__subscribers = value;
         }
         public bool ShouldSerializesubscribers() => __pbn__subscribers != null;
-        public void Resetsubscribers() => __pbn__subscribers = null;
         private ulong? __pbn__subscribers;
 
         [global::ProtoBuf.ProtoMember(10, Name = @"unique_name")]
@@ -1069,7 +992,6 @@ namespace SteamKit2.Internal
             set => __pbn__unique_name = value;
         }
         public bool ShouldSerializeunique_name() => __pbn__unique_name != null;
-        public void Resetunique_name() => __pbn__unique_name = null;
         private string __pbn__unique_name;
 
         [global::ProtoBuf.ProtoMember(11, Name = @"broadcast_session_id")]
@@ -1079,7 +1001,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_session_id = value;
         }
         public bool ShouldSerializebroadcast_session_id() => __pbn__broadcast_session_id != null;
-        public void Resetbroadcast_session_id() => __pbn__broadcast_session_id = null;
         private ulong? __pbn__broadcast_session_id;
     }
 
@@ -1097,7 +1018,6 @@ namespace SteamKit2.Internal
             set => __pbn__algorithm = value;
         }
         public bool ShouldSerializealgorithm() => __pbn__algorithm != null;
-        public void Resetalgorithm() => __pbn__algorithm = null;
         private EGetChannelsAlgorithm? __pbn__algorithm;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"count")]
@@ -1107,7 +1027,6 @@ namespace SteamKit2.Internal
             set => __pbn__count = value;
         }
         public bool ShouldSerializecount() => __pbn__count != null;
-        public void Resetcount() => __pbn__count = null;
         private uint? __pbn__count;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"appid")]
@@ -1117,7 +1036,6 @@ namespace SteamKit2.Internal
             set => __pbn__appid = value;
         }
         public bool ShouldSerializeappid() => __pbn__appid != null;
-        public void Resetappid() => __pbn__appid = null;
         private uint? __pbn__appid;
     }
 
@@ -1146,7 +1064,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_channel_id = value;
         }
         public bool ShouldSerializebroadcast_channel_id() => __pbn__broadcast_channel_id != null;
-        public void Resetbroadcast_channel_id() => __pbn__broadcast_channel_id = null;
         private ulong? __pbn__broadcast_channel_id;
     }
 
@@ -1175,7 +1092,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_channel_id = value;
         }
         public bool ShouldSerializebroadcast_channel_id() => __pbn__broadcast_channel_id != null;
-        public void Resetbroadcast_channel_id() => __pbn__broadcast_channel_id = null;
         private ulong? __pbn__broadcast_channel_id;
     }
 
@@ -1223,7 +1139,6 @@ namespace SteamKit2.Internal
             set => __pbn__appid = value;
         }
         public bool ShouldSerializeappid() => __pbn__appid != null;
-        public void Resetappid() => __pbn__appid = null;
         private uint? __pbn__appid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"algorithm")]
@@ -1233,7 +1148,6 @@ namespace SteamKit2.Internal
             set => __pbn__algorithm = value;
         }
         public bool ShouldSerializealgorithm() => __pbn__algorithm != null;
-        public void Resetalgorithm() => __pbn__algorithm = null;
         private EGetGamesAlgorithm? __pbn__algorithm;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"count")]
@@ -1243,7 +1157,6 @@ namespace SteamKit2.Internal
             set => __pbn__count = value;
         }
         public bool ShouldSerializecount() => __pbn__count != null;
-        public void Resetcount() => __pbn__count = null;
         private uint? __pbn__count;
     }
 
@@ -1318,7 +1231,6 @@ namespace SteamKit2.Internal
             set => __pbn__stream_live_email = value;
         }
         public bool ShouldSerializestream_live_email() => __pbn__stream_live_email != null;
-        public void Resetstream_live_email() => __pbn__stream_live_email = null;
         private bool? __pbn__stream_live_email;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"stream_live_notification")]
@@ -1328,7 +1240,6 @@ namespace SteamKit2.Internal
             set => __pbn__stream_live_notification = value;
         }
         public bool ShouldSerializestream_live_notification() => __pbn__stream_live_notification != null;
-        public void Resetstream_live_notification() => __pbn__stream_live_notification = null;
         private bool? __pbn__stream_live_notification;
     }
 
@@ -1365,7 +1276,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_channel_id = value;
         }
         public bool ShouldSerializebroadcast_channel_id() => __pbn__broadcast_channel_id != null;
-        public void Resetbroadcast_channel_id() => __pbn__broadcast_channel_id = null;
         private ulong? __pbn__broadcast_channel_id;
     }
 
@@ -1394,7 +1304,6 @@ namespace SteamKit2.Internal
             set => __pbn__template_type = value;
         }
         public bool ShouldSerializetemplate_type() => __pbn__template_type != null;
-        public void Resettemplate_type() => __pbn__template_type = null;
         private ESteamTVContentTemplate? __pbn__template_type;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"takeover")]
@@ -1440,7 +1349,6 @@ namespace SteamKit2.Internal
             set => __pbn__title = value;
         }
         public bool ShouldSerializetitle() => __pbn__title != null;
-        public void Resettitle() => __pbn__title = null;
         private string __pbn__title;
     }
 
@@ -1462,7 +1370,6 @@ namespace SteamKit2.Internal
             set => __pbn__title = value;
         }
         public bool ShouldSerializetitle() => __pbn__title != null;
-        public void Resettitle() => __pbn__title = null;
         private string __pbn__title;
     }
 
@@ -1481,7 +1388,6 @@ namespace SteamKit2.Internal
             set => __pbn__title = value;
         }
         public bool ShouldSerializetitle() => __pbn__title != null;
-        public void Resettitle() => __pbn__title = null;
         private string __pbn__title;
     }
 
@@ -1503,7 +1409,6 @@ namespace SteamKit2.Internal
             set => __pbn__title = value;
         }
         public bool ShouldSerializetitle() => __pbn__title != null;
-        public void Resettitle() => __pbn__title = null;
         private string __pbn__title;
     }
 
@@ -1525,7 +1430,6 @@ namespace SteamKit2.Internal
             set => __pbn__title = value;
         }
         public bool ShouldSerializetitle() => __pbn__title != null;
-        public void Resettitle() => __pbn__title = null;
         private string __pbn__title;
     }
 
@@ -1546,7 +1450,6 @@ namespace SteamKit2.Internal
             set => __pbn__appid = value;
         }
         public bool ShouldSerializeappid() => __pbn__appid != null;
-        public void Resetappid() => __pbn__appid = null;
         private uint? __pbn__appid;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"title")]
@@ -1557,7 +1460,6 @@ namespace SteamKit2.Internal
             set => __pbn__title = value;
         }
         public bool ShouldSerializetitle() => __pbn__title != null;
-        public void Resettitle() => __pbn__title = null;
         private string __pbn__title;
     }
 
@@ -1590,7 +1492,6 @@ namespace SteamKit2.Internal
             set => __pbn__title = value;
         }
         public bool ShouldSerializetitle() => __pbn__title != null;
-        public void Resettitle() => __pbn__title = null;
         private string __pbn__title;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"chat_group_id")]
@@ -1600,7 +1501,6 @@ namespace SteamKit2.Internal
             set => __pbn__chat_group_id = value;
         }
         public bool ShouldSerializechat_group_id() => __pbn__chat_group_id != null;
-        public void Resetchat_group_id() => __pbn__chat_group_id = null;
         private ulong? __pbn__chat_group_id;
     }
 
@@ -1618,7 +1518,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_channel_id = value;
         }
         public bool ShouldSerializebroadcast_channel_id() => __pbn__broadcast_channel_id != null;
-        public void Resetbroadcast_channel_id() => __pbn__broadcast_channel_id = null;
         private ulong? __pbn__broadcast_channel_id;
     }
 
@@ -1636,7 +1535,6 @@ namespace SteamKit2.Internal
             set => __pbn__chat_id = value;
         }
         public bool ShouldSerializechat_id() => __pbn__chat_id != null;
-        public void Resetchat_id() => __pbn__chat_id = null;
         private ulong? __pbn__chat_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"view_url_template")]
@@ -1647,7 +1545,6 @@ namespace SteamKit2.Internal
             set => __pbn__view_url_template = value;
         }
         public bool ShouldSerializeview_url_template() => __pbn__view_url_template != null;
-        public void Resetview_url_template() => __pbn__view_url_template = null;
         private string __pbn__view_url_template;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"flair_group_ids")]
@@ -1668,7 +1565,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_channel_id = value;
         }
         public bool ShouldSerializebroadcast_channel_id() => __pbn__broadcast_channel_id != null;
-        public void Resetbroadcast_channel_id() => __pbn__broadcast_channel_id = null;
         private ulong? __pbn__broadcast_channel_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"reason")]
@@ -1679,7 +1575,6 @@ namespace SteamKit2.Internal
             set => __pbn__reason = value;
         }
         public bool ShouldSerializereason() => __pbn__reason != null;
-        public void Resetreason() => __pbn__reason = null;
         private string __pbn__reason;
     }
 
@@ -1706,7 +1601,6 @@ namespace SteamKit2.Internal
             set => __pbn__term = value;
         }
         public bool ShouldSerializeterm() => __pbn__term != null;
-        public void Resetterm() => __pbn__term = null;
         private string __pbn__term;
     }
 
@@ -1735,7 +1629,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_channel_id = value;
         }
         public bool ShouldSerializebroadcast_channel_id() => __pbn__broadcast_channel_id != null;
-        public void Resetbroadcast_channel_id() => __pbn__broadcast_channel_id = null;
         private ulong? __pbn__broadcast_channel_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"image_type")]
@@ -1745,7 +1638,6 @@ namespace SteamKit2.Internal
             set => __pbn__image_type = value;
         }
         public bool ShouldSerializeimage_type() => __pbn__image_type != null;
-        public void Resetimage_type() => __pbn__image_type = null;
         private EBroadcastImageType? __pbn__image_type;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"image_index")]
@@ -1755,7 +1647,6 @@ namespace SteamKit2.Internal
             set => __pbn__image_index = value;
         }
         public bool ShouldSerializeimage_index() => __pbn__image_index != null;
-        public void Resetimage_index() => __pbn__image_index = null;
         private uint? __pbn__image_index;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"image_width")]
@@ -1765,7 +1656,6 @@ namespace SteamKit2.Internal
             set => __pbn__image_width = value;
         }
         public bool ShouldSerializeimage_width() => __pbn__image_width != null;
-        public void Resetimage_width() => __pbn__image_width = null;
         private uint? __pbn__image_width;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"image_height")]
@@ -1775,7 +1665,6 @@ namespace SteamKit2.Internal
             set => __pbn__image_height = value;
         }
         public bool ShouldSerializeimage_height() => __pbn__image_height != null;
-        public void Resetimage_height() => __pbn__image_height = null;
         private uint? __pbn__image_height;
 
         [global::ProtoBuf.ProtoMember(6, Name = @"file_size")]
@@ -1785,7 +1674,6 @@ namespace SteamKit2.Internal
             set => __pbn__file_size = value;
         }
         public bool ShouldSerializefile_size() => __pbn__file_size != null;
-        public void Resetfile_size() => __pbn__file_size = null;
         private uint? __pbn__file_size;
 
         [global::ProtoBuf.ProtoMember(7, Name = @"file_extension")]
@@ -1796,7 +1684,6 @@ namespace SteamKit2.Internal
             set => __pbn__file_extension = value;
         }
         public bool ShouldSerializefile_extension() => __pbn__file_extension != null;
-        public void Resetfile_extension() => __pbn__file_extension = null;
         private string __pbn__file_extension;
 
         [global::ProtoBuf.ProtoMember(8, Name = @"file_hash")]
@@ -1807,7 +1694,6 @@ namespace SteamKit2.Internal
             set => __pbn__file_hash = value;
         }
         public bool ShouldSerializefile_hash() => __pbn__file_hash != null;
-        public void Resetfile_hash() => __pbn__file_hash = null;
         private string __pbn__file_hash;
 
         [global::ProtoBuf.ProtoMember(9, Name = @"undo")]
@@ -1817,7 +1703,6 @@ namespace SteamKit2.Internal
             set => __pbn__undo = value;
         }
         public bool ShouldSerializeundo() => __pbn__undo != null;
-        public void Resetundo() => __pbn__undo = null;
         private bool? __pbn__undo;
     }
 
@@ -1836,7 +1721,6 @@ namespace SteamKit2.Internal
             set => __pbn__replace_image_hash = value;
         }
         public bool ShouldSerializereplace_image_hash() => __pbn__replace_image_hash != null;
-        public void Resetreplace_image_hash() => __pbn__replace_image_hash = null;
         private string __pbn__replace_image_hash;
     }
 
@@ -1854,7 +1738,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_channel_id = value;
         }
         public bool ShouldSerializebroadcast_channel_id() => __pbn__broadcast_channel_id != null;
-        public void Resetbroadcast_channel_id() => __pbn__broadcast_channel_id = null;
         private ulong? __pbn__broadcast_channel_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"links")]
@@ -1874,7 +1757,6 @@ namespace SteamKit2.Internal
                 set => __pbn__link_index = value;
             }
             public bool ShouldSerializelink_index() => __pbn__link_index != null;
-            public void Resetlink_index() => __pbn__link_index = null;
             private uint? __pbn__link_index;
 
             [global::ProtoBuf.ProtoMember(2, Name = @"url")]
@@ -1885,7 +1767,6 @@ namespace SteamKit2.Internal
                 set => __pbn__url = value;
             }
             public bool ShouldSerializeurl() => __pbn__url != null;
-            public void Reseturl() => __pbn__url = null;
             private string __pbn__url;
 
             [global::ProtoBuf.ProtoMember(3, Name = @"link_description")]
@@ -1896,7 +1777,6 @@ namespace SteamKit2.Internal
                 set => __pbn__link_description = value;
             }
             public bool ShouldSerializelink_description() => __pbn__link_description != null;
-            public void Resetlink_description() => __pbn__link_description = null;
             private string __pbn__link_description;
 
             [global::ProtoBuf.ProtoMember(4, Name = @"left")]
@@ -1906,7 +1786,6 @@ namespace SteamKit2.Internal
                 set => __pbn__left = value;
             }
             public bool ShouldSerializeleft() => __pbn__left != null;
-            public void Resetleft() => __pbn__left = null;
             private uint? __pbn__left;
 
             [global::ProtoBuf.ProtoMember(5, Name = @"top")]
@@ -1916,7 +1795,6 @@ namespace SteamKit2.Internal
                 set => __pbn__top = value;
             }
             public bool ShouldSerializetop() => __pbn__top != null;
-            public void Resettop() => __pbn__top = null;
             private uint? __pbn__top;
 
             [global::ProtoBuf.ProtoMember(6, Name = @"width")]
@@ -1926,7 +1804,6 @@ namespace SteamKit2.Internal
                 set => __pbn__width = value;
             }
             public bool ShouldSerializewidth() => __pbn__width != null;
-            public void Resetwidth() => __pbn__width = null;
             private uint? __pbn__width;
 
             [global::ProtoBuf.ProtoMember(7, Name = @"height")]
@@ -1936,7 +1813,6 @@ namespace SteamKit2.Internal
                 set => __pbn__height = value;
             }
             public bool ShouldSerializeheight() => __pbn__height != null;
-            public void Resetheight() => __pbn__height = null;
             private uint? __pbn__height;
         }
     }
@@ -1963,7 +1839,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_channel_id = value;
         }
         public bool ShouldSerializebroadcast_channel_id() => __pbn__broadcast_channel_id != null;
-        public void Resetbroadcast_channel_id() => __pbn__broadcast_channel_id = null;
         private ulong? __pbn__broadcast_channel_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"name")]
@@ -1974,7 +1849,6 @@ namespace SteamKit2.Internal
             set => __pbn__name = value;
         }
         public bool ShouldSerializename() => __pbn__name != null;
-        public void Resetname() => __pbn__name = null;
         private string __pbn__name;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"language")]
@@ -1985,7 +1859,6 @@ namespace SteamKit2.Internal
             set => __pbn__language = value;
         }
         public bool ShouldSerializelanguage() => __pbn__language != null;
-        public void Resetlanguage() => __pbn__language = null;
         private string __pbn__language;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"headline")]
@@ -1996,7 +1869,6 @@ namespace SteamKit2.Internal
             set => __pbn__headline = value;
         }
         public bool ShouldSerializeheadline() => __pbn__headline != null;
-        public void Resetheadline() => __pbn__headline = null;
         private string __pbn__headline;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"summary")]
@@ -2007,7 +1879,6 @@ namespace SteamKit2.Internal
             set => __pbn__summary = value;
         }
         public bool ShouldSerializesummary() => __pbn__summary != null;
-        public void Resetsummary() => __pbn__summary = null;
         private string __pbn__summary;
 
         [global::ProtoBuf.ProtoMember(6, Name = @"avatar_hash")]
@@ -2018,7 +1889,6 @@ namespace SteamKit2.Internal
             set => __pbn__avatar_hash = value;
         }
         public bool ShouldSerializeavatar_hash() => __pbn__avatar_hash != null;
-        public void Resetavatar_hash() => __pbn__avatar_hash = null;
         private string __pbn__avatar_hash;
 
         [global::ProtoBuf.ProtoMember(7, Name = @"schedule")]
@@ -2029,7 +1899,6 @@ namespace SteamKit2.Internal
             set => __pbn__schedule = value;
         }
         public bool ShouldSerializeschedule() => __pbn__schedule != null;
-        public void Resetschedule() => __pbn__schedule = null;
         private string __pbn__schedule;
 
         [global::ProtoBuf.ProtoMember(8, Name = @"rules")]
@@ -2040,7 +1909,6 @@ namespace SteamKit2.Internal
             set => __pbn__rules = value;
         }
         public bool ShouldSerializerules() => __pbn__rules != null;
-        public void Resetrules() => __pbn__rules = null;
         private string __pbn__rules;
 
         [global::ProtoBuf.ProtoMember(9, Name = @"panels")]
@@ -2051,7 +1919,6 @@ namespace SteamKit2.Internal
             set => __pbn__panels = value;
         }
         public bool ShouldSerializepanels() => __pbn__panels != null;
-        public void Resetpanels() => __pbn__panels = null;
         private string __pbn__panels;
     }
 
@@ -2077,7 +1944,6 @@ namespace SteamKit2.Internal
             set => __pbn__stream_live_email = value;
         }
         public bool ShouldSerializestream_live_email() => __pbn__stream_live_email != null;
-        public void Resetstream_live_email() => __pbn__stream_live_email = null;
         private bool? __pbn__stream_live_email;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"stream_live_notification")]
@@ -2087,7 +1953,6 @@ namespace SteamKit2.Internal
             set => __pbn__stream_live_notification = value;
         }
         public bool ShouldSerializestream_live_notification() => __pbn__stream_live_notification != null;
-        public void Resetstream_live_notification() => __pbn__stream_live_notification = null;
         private bool? __pbn__stream_live_notification;
     }
 
@@ -2113,7 +1978,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_channel_id = value;
         }
         public bool ShouldSerializebroadcast_channel_id() => __pbn__broadcast_channel_id != null;
-        public void Resetbroadcast_channel_id() => __pbn__broadcast_channel_id = null;
         private ulong? __pbn__broadcast_channel_id;
     }
 
@@ -2131,7 +1995,6 @@ namespace SteamKit2.Internal
             set => __pbn__is_subscribed = value;
         }
         public bool ShouldSerializeis_subscribed() => __pbn__is_subscribed != null;
-        public void Resetis_subscribed() => __pbn__is_subscribed = null;
         private bool? __pbn__is_subscribed;
     }
 
@@ -2149,7 +2012,6 @@ namespace SteamKit2.Internal
             set => __pbn__appid = value;
         }
         public bool ShouldSerializeappid() => __pbn__appid != null;
-        public void Resetappid() => __pbn__appid = null;
         private uint? __pbn__appid;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"game_name")]
@@ -2160,7 +2022,6 @@ namespace SteamKit2.Internal
             set => __pbn__game_name = value;
         }
         public bool ShouldSerializegame_name() => __pbn__game_name != null;
-        public void Resetgame_name() => __pbn__game_name = null;
         private string __pbn__game_name;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"broadcast")]
@@ -2181,7 +2042,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcast_channel_id = value;
         }
         public bool ShouldSerializebroadcast_channel_id() => __pbn__broadcast_channel_id != null;
-        public void Resetbroadcast_channel_id() => __pbn__broadcast_channel_id = null;
         private ulong? __pbn__broadcast_channel_id;
 
         [global::ProtoBuf.ProtoMember(2, Name = @"unique_name")]
@@ -2192,7 +2052,6 @@ namespace SteamKit2.Internal
             set => __pbn__unique_name = value;
         }
         public bool ShouldSerializeunique_name() => __pbn__unique_name != null;
-        public void Resetunique_name() => __pbn__unique_name = null;
         private string __pbn__unique_name;
 
         [global::ProtoBuf.ProtoMember(3, Name = @"name")]
@@ -2203,7 +2062,6 @@ namespace SteamKit2.Internal
             set => __pbn__name = value;
         }
         public bool ShouldSerializename() => __pbn__name != null;
-        public void Resetname() => __pbn__name = null;
         private string __pbn__name;
 
         [global::ProtoBuf.ProtoMember(4, Name = @"appid")]
@@ -2213,7 +2071,6 @@ namespace SteamKit2.Internal
             set => __pbn__appid = value;
         }
         public bool ShouldSerializeappid() => __pbn__appid != null;
-        public void Resetappid() => __pbn__appid = null;
         private uint? __pbn__appid;
 
         [global::ProtoBuf.ProtoMember(5, Name = @"viewers")]
@@ -2223,7 +2080,6 @@ namespace SteamKit2.Internal
             set => __pbn__viewers = value;
         }
         public bool ShouldSerializeviewers() => __pbn__viewers != null;
-        public void Resetviewers() => __pbn__viewers = null;
         private ulong? __pbn__viewers;
 
         [global::ProtoBuf.ProtoMember(6, Name = @"views")]
@@ -2233,7 +2089,6 @@ namespace SteamKit2.Internal
             set => __pbn__views = value;
         }
         public bool ShouldSerializeviews() => __pbn__views != null;
-        public void Resetviews() => __pbn__views = null;
         private ulong? __pbn__views;
 
         [global::ProtoBuf.ProtoMember(7, Name = @"thumbnail_url")]
@@ -2244,7 +2099,6 @@ namespace SteamKit2.Internal
             set => __pbn__thumbnail_url = value;
         }
         public bool ShouldSerializethumbnail_url() => __pbn__thumbnail_url != null;
-        public void Resetthumbnail_url() => __pbn__thumbnail_url = null;
         private string __pbn__thumbnail_url;
 
         [global::ProtoBuf.ProtoMember(8, Name = @"followers")]
@@ -2254,7 +2108,6 @@ namespace SteamKit2.Internal
             set => __pbn__followers = value;
         }
         public bool ShouldSerializefollowers() => __pbn__followers != null;
-        public void Resetfollowers() => __pbn__followers = null;
         private ulong? __pbn__followers;
 
         [global::ProtoBuf.ProtoMember(9, Name = @"headline")]
@@ -2265,7 +2118,6 @@ namespace SteamKit2.Internal
             set => __pbn__headline = value;
         }
         public bool ShouldSerializeheadline() => __pbn__headline != null;
-        public void Resetheadline() => __pbn__headline = null;
         private string __pbn__headline;
 
         [global::ProtoBuf.ProtoMember(10, Name = @"avatar_url")]
@@ -2276,7 +2128,6 @@ namespace SteamKit2.Internal
             set => __pbn__avatar_url = value;
         }
         public bool ShouldSerializeavatar_url() => __pbn__avatar_url != null;
-        public void Resetavatar_url() => __pbn__avatar_url = null;
         private string __pbn__avatar_url;
 
         [global::ProtoBuf.ProtoMember(11, Name = @"broadcaster_steamid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
@@ -2286,7 +2137,6 @@ namespace SteamKit2.Internal
             set => __pbn__broadcaster_steamid = value;
         }
         public bool ShouldSerializebroadcaster_steamid() => __pbn__broadcaster_steamid != null;
-        public void Resetbroadcaster_steamid() => __pbn__broadcaster_steamid = null;
         private ulong? __pbn__broadcaster_steamid;
 
         [global::ProtoBuf.ProtoMember(12, Name = @"subscribers")]
@@ -2296,7 +2146,6 @@ namespace SteamKit2.Internal
             set => __pbn__subscribers = value;
         }
         public bool ShouldSerializesubscribers() => __pbn__subscribers != null;
-        public void Resetsubscribers() => __pbn__subscribers = null;
         private ulong? __pbn__subscribers;
 
         [global::ProtoBuf.ProtoMember(13, Name = @"background_url")]
@@ -2307,7 +2156,6 @@ namespace SteamKit2.Internal
             set => __pbn__background_url = value;
         }
         public bool ShouldSerializebackground_url() => __pbn__background_url != null;
-        public void Resetbackground_url() => __pbn__background_url = null;
         private string __pbn__background_url;
 
         [global::ProtoBuf.ProtoMember(14, Name = @"is_featured")]
@@ -2317,7 +2165,6 @@ namespace SteamKit2.Internal
             set => __pbn__is_featured = value;
         }
         public bool ShouldSerializeis_featured() => __pbn__is_featured != null;
-        public void Resetis_featured() => __pbn__is_featured = null;
         private bool? __pbn__is_featured;
 
         [global::ProtoBuf.ProtoMember(15, Name = @"is_disabled")]
@@ -2327,7 +2174,6 @@ namespace SteamKit2.Internal
             set => __pbn__is_disabled = value;
         }
         public bool ShouldSerializeis_disabled() => __pbn__is_disabled != null;
-        public void Resetis_disabled() => __pbn__is_disabled = null;
         private bool? __pbn__is_disabled;
 
         [global::ProtoBuf.ProtoMember(16, Name = @"is_live")]
@@ -2337,7 +2183,6 @@ namespace SteamKit2.Internal
             set => __pbn__is_live = value;
         }
         public bool ShouldSerializeis_live() => __pbn__is_live != null;
-        public void Resetis_live() => __pbn__is_live = null;
         private bool? __pbn__is_live;
 
         [global::ProtoBuf.ProtoMember(17, Name = @"language")]
@@ -2348,7 +2193,6 @@ namespace SteamKit2.Internal
             set => __pbn__language = value;
         }
         public bool ShouldSerializelanguage() => __pbn__language != null;
-        public void Resetlanguage() => __pbn__language = null;
         private string __pbn__language;
 
         [global::ProtoBuf.ProtoMember(18, Name = @"reports")]
@@ -2358,7 +2202,6 @@ namespace SteamKit2.Internal
             set => __pbn__reports = value;
         }
         public bool ShouldSerializereports() => __pbn__reports != null;
-        public void Resetreports() => __pbn__reports = null;
         private uint? __pbn__reports;
 
         [global::ProtoBuf.ProtoMember(19, Name = @"is_partnered")]
@@ -2368,7 +2211,6 @@ namespace SteamKit2.Internal
             set => __pbn__is_partnered = value;
         }
         public bool ShouldSerializeis_partnered() => __pbn__is_partnered != null;
-        public void Resetis_partnered() => __pbn__is_partnered = null;
         private bool? __pbn__is_partnered;
     }
 
