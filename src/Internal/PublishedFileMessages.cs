@@ -18,11 +18,6 @@ namespace SteamKit2.Internal
     }
 
     [global::ProtoBuf.ProtoContract()]
-    public enum EContentReportReason
-    {
-    }
-
-    [global::ProtoBuf.ProtoContract()]
     public enum EContentModerationSanction
     {
     }

@@ -3,7 +3,7 @@ namespace SteamKit2.Internal
 
     // Each ProtoSerializable attribute adds one message type to this model. A request and its
     // response are listed as a pair, and a type left off the list has no compiled serializer here.
-    [global::ProtoBuf.ProtoModel, global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CStoreBrowse_GetItems_Request))]
+    [global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CStoreBrowse_GetItems_Request))]
     [global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CStoreBrowse_GetItems_Response))]
     [global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CStoreBrowse_GetStoreCategories_Request))]
     [global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CStoreBrowse_GetStoreCategories_Response))]
@@ -17,6 +17,7 @@ namespace SteamKit2.Internal
     [global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CStoreBrowse_GetDLCForAppsSolr_Response))]
     [global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CStoreBrowse_GetHardwareItems_Request))]
     [global::ProtoBuf.ProtoSerializable(typeof(global::SteamKit2.Internal.CStoreBrowse_GetHardwareItems_Response))]
+    [global::ProtoBuf.ProtoModel]
     internal sealed partial class StoreBrowseProtobufModel : global::ProtoBuf.Meta.TypeModel
     {
         // The private constructor leaves Instance as the only way to get this model from outside
