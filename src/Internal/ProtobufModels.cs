@@ -19,6 +19,11 @@ namespace SteamKit2.Internal
         internal static readonly TypeModel[] All =
         [
             OfflineProtobufModel.Instance,
+            BroadcastProtobufModel.Instance,
+            BroadcastClientProtobufModel.Instance,
+            SteamTVProtobufModel.Instance,
+            PublishedFileProtobufModel.Instance,
+            PublishedFileClientProtobufModel.Instance,
             GC.Deadlock.Internal.SteamLearnProtobufModel.Instance,
             GC.Dota.Internal.SteamLearnProtobufModel.Instance,
             ChatUsabilityClientProtobufModel.Instance,
