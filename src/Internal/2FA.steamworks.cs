@@ -134,7 +134,7 @@ namespace SteamKit2.Internal
     internal partial class CTwoFactor_Status_Request : global::ProtoBuf.IExtensible
     {
         private ulong _steamid;
-        [global::ProtoBuf.ProtoMemberAttribute(1)]
+        [global::ProtoBuf.ProtoMemberAttribute(1, DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         [global::System.ComponentModel.DefaultValueAttribute(default(ulong))]
         public ulong steamid
         {
@@ -296,7 +296,7 @@ namespace SteamKit2.Internal
         }
 
         private ulong _last_seen_auth_token_id;
-        [global::ProtoBuf.ProtoMemberAttribute(15)]
+        [global::ProtoBuf.ProtoMemberAttribute(15, DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         [global::System.ComponentModel.DefaultValueAttribute(default(ulong))]
         public ulong last_seen_auth_token_id
         {
@@ -340,7 +340,7 @@ namespace SteamKit2.Internal
     internal partial class CTwoFactor_AddAuthenticator_Request : global::ProtoBuf.IExtensible
     {
         private ulong _steamid;
-        [global::ProtoBuf.ProtoMemberAttribute(1)]
+        [global::ProtoBuf.ProtoMemberAttribute(1, DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         [global::System.ComponentModel.DefaultValueAttribute(default(ulong))]
         public ulong steamid
         {
@@ -358,7 +358,7 @@ namespace SteamKit2.Internal
         }
 
         private ulong _serial_number;
-        [global::ProtoBuf.ProtoMemberAttribute(3)]
+        [global::ProtoBuf.ProtoMemberAttribute(3, DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         [global::System.ComponentModel.DefaultValueAttribute(default(ulong))]
         public ulong serial_number
         {
@@ -427,7 +427,7 @@ namespace SteamKit2.Internal
         }
 
         private ulong _serial_number;
-        [global::ProtoBuf.ProtoMemberAttribute(2)]
+        [global::ProtoBuf.ProtoMemberAttribute(2, DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         [global::System.ComponentModel.DefaultValueAttribute(default(ulong))]
         public ulong serial_number
         {
@@ -549,7 +549,7 @@ namespace SteamKit2.Internal
     internal partial class CTwoFactor_FinalizeAddAuthenticator_Request : global::ProtoBuf.IExtensible
     {
         private ulong _steamid;
-        [global::ProtoBuf.ProtoMemberAttribute(1)]
+        [global::ProtoBuf.ProtoMemberAttribute(1, DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         [global::System.ComponentModel.DefaultValueAttribute(default(ulong))]
         public ulong steamid
         {
@@ -653,7 +653,7 @@ namespace SteamKit2.Internal
     internal partial class CTwoFactor_UpdateTokenVersion_Request : global::ProtoBuf.IExtensible
     {
         private ulong _steamid;
-        [global::ProtoBuf.ProtoMemberAttribute(1)]
+        [global::ProtoBuf.ProtoMemberAttribute(1, DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         [global::System.ComponentModel.DefaultValueAttribute(default(ulong))]
         public ulong steamid
         {
@@ -837,7 +837,7 @@ namespace SteamKit2.Internal
         }
 
         private ulong _serial_number;
-        [global::ProtoBuf.ProtoMemberAttribute(2)]
+        [global::ProtoBuf.ProtoMemberAttribute(2, DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         [global::System.ComponentModel.DefaultValueAttribute(default(ulong))]
         public ulong serial_number
         {
@@ -925,7 +925,7 @@ namespace SteamKit2.Internal
         }
 
         private ulong _steamid;
-        [global::ProtoBuf.ProtoMemberAttribute(12)]
+        [global::ProtoBuf.ProtoMemberAttribute(12, DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         [global::System.ComponentModel.DefaultValueAttribute(default(ulong))]
         public ulong steamid
         {

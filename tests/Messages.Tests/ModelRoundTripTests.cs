@@ -27,7 +27,8 @@ public class ModelRoundTripTests
 
     /// <summary>
     /// Every type a model names, filled with non-default values, reads back the same through
-    /// protobuf-net's reflection model, and the model reads back what the reflection model writes.
+    /// protobuf-net's reflection model, and the model reads back what the reflection model writes;
+    /// both write the same fields with the same wire types.
     /// </summary>
     [Theory]
     [MemberData( nameof( ModelNames ) )]
@@ -48,6 +49,10 @@ public class ModelRoundTripTests
                 Compare( message, readByReflection, type.Name, failures );
 
                 var writtenByReflection = Write( reflection, message );
+                if ( !SameWire( written, writtenByReflection ) )
+                {
+                    failures.Add( $"{type.FullName}: the model writes {Convert.ToHexString( written )}, the reflection model {Convert.ToHexString( writtenByReflection )}" );
+                }
                 var readByModel = model.Deserialize( type, writtenByReflection.AsMemory() );
                 Compare( message, readByModel, type.Name, failures );
             }
@@ -91,6 +96,93 @@ public class ModelRoundTripTests
         using var stream = new MemoryStream();
         model.Serialize( stream, message );
         return stream.ToArray();
+    }
+
+    /// <summary>
+    /// The same fields in the same order, each with the same wire type, nested messages compared
+    /// alike. A packed run of a repeated scalar matches the same values written one by one, since
+    /// readers take both.
+    /// </summary>
+    static bool SameWire( byte[] left, byte[] right )
+    {
+        if ( left.AsSpan().SequenceEqual( right ) ) return true;
+        var a = Fields( left );
+        var b = Fields( right );
+        if ( a == null || b == null ) return false;
+        a = Unpacked( a, b );
+        b = Unpacked( b, a );
+        return a.Count == b.Count && a.Zip( b ).All( pair => pair.First.Number == pair.Second.Number && pair.First.WireType == pair.Second.WireType
+            && ( pair.First.WireType == WireType.String ? SameWire( pair.First.Payload, pair.Second.Payload ) : pair.First.Payload.SequenceEqual( pair.Second.Payload ) ) );
+    }
+
+    record Field( int Number, WireType WireType, byte[] Payload );
+
+    /// <summary>
+    /// Splits an encoding into its fields, or null where it is not one.
+    /// </summary>
+    static List<Field> Fields( byte[] data )
+    {
+        var fields = new List<Field>();
+        var position = 0;
+        while ( position < data.Length )
+        {
+            var header = Varint( data, ref position );
+            if ( header == null || header >> 3 == 0 ) return null;
+            var wireType = (WireType)( header & 7 );
+            var start = position;
+            long length = wireType switch
+            {
+                WireType.Varint => Varint( data, ref position ) == null ? -1 : 0,
+                WireType.Fixed64 => 8,
+                WireType.Fixed32 => 4,
+                WireType.String => Varint( data, ref position ) is ulong n && n <= int.MaxValue ? (long)n : -1,
+                _ => -1,
+            };
+            if ( length < 0 ) return null;
+            if ( wireType == WireType.String ) start = position;
+            if ( wireType != WireType.Varint ) position += (int)length;
+            if ( position > data.Length ) return null;
+            fields.Add( new Field( (int)( header >> 3 ), wireType, data[ start..position ] ) );
+        }
+        return fields;
+    }
+
+    static ulong? Varint( byte[] data, ref int position )
+    {
+        ulong value = 0;
+        for ( var shift = 0; shift < 70 && position < data.Length; shift += 7 )
+        {
+            var b = data[ position++ ];
+            value |= (ulong)( b & 0x7F ) << shift;
+            if ( b < 0x80 ) return value;
+        }
+        return null;
+    }
+
+    /// <summary>
+    /// Opens each packed run in <paramref name="fields"/> whose field the other side writes one by one.
+    /// </summary>
+    static List<Field> Unpacked( List<Field> fields, List<Field> other )
+    {
+        var result = new List<Field>();
+        foreach ( var field in fields )
+        {
+            var single = other.FirstOrDefault( o => o.Number == field.Number && o.WireType != WireType.String );
+            if ( field.WireType != WireType.String || single == null )
+            {
+                result.Add( field );
+                continue;
+            }
+            var position = 0;
+            while ( position < field.Payload.Length )
+            {
+                var start = position;
+                if ( single.WireType == WireType.Varint ) Varint( field.Payload, ref position );
+                else position += single.WireType == WireType.Fixed64 ? 8 : 4;
+                result.Add( new Field( field.Number, single.WireType, field.Payload[ start..Math.Min( position, field.Payload.Length ) ] ) );
+            }
+        }
+        return result;
     }
 
     static IEnumerable<MemberInfo> ProtoMembers( Type type )
