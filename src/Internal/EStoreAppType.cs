@@ -14,8 +14,12 @@ namespace SteamKit2.Internal;
 [global::ProtoBuf.ProtoContract()]
 public enum EStoreAppType {
 
+    /// <summary>
+    /// The value 16 is not used, and neither is anything between 128 and 512. A number missing
+    /// from this list has no name here.
+    /// </summary>
     [global::ProtoBuf.ProtoEnum(Name = @"E_APP_TYPE_GAME")]
-    k_EStoreAppTypeGame = 1,
+    EAppTypeGame = 1,
 
     [global::ProtoBuf.ProtoEnum(Name = @"E_APP_TYPE_APPLICATION")]
     EAppTypeApplication = 2,
