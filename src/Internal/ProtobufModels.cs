@@ -114,8 +114,5 @@ namespace SteamKit2.Internal
 
         public static T Deserialize<T>( ReadOnlyMemory<byte> data )
             => For( typeof( T ) ).Deserialize<T>( data );
-
-        public static object Deserialize( Type type, ReadOnlyMemory<byte> data )
-            => For( type ).Deserialize( type, data );
     }
 }
