@@ -97,7 +97,7 @@ namespace SteamKit2.Internal
 							// Hands in the existing list so that entries from repeated or split
 							// occurrences of field 1 are added to it, not swapped out for a new
 							// list.
-							list = ProtoBuf.Serializers.RepeatedSerializer.CreateList<DetectedAppContent>().ReadRepeated(ref state, (ProtoBuf.Serializers.SerializerFeatures)146, list, (ProtoBuf.Serializers.ISerializer<DetectedAppContent>)this);
+							list = ProtoBuf.Serializers.RepeatedSerializer.CreateList<DetectedAppContent>().ReadRepeated(ref state, (ProtoBuf.Serializers.SerializerFeatures)146, list, this);
 							// The backing field is written only when a list comes back. The
 							// property has no setter this type can use, so the list reaches the
 							// object through the accessor declared above.
@@ -119,7 +119,7 @@ namespace SteamKit2.Internal
 				// back as no entries.
 				if (list is not null)
 				{
-					ProtoBuf.Serializers.RepeatedSerializer.CreateList<DetectedAppContent>().WriteRepeated(ref state, 1, (ProtoBuf.Serializers.SerializerFeatures)146, list, (ProtoBuf.Serializers.ISerializer<DetectedAppContent>)this);
+					ProtoBuf.Serializers.RepeatedSerializer.CreateList<DetectedAppContent>().WriteRepeated(ref state, 1, (ProtoBuf.Serializers.SerializerFeatures)146, list, this);
 				}
 				state.AppendExtensionData(value);
 			}

@@ -138,7 +138,7 @@ namespace SteamKit2.Internal
 							// second field 3 in the stream updates the same object rather than
 							// replacing it.
 							CGameNotifications_LocalizedText __val_title = value.title;
-							__val_title = state.ReadMessage(default, __val_title, (ISerializer<CGameNotifications_LocalizedText>)this);
+							__val_title = state.ReadMessage(default, __val_title, this);
 							// A null result leaves the current title untouched.
 							if (__val_title is not null)
 							{
@@ -150,7 +150,7 @@ namespace SteamKit2.Internal
 							// populated object adds users rather than replacing them. Several
 							// field-4 runs in one stream also accumulate.
 							System.Collections.Generic.List<CGameNotifications_UserStatus> __store_users = value.users;
-							__store_users = ProtoBuf.Serializers.RepeatedSerializer.CreateList<CGameNotifications_UserStatus>().ReadRepeated(ref state, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_users, (ISerializer<CGameNotifications_UserStatus>)this);
+							__store_users = ProtoBuf.Serializers.RepeatedSerializer.CreateList<CGameNotifications_UserStatus>().ReadRepeated(ref state, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_users, this);
 							if (__store_users is not null)
 							{
 								// The list is stored through the backing-field accessor because
@@ -194,12 +194,12 @@ namespace SteamKit2.Internal
 				// The title is handed to WriteMessage whether or not it is set, so any null
 				// handling belongs to WriteMessage.
 				CGameNotifications_LocalizedText __val_title = value.title;
-				state.WriteMessage(3, default, __val_title, (ISerializer<CGameNotifications_LocalizedText>)this);
+				state.WriteMessage(3, default, __val_title, this);
 				System.Collections.Generic.List<CGameNotifications_UserStatus> __store_users = value.users;
 				// A null list writes nothing. On read this looks the same as an empty list.
 				if (__store_users is not null)
 				{
-					ProtoBuf.Serializers.RepeatedSerializer.CreateList<CGameNotifications_UserStatus>().WriteRepeated(ref state, 4, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_users, (ISerializer<CGameNotifications_UserStatus>)this);
+					ProtoBuf.Serializers.RepeatedSerializer.CreateList<CGameNotifications_UserStatus>().WriteRepeated(ref state, 4, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_users, this);
 				}
 				if (value.ShouldSerializesteamid())
 				{
@@ -414,7 +414,7 @@ namespace SteamKit2.Internal
 						// Sessions accumulate on the existing list, as with the other repeated
 						// fields.
 						System.Collections.Generic.List<CGameNotifications_Session> __store_sessions = value.sessions;
-						__store_sessions = ProtoBuf.Serializers.RepeatedSerializer.CreateList<CGameNotifications_Session>().ReadRepeated(ref state, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_sessions, (ISerializer<CGameNotifications_Session>)this);
+						__store_sessions = ProtoBuf.Serializers.RepeatedSerializer.CreateList<CGameNotifications_Session>().ReadRepeated(ref state, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_sessions, this);
 						if (__store_sessions is not null)
 						{
 							Field_SteamKit2_Internal_CGameNotifications_EnumerateSessions_Response_sessions(value) = __store_sessions;
@@ -434,7 +434,7 @@ namespace SteamKit2.Internal
 				System.Collections.Generic.List<CGameNotifications_Session> __store_sessions = value.sessions;
 				if (__store_sessions is not null)
 				{
-					ProtoBuf.Serializers.RepeatedSerializer.CreateList<CGameNotifications_Session>().WriteRepeated(ref state, 1, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_sessions, (ISerializer<CGameNotifications_Session>)this);
+					ProtoBuf.Serializers.RepeatedSerializer.CreateList<CGameNotifications_Session>().WriteRepeated(ref state, 1, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_sessions, this);
 				}
 				state.AppendExtensionData((IExtensible)value);
 			}
@@ -453,7 +453,7 @@ namespace SteamKit2.Internal
 						case 1:
 							// Requested sessions append to any list already on the object.
 							System.Collections.Generic.List<CGameNotifications_GetSessionDetails_Request.RequestedSession> __store_sessions = value.sessions;
-							__store_sessions = ProtoBuf.Serializers.RepeatedSerializer.CreateList<CGameNotifications_GetSessionDetails_Request.RequestedSession>().ReadRepeated(ref state, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_sessions, (ISerializer<CGameNotifications_GetSessionDetails_Request.RequestedSession>)this);
+							__store_sessions = ProtoBuf.Serializers.RepeatedSerializer.CreateList<CGameNotifications_GetSessionDetails_Request.RequestedSession>().ReadRepeated(ref state, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_sessions, this);
 							if (__store_sessions is not null)
 							{
 								Field_SteamKit2_Internal_CGameNotifications_GetSessionDetails_Request_sessions(value) = __store_sessions;
@@ -483,7 +483,7 @@ namespace SteamKit2.Internal
 				System.Collections.Generic.List<CGameNotifications_GetSessionDetails_Request.RequestedSession> __store_sessions = value.sessions;
 				if (__store_sessions is not null)
 				{
-					ProtoBuf.Serializers.RepeatedSerializer.CreateList<CGameNotifications_GetSessionDetails_Request.RequestedSession>().WriteRepeated(ref state, 1, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_sessions, (ISerializer<CGameNotifications_GetSessionDetails_Request.RequestedSession>)this);
+					ProtoBuf.Serializers.RepeatedSerializer.CreateList<CGameNotifications_GetSessionDetails_Request.RequestedSession>().WriteRepeated(ref state, 1, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_sessions, this);
 				}
 				if (value.ShouldSerializeappid())
 				{
@@ -558,7 +558,7 @@ namespace SteamKit2.Internal
 					if (fieldNumber == 1)
 					{
 						System.Collections.Generic.List<CGameNotifications_Session> __store_sessions = value.sessions;
-						__store_sessions = ProtoBuf.Serializers.RepeatedSerializer.CreateList<CGameNotifications_Session>().ReadRepeated(ref state, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_sessions, (ISerializer<CGameNotifications_Session>)this);
+						__store_sessions = ProtoBuf.Serializers.RepeatedSerializer.CreateList<CGameNotifications_Session>().ReadRepeated(ref state, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_sessions, this);
 						if (__store_sessions is not null)
 						{
 							Field_SteamKit2_Internal_CGameNotifications_GetSessionDetails_Response_sessions(value) = __store_sessions;
@@ -578,7 +578,7 @@ namespace SteamKit2.Internal
 				System.Collections.Generic.List<CGameNotifications_Session> __store_sessions = value.sessions;
 				if (__store_sessions is not null)
 				{
-					ProtoBuf.Serializers.RepeatedSerializer.CreateList<CGameNotifications_Session>().WriteRepeated(ref state, 1, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_sessions, (ISerializer<CGameNotifications_Session>)this);
+					ProtoBuf.Serializers.RepeatedSerializer.CreateList<CGameNotifications_Session>().WriteRepeated(ref state, 1, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_sessions, this);
 				}
 				state.AppendExtensionData((IExtensible)value);
 			}
@@ -606,7 +606,7 @@ namespace SteamKit2.Internal
 							// Variables append in stream order. Duplicate keys are kept as
 							// separate entries.
 							System.Collections.Generic.List<CGameNotifications_Variable> __store_variables = value.variables;
-							__store_variables = ProtoBuf.Serializers.RepeatedSerializer.CreateList<CGameNotifications_Variable>().ReadRepeated(ref state, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_variables, (ISerializer<CGameNotifications_Variable>)this);
+							__store_variables = ProtoBuf.Serializers.RepeatedSerializer.CreateList<CGameNotifications_Variable>().ReadRepeated(ref state, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_variables, this);
 							if (__store_variables is not null)
 							{
 								Field_SteamKit2_Internal_CGameNotifications_LocalizedText_variables(value) = __store_variables;
@@ -638,7 +638,7 @@ namespace SteamKit2.Internal
 				System.Collections.Generic.List<CGameNotifications_Variable> __store_variables = value.variables;
 				if (__store_variables is not null)
 				{
-					ProtoBuf.Serializers.RepeatedSerializer.CreateList<CGameNotifications_Variable>().WriteRepeated(ref state, 2, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_variables, (ISerializer<CGameNotifications_Variable>)this);
+					ProtoBuf.Serializers.RepeatedSerializer.CreateList<CGameNotifications_Variable>().WriteRepeated(ref state, 2, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_variables, this);
 				}
 				if (value.ShouldSerializerendered_text())
 				{
@@ -677,7 +677,7 @@ namespace SteamKit2.Internal
 							break;
 						case 4:
 							CGameNotifications_LocalizedText __val_title = value.title;
-							__val_title = state.ReadMessage(default, __val_title, (ISerializer<CGameNotifications_LocalizedText>)this);
+							__val_title = state.ReadMessage(default, __val_title, this);
 							if (__val_title is not null)
 							{
 								value.title = __val_title;
@@ -694,7 +694,7 @@ namespace SteamKit2.Internal
 						case 7:
 							// Status entries append to the existing list.
 							System.Collections.Generic.List<CGameNotifications_UserStatus> __store_user_status = value.user_status;
-							__store_user_status = ProtoBuf.Serializers.RepeatedSerializer.CreateList<CGameNotifications_UserStatus>().ReadRepeated(ref state, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_user_status, (ISerializer<CGameNotifications_UserStatus>)this);
+							__store_user_status = ProtoBuf.Serializers.RepeatedSerializer.CreateList<CGameNotifications_UserStatus>().ReadRepeated(ref state, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_user_status, this);
 							if (__store_user_status is not null)
 							{
 								Field_SteamKit2_Internal_CGameNotifications_Session_user_status(value) = __store_user_status;
@@ -730,7 +730,7 @@ namespace SteamKit2.Internal
 					state.WriteUInt64(val);
 				}
 				CGameNotifications_LocalizedText __val_title = value.title;
-				state.WriteMessage(4, default, __val_title, (ISerializer<CGameNotifications_LocalizedText>)this);
+				state.WriteMessage(4, default, __val_title, this);
 				if (value.ShouldSerializetime_created())
 				{
 					uint val = value.time_created;
@@ -746,7 +746,7 @@ namespace SteamKit2.Internal
 				System.Collections.Generic.List<CGameNotifications_UserStatus> __store_user_status = value.user_status;
 				if (__store_user_status is not null)
 				{
-					ProtoBuf.Serializers.RepeatedSerializer.CreateList<CGameNotifications_UserStatus>().WriteRepeated(ref state, 7, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_user_status, (ISerializer<CGameNotifications_UserStatus>)this);
+					ProtoBuf.Serializers.RepeatedSerializer.CreateList<CGameNotifications_UserStatus>().WriteRepeated(ref state, 7, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_user_status, this);
 				}
 				state.AppendExtensionData((IExtensible)value);
 			}
@@ -764,7 +764,7 @@ namespace SteamKit2.Internal
 					{
 						// Settings entries append to any list already on the object.
 						System.Collections.Generic.List<GameNotificationSettings> __store_game_notification_settings = value.game_notification_settings;
-						__store_game_notification_settings = ProtoBuf.Serializers.RepeatedSerializer.CreateList<GameNotificationSettings>().ReadRepeated(ref state, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_game_notification_settings, (ISerializer<GameNotificationSettings>)this);
+						__store_game_notification_settings = ProtoBuf.Serializers.RepeatedSerializer.CreateList<GameNotificationSettings>().ReadRepeated(ref state, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_game_notification_settings, this);
 						if (__store_game_notification_settings is not null)
 						{
 							Field_SteamKit2_Internal_CGameNotifications_UpdateNotificationSettings_Request_game_notification_settings(value) = __store_game_notification_settings;
@@ -784,7 +784,7 @@ namespace SteamKit2.Internal
 				System.Collections.Generic.List<GameNotificationSettings> __store_game_notification_settings = value.game_notification_settings;
 				if (__store_game_notification_settings is not null)
 				{
-					ProtoBuf.Serializers.RepeatedSerializer.CreateList<GameNotificationSettings>().WriteRepeated(ref state, 1, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_game_notification_settings, (ISerializer<GameNotificationSettings>)this);
+					ProtoBuf.Serializers.RepeatedSerializer.CreateList<GameNotificationSettings>().WriteRepeated(ref state, 1, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_game_notification_settings, this);
 				}
 				state.AppendExtensionData((IExtensible)value);
 			}
@@ -831,7 +831,7 @@ namespace SteamKit2.Internal
 							break;
 						case 3:
 							CGameNotifications_LocalizedText __val_title = value.title;
-							__val_title = state.ReadMessage(default, __val_title, (ISerializer<CGameNotifications_LocalizedText>)this);
+							__val_title = state.ReadMessage(default, __val_title, this);
 							if (__val_title is not null)
 							{
 								value.title = __val_title;
@@ -839,7 +839,7 @@ namespace SteamKit2.Internal
 							break;
 						case 4:
 							System.Collections.Generic.List<CGameNotifications_UserStatus> __store_users = value.users;
-							__store_users = ProtoBuf.Serializers.RepeatedSerializer.CreateList<CGameNotifications_UserStatus>().ReadRepeated(ref state, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_users, (ISerializer<CGameNotifications_UserStatus>)this);
+							__store_users = ProtoBuf.Serializers.RepeatedSerializer.CreateList<CGameNotifications_UserStatus>().ReadRepeated(ref state, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_users, this);
 							if (__store_users is not null)
 							{
 								Field_SteamKit2_Internal_CGameNotifications_UpdateSession_Request_users(value) = __store_users;
@@ -874,11 +874,11 @@ namespace SteamKit2.Internal
 					state.WriteUInt32(val);
 				}
 				CGameNotifications_LocalizedText __val_title = value.title;
-				state.WriteMessage(3, default, __val_title, (ISerializer<CGameNotifications_LocalizedText>)this);
+				state.WriteMessage(3, default, __val_title, this);
 				System.Collections.Generic.List<CGameNotifications_UserStatus> __store_users = value.users;
 				if (__store_users is not null)
 				{
-					ProtoBuf.Serializers.RepeatedSerializer.CreateList<CGameNotifications_UserStatus>().WriteRepeated(ref state, 4, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_users, (ISerializer<CGameNotifications_UserStatus>)this);
+					ProtoBuf.Serializers.RepeatedSerializer.CreateList<CGameNotifications_UserStatus>().WriteRepeated(ref state, 4, SerializerFeatures.CategoryRepeated | SerializerFeatures.WireTypeString, __store_users, this);
 				}
 				if (value.ShouldSerializesteamid())
 				{
@@ -937,7 +937,7 @@ namespace SteamKit2.Internal
 							break;
 						case 3:
 							CGameNotifications_LocalizedText __val_title = value.title;
-							__val_title = state.ReadMessage(default, __val_title, (ISerializer<CGameNotifications_LocalizedText>)this);
+							__val_title = state.ReadMessage(default, __val_title, this);
 							if (__val_title is not null)
 							{
 								value.title = __val_title;
@@ -947,7 +947,7 @@ namespace SteamKit2.Internal
 							// The message is merged into the existing LocalizedText in the same
 							// way as the title.
 							CGameNotifications_LocalizedText __val_message = value.message;
-							__val_message = state.ReadMessage(default, __val_message, (ISerializer<CGameNotifications_LocalizedText>)this);
+							__val_message = state.ReadMessage(default, __val_message, this);
 							if (__val_message is not null)
 							{
 								value.message = __val_message;
@@ -978,9 +978,9 @@ namespace SteamKit2.Internal
 				// Title and message both go through WriteMessage unconditionally; null handling
 				// belongs to WriteMessage.
 				CGameNotifications_LocalizedText __val_title = value.title;
-				state.WriteMessage(3, default, __val_title, (ISerializer<CGameNotifications_LocalizedText>)this);
+				state.WriteMessage(3, default, __val_title, this);
 				CGameNotifications_LocalizedText __val_message = value.message;
-				state.WriteMessage(4, default, __val_message, (ISerializer<CGameNotifications_LocalizedText>)this);
+				state.WriteMessage(4, default, __val_message, this);
 				state.AppendExtensionData((IExtensible)value);
 			}
 

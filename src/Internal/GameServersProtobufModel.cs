@@ -67,7 +67,7 @@ namespace SteamKit2.Internal {
 								// across several occurrences in the stream. The result is stored
 								// only when it is not null, so a message with no field 1 keeps
 								// whatever list the object was built with.
-								tmp = ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CGameServers_FriendsQuery_Request.Server>().ReadRepeated(ref state, (SerializerFeatures)146, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CGameServers_FriendsQuery_Request.Server>)this);
+								tmp = ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CGameServers_FriendsQuery_Request.Server>().ReadRepeated(ref state, (SerializerFeatures)146, tmp, this);
 								if (tmp is not null) {
 									// This assigns through the backing-field accessor instead of
 									// the property, so it works without a setter on servers.
@@ -111,7 +111,7 @@ namespace SteamKit2.Internal {
 					// as an empty list, so null and empty cannot be told apart after a round trip.
 					var tmp = value.servers;
 					if (tmp is not null) {
-						ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CGameServers_FriendsQuery_Request.Server>().WriteRepeated(ref state, 1, (SerializerFeatures)146, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CGameServers_FriendsQuery_Request.Server>)this);
+						ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CGameServers_FriendsQuery_Request.Server>().WriteRepeated(ref state, 1, (SerializerFeatures)146, tmp, this);
 					}
 				}
 				{
@@ -187,7 +187,7 @@ namespace SteamKit2.Internal {
 						case 1:
 							{
 								var tmp = value.servers;
-								tmp = ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CGameServers_FriendsQuery_Response.Server>().ReadRepeated(ref state, (SerializerFeatures)146, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CGameServers_FriendsQuery_Response.Server>)this);
+								tmp = ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CGameServers_FriendsQuery_Response.Server>().ReadRepeated(ref state, (SerializerFeatures)146, tmp, this);
 								if (tmp is not null) {
 									CGameServers_FriendsQuery_Response_servers(value) = tmp;
 								}
@@ -205,7 +205,7 @@ namespace SteamKit2.Internal {
 				{
 					var tmp = value.servers;
 					if (tmp is not null) {
-						ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CGameServers_FriendsQuery_Response.Server>().WriteRepeated(ref state, 1, (SerializerFeatures)146, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CGameServers_FriendsQuery_Response.Server>)this);
+						ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CGameServers_FriendsQuery_Response.Server>().WriteRepeated(ref state, 1, (SerializerFeatures)146, tmp, this);
 					}
 				}
 				state.AppendExtensionData(value);
@@ -219,7 +219,7 @@ namespace SteamKit2.Internal {
 						case 1:
 							{
 								var tmp = value.friends;
-								tmp = ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CGameServers_FriendsQuery_Response.Server.Friend>().ReadRepeated(ref state, (SerializerFeatures)146, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CGameServers_FriendsQuery_Response.Server.Friend>)this);
+								tmp = ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CGameServers_FriendsQuery_Response.Server.Friend>().ReadRepeated(ref state, (SerializerFeatures)146, tmp, this);
 								if (tmp is not null) {
 									CGameServers_FriendsQuery_Response_Server_friends(value) = tmp;
 								}
@@ -243,7 +243,7 @@ namespace SteamKit2.Internal {
 				{
 					var tmp = value.friends;
 					if (tmp is not null) {
-						ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CGameServers_FriendsQuery_Response.Server.Friend>().WriteRepeated(ref state, 1, (SerializerFeatures)146, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CGameServers_FriendsQuery_Response.Server.Friend>)this);
+						ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CGameServers_FriendsQuery_Response.Server.Friend>().WriteRepeated(ref state, 1, (SerializerFeatures)146, tmp, this);
 					}
 				}
 				if (value.ShouldSerializesteamid_server()) {
@@ -316,7 +316,7 @@ namespace SteamKit2.Internal {
 								// The current ping_data is passed in, so a second occurrence of
 								// field 1 merges into the same object instead of replacing it. A
 								// null result leaves the property unchanged.
-								tmp = state.ReadMessage(default, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CMsgGameServerPingQueryData>)this);
+								tmp = state.ReadMessage(default, tmp, this);
 								if (tmp is not null) {
 									value.ping_data = tmp;
 								}
@@ -325,7 +325,7 @@ namespace SteamKit2.Internal {
 						case 2:
 							{
 								var tmp = value.players_data;
-								tmp = state.ReadMessage(default, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CMsgGameServerPlayersQueryData>)this);
+								tmp = state.ReadMessage(default, tmp, this);
 								if (tmp is not null) {
 									value.players_data = tmp;
 								}
@@ -334,7 +334,7 @@ namespace SteamKit2.Internal {
 						case 3:
 							{
 								var tmp = value.rules_data;
-								tmp = state.ReadMessage(default, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CMsgGameServerRulesQueryData>)this);
+								tmp = state.ReadMessage(default, tmp, this);
 								if (tmp is not null) {
 									value.rules_data = tmp;
 								}
@@ -353,17 +353,17 @@ namespace SteamKit2.Internal {
 					var tmp = value.ping_data;
 					// ping_data is written with no ShouldSerialize check. The null handling for an
 					// absent sub-message rests on WriteMessage itself.
-					state.WriteMessage(1, default, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CMsgGameServerPingQueryData>)this);
+					state.WriteMessage(1, default, tmp, this);
 				}
 				{
 					var tmp = value.players_data;
-					state.WriteMessage(2, default, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CMsgGameServerPlayersQueryData>)this);
+					state.WriteMessage(2, default, tmp, this);
 				}
 				{
 					var tmp = value.rules_data;
 					// The three sub-messages are written in field order 1, 2, 3. The reader does
 					// not depend on this order.
-					state.WriteMessage(3, default, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CMsgGameServerRulesQueryData>)this);
+					state.WriteMessage(3, default, tmp, this);
 				}
 				state.AppendExtensionData(value);
 			}
@@ -444,7 +444,7 @@ namespace SteamKit2.Internal {
 						case 1:
 							{
 								var tmp = value.servers;
-								tmp = ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CGameServers_IPsWithSteamIDs_Response.Server>().ReadRepeated(ref state, (SerializerFeatures)146, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CGameServers_IPsWithSteamIDs_Response.Server>)this);
+								tmp = ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CGameServers_IPsWithSteamIDs_Response.Server>().ReadRepeated(ref state, (SerializerFeatures)146, tmp, this);
 								if (tmp is not null) {
 									CGameServers_IPsWithSteamIDs_Response_servers(value) = tmp;
 								}
@@ -462,7 +462,7 @@ namespace SteamKit2.Internal {
 				{
 					var tmp = value.servers;
 					if (tmp is not null) {
-						ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CGameServers_IPsWithSteamIDs_Response.Server>().WriteRepeated(ref state, 1, (SerializerFeatures)146, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CGameServers_IPsWithSteamIDs_Response.Server>)this);
+						ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CGameServers_IPsWithSteamIDs_Response.Server>().WriteRepeated(ref state, 1, (SerializerFeatures)146, tmp, this);
 					}
 				}
 				state.AppendExtensionData(value);
@@ -526,7 +526,7 @@ namespace SteamKit2.Internal {
 								var tmp = value.query_data;
 								// query_data merges into any instance already on the object, as
 								// with the other nested messages.
-								tmp = state.ReadMessage(default, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CMsgClientGMSServerQuery>)this);
+								tmp = state.ReadMessage(default, tmp, this);
 								if (tmp is not null) {
 									value.query_data = tmp;
 								}
@@ -548,7 +548,7 @@ namespace SteamKit2.Internal {
 				}
 				{
 					var tmp = value.query_data;
-					state.WriteMessage(2, default, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CMsgClientGMSServerQuery>)this);
+					state.WriteMessage(2, default, tmp, this);
 				}
 				state.AppendExtensionData(value);
 			}
@@ -561,7 +561,7 @@ namespace SteamKit2.Internal {
 						case 1:
 							{
 								var tmp = value.query_response;
-								tmp = state.ReadMessage(default, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CMsgGMSClientServerQueryResponse>)this);
+								tmp = state.ReadMessage(default, tmp, this);
 								if (tmp is not null) {
 									value.query_response = tmp;
 								}
@@ -578,7 +578,7 @@ namespace SteamKit2.Internal {
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(value);
 				{
 					var tmp = value.query_response;
-					state.WriteMessage(1, default, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CMsgGMSClientServerQueryResponse>)this);
+					state.WriteMessage(1, default, tmp, this);
 				}
 				state.AppendExtensionData(value);
 			}
@@ -648,7 +648,7 @@ namespace SteamKit2.Internal {
 								// server_data uses the same CMsgGameServerPingQueryData serializer
 								// as ping_data in the query response, so both places share one
 								// wire layout.
-								tmp = state.ReadMessage(default, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CMsgGameServerPingQueryData>)this);
+								tmp = state.ReadMessage(default, tmp, this);
 								if (tmp is not null) {
 									value.server_data = tmp;
 								}
@@ -678,7 +678,7 @@ namespace SteamKit2.Internal {
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(value);
 				{
 					var tmp = value.server_data;
-					state.WriteMessage(1, default, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CMsgGameServerPingQueryData>)this);
+					state.WriteMessage(1, default, tmp, this);
 				}
 				if (value.ShouldSerializeping_ms()) {
 					var tmp = value.ping_ms;
@@ -831,7 +831,7 @@ namespace SteamKit2.Internal {
 						case 1:
 							{
 								var tmp = value.servers;
-								tmp = ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CMsgGMSClientServerQueryResponse.Server>().ReadRepeated(ref state, (SerializerFeatures)146, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CMsgGMSClientServerQueryResponse.Server>)this);
+								tmp = ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CMsgGMSClientServerQueryResponse.Server>().ReadRepeated(ref state, (SerializerFeatures)146, tmp, this);
 								if (tmp is not null) {
 									CMsgGMSClientServerQueryResponse_servers(value) = tmp;
 								}
@@ -850,7 +850,7 @@ namespace SteamKit2.Internal {
 								var tmp = value.default_server_data;
 								// default_server_data uses the same Server serializer as the
 								// elements of servers. Merging applies if field 3 repeats.
-								tmp = state.ReadMessage(default, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CMsgGMSClientServerQueryResponse.Server>)this);
+								tmp = state.ReadMessage(default, tmp, this);
 								if (tmp is not null) {
 									value.default_server_data = tmp;
 								}
@@ -879,7 +879,7 @@ namespace SteamKit2.Internal {
 				{
 					var tmp = value.servers;
 					if (tmp is not null) {
-						ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CMsgGMSClientServerQueryResponse.Server>().WriteRepeated(ref state, 1, (SerializerFeatures)146, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CMsgGMSClientServerQueryResponse.Server>)this);
+						ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CMsgGMSClientServerQueryResponse.Server>().WriteRepeated(ref state, 1, (SerializerFeatures)146, tmp, this);
 					}
 				}
 				if (value.ShouldSerializeerror()) {
@@ -890,7 +890,7 @@ namespace SteamKit2.Internal {
 					var tmp = value.default_server_data;
 					// default_server_data is written without a ShouldSerialize guard, as with the
 					// other nested messages.
-					state.WriteMessage(3, default, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CMsgGMSClientServerQueryResponse.Server>)this);
+					state.WriteMessage(3, default, tmp, this);
 				}
 				{
 					var tmp = value.server_strings;
@@ -921,7 +921,7 @@ namespace SteamKit2.Internal {
 						case 4:
 							{
 								var tmp = value.server_ip;
-								tmp = state.ReadMessage(default, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CMsgIPAddress>)this);
+								tmp = state.ReadMessage(default, tmp, this);
 								if (tmp is not null) {
 									value.server_ip = tmp;
 								}
@@ -1097,7 +1097,7 @@ namespace SteamKit2.Internal {
 				}
 				{
 					var tmp = value.server_ip;
-					state.WriteMessage(4, default, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CMsgIPAddress>)this);
+					state.WriteMessage(4, default, tmp, this);
 				}
 				if (value.ShouldSerializesteam_id()) {
 					var tmp = value.steam_id;
@@ -1260,7 +1260,7 @@ namespace SteamKit2.Internal {
 								// server_ip merges into an existing CMsgIPAddress. For v6, that
 								// means bytes from a second occurrence are appended to the
 								// existing array.
-								tmp = state.ReadMessage(default, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CMsgIPAddress>)this);
+								tmp = state.ReadMessage(default, tmp, this);
 								if (tmp is not null) {
 									value.server_ip = tmp;
 								}
@@ -1379,7 +1379,7 @@ namespace SteamKit2.Internal {
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(value);
 				{
 					var tmp = value.server_ip;
-					state.WriteMessage(1, default, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CMsgIPAddress>)this);
+					state.WriteMessage(1, default, tmp, this);
 				}
 				if (value.ShouldSerializequery_port()) {
 					var tmp = value.query_port;
@@ -1490,7 +1490,7 @@ namespace SteamKit2.Internal {
 								var tmp = value.players;
 								// players is appended to across repeated occurrences. A player
 								// list split into several field-1 blocks becomes one list.
-								tmp = ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CMsgGameServerPlayersQueryData.Player>().ReadRepeated(ref state, (SerializerFeatures)146, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CMsgGameServerPlayersQueryData.Player>)this);
+								tmp = ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CMsgGameServerPlayersQueryData.Player>().ReadRepeated(ref state, (SerializerFeatures)146, tmp, this);
 								if (tmp is not null) {
 									CMsgGameServerPlayersQueryData_players(value) = tmp;
 								}
@@ -1508,7 +1508,7 @@ namespace SteamKit2.Internal {
 				{
 					var tmp = value.players;
 					if (tmp is not null) {
-						ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CMsgGameServerPlayersQueryData.Player>().WriteRepeated(ref state, 1, (SerializerFeatures)146, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CMsgGameServerPlayersQueryData.Player>)this);
+						ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CMsgGameServerPlayersQueryData.Player>().WriteRepeated(ref state, 1, (SerializerFeatures)146, tmp, this);
 					}
 				}
 				state.AppendExtensionData(value);
@@ -1571,7 +1571,7 @@ namespace SteamKit2.Internal {
 								var tmp = value.rules;
 								// rules is read into the existing list like the other repeated
 								// messages. Duplicate rule names are kept as separate entries.
-								tmp = ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CMsgGameServerRulesQueryData.Rule>().ReadRepeated(ref state, (SerializerFeatures)146, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CMsgGameServerRulesQueryData.Rule>)this);
+								tmp = ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CMsgGameServerRulesQueryData.Rule>().ReadRepeated(ref state, (SerializerFeatures)146, tmp, this);
 								if (tmp is not null) {
 									CMsgGameServerRulesQueryData_rules(value) = tmp;
 								}
@@ -1589,7 +1589,7 @@ namespace SteamKit2.Internal {
 				{
 					var tmp = value.rules;
 					if (tmp is not null) {
-						ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CMsgGameServerRulesQueryData.Rule>().WriteRepeated(ref state, 1, (SerializerFeatures)146, tmp, (ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CMsgGameServerRulesQueryData.Rule>)this);
+						ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CMsgGameServerRulesQueryData.Rule>().WriteRepeated(ref state, 1, (SerializerFeatures)146, tmp, this);
 					}
 				}
 				state.AppendExtensionData(value);

@@ -100,7 +100,7 @@ namespace SteamKit2.Internal
 							// The element serializer is null because the elements are enum values,
 							// which the library reads itself. The same enum cast applies, so
 							// unknown numbers are kept as raw values.
-							tmp = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.EStoreAppType>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)144, tmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.EStoreAppType>)null);
+							tmp = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.EStoreAppType>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)144, tmp, null);
 							// The returned list may be a new instance when none existed before. It
 							// is written back through the backing-field accessor, and a null
 							// result leaves the field untouched.
@@ -113,7 +113,7 @@ namespace SteamKit2.Internal
 							// The elements are plain uint values, so no element serializer is
 							// supplied. Entries from repeated headers append in wire order.
 							// Duplicates are kept, not removed.
-							tmp = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<uint>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)144, tmp, (global::ProtoBuf.Serializers.ISerializer<uint>)null);
+							tmp = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<uint>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)144, tmp, null);
 							if(tmp is not null) Field_SteamKit2_Internal_StoreItem_included_appids(value) = tmp;
 						}
 						break;
@@ -129,14 +129,14 @@ namespace SteamKit2.Internal
 							// The existing sub-message is passed in, so a second occurrence of
 							// field 15 merges into the first instead of replacing it. The same
 							// holds for every ReadMessage below.
-							tmp = state.ReadMessage(default, tmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItem.RelatedItems>)this);
+							tmp = state.ReadMessage(default, tmp, this);
 							if(tmp is not null) value.related_items = tmp;
 						}
 						break;
 					case 16:
 						{
 							var tmp = value.included_items;
-							tmp = state.ReadMessage(default, tmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItem.IncludedItems>)this);
+							tmp = state.ReadMessage(default, tmp, this);
 							if(tmp is not null) value.included_items = tmp;
 						}
 						break;
@@ -145,35 +145,35 @@ namespace SteamKit2.Internal
 							var tmp = value.content_descriptorids;
 							// This follows the same append rule as field 11. Descriptor numbers
 							// outside the enum are kept as raw values.
-							tmp = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.EContentDescriptorID>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)144, tmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.EContentDescriptorID>)null);
+							tmp = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.EContentDescriptorID>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)144, tmp, null);
 							if(tmp is not null) Field_SteamKit2_Internal_StoreItem_content_descriptorids(value) = tmp;
 						}
 						break;
 					case 21:
 						{
 							var tmp = value.tagids;
-							tmp = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<uint>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)144, tmp, (global::ProtoBuf.Serializers.ISerializer<uint>)null);
+							tmp = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<uint>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)144, tmp, null);
 							if(tmp is not null) Field_SteamKit2_Internal_StoreItem_tagids(value) = tmp;
 						}
 						break;
 					case 22:
 						{
 							var tmp = value.categories;
-							tmp = state.ReadMessage(default, tmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItem.Categories>)this);
+							tmp = state.ReadMessage(default, tmp, this);
 							if(tmp is not null) value.categories = tmp;
 						}
 						break;
 					case 23:
 						{
 							var tmp = value.reviews;
-							tmp = state.ReadMessage(default, tmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItem.Reviews>)this);
+							tmp = state.ReadMessage(default, tmp, this);
 							if(tmp is not null) value.reviews = tmp;
 						}
 						break;
 					case 24:
 						{
 							var tmp = value.basic_info;
-							tmp = state.ReadMessage(default, tmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItem.BasicInfo>)this);
+							tmp = state.ReadMessage(default, tmp, this);
 							if(tmp is not null) value.basic_info = tmp;
 						}
 						break;
@@ -185,7 +185,7 @@ namespace SteamKit2.Internal
 							// also use feature value 146 rather than the 144 used for scalar
 							// lists. Copying a line between the two kinds without changing both
 							// arguments would misread the elements.
-							tmp = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.StoreItem.Tag>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, tmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItem.Tag>)this);
+							tmp = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.StoreItem.Tag>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, tmp, this);
 							if(tmp is not null) Field_SteamKit2_Internal_StoreItem_tags(value) = tmp;
 						}
 						break;
@@ -194,28 +194,28 @@ namespace SteamKit2.Internal
 							var tmp = value.assets;
 							// Fields 30 and 60 share the Assets reader but fill separate
 							// properties. Each merges only into its own instance.
-							tmp = state.ReadMessage(default, tmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItem.Assets>)this);
+							tmp = state.ReadMessage(default, tmp, this);
 							if(tmp is not null) value.assets = tmp;
 						}
 						break;
 					case 31:
 						{
 							var tmp = value.release;
-							tmp = state.ReadMessage(default, tmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItem.ReleaseInfo>)this);
+							tmp = state.ReadMessage(default, tmp, this);
 							if(tmp is not null) value.release = tmp;
 						}
 						break;
 					case 32:
 						{
 							var tmp = value.platforms;
-							tmp = state.ReadMessage(default, tmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItem.Platforms>)this);
+							tmp = state.ReadMessage(default, tmp, this);
 							if(tmp is not null) value.platforms = tmp;
 						}
 						break;
 					case 33:
 						{
 							var tmp = value.game_rating;
-							tmp = state.ReadMessage(default, tmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreGameRating>)this);
+							tmp = state.ReadMessage(default, tmp, this);
 							if(tmp is not null) value.game_rating = tmp;
 						}
 						break;
@@ -228,7 +228,7 @@ namespace SteamKit2.Internal
 							// Fields 40 and 43 are both single PurchaseOption messages, and field
 							// 41 is a list of them. The three are stored separately, so an option
 							// sent in one is not added to the others.
-							tmp = state.ReadMessage(default, tmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItem.PurchaseOption>)this);
+							tmp = state.ReadMessage(default, tmp, this);
 							if(tmp is not null) value.best_purchase_option = tmp;
 						}
 						break;
@@ -237,35 +237,35 @@ namespace SteamKit2.Internal
 							var tmp = value.purchase_options;
 							// Purchase options append to any list already present. Reading the
 							// same item twice into one instance therefore duplicates the options.
-							tmp = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.StoreItem.PurchaseOption>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, tmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItem.PurchaseOption>)this);
+							tmp = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.StoreItem.PurchaseOption>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, tmp, this);
 							if(tmp is not null) Field_SteamKit2_Internal_StoreItem_purchase_options(value) = tmp;
 						}
 						break;
 					case 43:
 						{
 							var tmp = value.self_purchase_option;
-							tmp = state.ReadMessage(default, tmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItem.PurchaseOption>)this);
+							tmp = state.ReadMessage(default, tmp, this);
 							if(tmp is not null) value.self_purchase_option = tmp;
 						}
 						break;
 					case 50:
 						{
 							var tmp = value.screenshots;
-							tmp = state.ReadMessage(default, tmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItem.Screenshots>)this);
+							tmp = state.ReadMessage(default, tmp, this);
 							if(tmp is not null) value.screenshots = tmp;
 						}
 						break;
 					case 51:
 						{
 							var tmp = value.trailers;
-							tmp = state.ReadMessage(default, tmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItem.Trailers>)this);
+							tmp = state.ReadMessage(default, tmp, this);
 							if(tmp is not null) value.trailers = tmp;
 						}
 						break;
 					case 52:
 						{
 							var tmp = value.supported_languages;
-							tmp = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.StoreItem.SupportedLanguage>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, tmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItem.SupportedLanguage>)this);
+							tmp = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.StoreItem.SupportedLanguage>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, tmp, this);
 							if(tmp is not null) Field_SteamKit2_Internal_StoreItem_supported_languages(value) = tmp;
 						}
 						break;
@@ -281,7 +281,7 @@ namespace SteamKit2.Internal
 					case 54:
 						{
 							var tmp = value.free_weekend;
-							tmp = state.ReadMessage(default, tmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItem.FreeWeekend>)this);
+							tmp = state.ReadMessage(default, tmp, this);
 							if(tmp is not null) value.free_weekend = tmp;
 						}
 						break;
@@ -311,21 +311,21 @@ namespace SteamKit2.Internal
 					case 60:
 						{
 							var tmp = value.assets_without_overrides;
-							tmp = state.ReadMessage(default, tmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItem.Assets>)this);
+							tmp = state.ReadMessage(default, tmp, this);
 							if(tmp is not null) value.assets_without_overrides = tmp;
 						}
 						break;
 					case 70:
 						{
 							var tmp = value.user_filter_failure;
-							tmp = state.ReadMessage(default, tmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreBrowseFilterFailure>)this);
+							tmp = state.ReadMessage(default, tmp, this);
 							if(tmp is not null) value.user_filter_failure = tmp;
 						}
 						break;
 					case 71:
 						{
 							var tmp = value.links;
-							tmp = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.StoreItem.Link>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, tmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItem.Link>)this);
+							tmp = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.StoreItem.Link>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, tmp, this);
 							if(tmp is not null) Field_SteamKit2_Internal_StoreItem_links(value) = tmp;
 						}
 						break;
@@ -338,14 +338,14 @@ namespace SteamKit2.Internal
 					case 74:
 						{
 							var tmp = value.package_groups;
-							tmp = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.StoreItem.PackageGroup>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, tmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItem.PackageGroup>)this);
+							tmp = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.StoreItem.PackageGroup>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, tmp, this);
 							if(tmp is not null) Field_SteamKit2_Internal_StoreItem_package_groups(value) = tmp;
 						}
 						break;
 					case 75:
 						{
 							var tmp = value.extra_details;
-							tmp = state.ReadMessage(default, tmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItem.ExtraDetails>)this);
+							tmp = state.ReadMessage(default, tmp, this);
 							if(tmp is not null) value.extra_details = tmp;
 						}
 						break;
@@ -358,14 +358,14 @@ namespace SteamKit2.Internal
 					case 77:
 						{
 							var tmp = value.optin_registration_tags;
-							tmp = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.StoreItem.OptInRegistrationTags>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, tmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItem.OptInRegistrationTags>)this);
+							tmp = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.StoreItem.OptInRegistrationTags>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, tmp, this);
 							if(tmp is not null) Field_SteamKit2_Internal_StoreItem_optin_registration_tags(value) = tmp;
 						}
 						break;
 					case 78:
 						{
 							var tmp = value.purchase_notes;
-							tmp = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.StoreItem.PurchaseNote>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, tmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItem.PurchaseNote>)this);
+							tmp = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.StoreItem.PurchaseNote>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, tmp, this);
 							if(tmp is not null) Field_SteamKit2_Internal_StoreItem_purchase_notes(value) = tmp;
 						}
 						break;

@@ -373,7 +373,7 @@ internal sealed partial class MarketingMessagesProtobufModel : ProtoBuf.Meta.Typ
                             // same field, or the two sides will disagree on the encoding. Each
                             // element is read by the CreatorHomeLink serializer on this same
                             // class.
-                            tmp = ProtoBuf.Serializers.RepeatedSerializer.CreateList<StoreItem.BasicInfo.CreatorHomeLink>().ReadRepeated(ref state, (ProtoBuf.Serializers.SerializerFeatures)146, tmp, (ProtoBuf.Serializers.ISerializer<StoreItem.BasicInfo.CreatorHomeLink>)this);
+                            tmp = ProtoBuf.Serializers.RepeatedSerializer.CreateList<StoreItem.BasicInfo.CreatorHomeLink>().ReadRepeated(ref state, (ProtoBuf.Serializers.SerializerFeatures)146, tmp, this);
                             // Stores the list through the field accessor only when ReadRepeated
                             // returns one, so a null result never clears an existing list.
                             if (tmp != null) Field_SteamKit2_Internal_StoreItem_BasicInfo_publishers(value) = tmp;
@@ -384,7 +384,7 @@ internal sealed partial class MarketingMessagesProtobufModel : ProtoBuf.Meta.Typ
                             var tmp = value.developers;
                             // Same merge rule as publishers: existing developers entries are kept
                             // and new ones are added.
-                            tmp = ProtoBuf.Serializers.RepeatedSerializer.CreateList<StoreItem.BasicInfo.CreatorHomeLink>().ReadRepeated(ref state, (ProtoBuf.Serializers.SerializerFeatures)146, tmp, (ProtoBuf.Serializers.ISerializer<StoreItem.BasicInfo.CreatorHomeLink>)this);
+                            tmp = ProtoBuf.Serializers.RepeatedSerializer.CreateList<StoreItem.BasicInfo.CreatorHomeLink>().ReadRepeated(ref state, (ProtoBuf.Serializers.SerializerFeatures)146, tmp, this);
                             if (tmp != null) Field_SteamKit2_Internal_StoreItem_BasicInfo_developers(value) = tmp;
                         }
                         break;
@@ -392,7 +392,7 @@ internal sealed partial class MarketingMessagesProtobufModel : ProtoBuf.Meta.Typ
                         {
                             var tmp = value.franchises;
                             // Same merge rule for franchises.
-                            tmp = ProtoBuf.Serializers.RepeatedSerializer.CreateList<StoreItem.BasicInfo.CreatorHomeLink>().ReadRepeated(ref state, (ProtoBuf.Serializers.SerializerFeatures)146, tmp, (ProtoBuf.Serializers.ISerializer<StoreItem.BasicInfo.CreatorHomeLink>)this);
+                            tmp = ProtoBuf.Serializers.RepeatedSerializer.CreateList<StoreItem.BasicInfo.CreatorHomeLink>().ReadRepeated(ref state, (ProtoBuf.Serializers.SerializerFeatures)146, tmp, this);
                             if (tmp != null) Field_SteamKit2_Internal_StoreItem_BasicInfo_franchises(value) = tmp;
                         }
                         break;
@@ -423,18 +423,18 @@ internal sealed partial class MarketingMessagesProtobufModel : ProtoBuf.Meta.Typ
                 var list = value.publishers;
                 // A null list writes nothing for field 2. The field number and the features value
                 // must stay equal to those in Read case 2.
-                if (list is not null) ProtoBuf.Serializers.RepeatedSerializer.CreateList<StoreItem.BasicInfo.CreatorHomeLink>().WriteRepeated(ref state, 2, (ProtoBuf.Serializers.SerializerFeatures)146, list, (ProtoBuf.Serializers.ISerializer<StoreItem.BasicInfo.CreatorHomeLink>)this);
+                if (list is not null) ProtoBuf.Serializers.RepeatedSerializer.CreateList<StoreItem.BasicInfo.CreatorHomeLink>().WriteRepeated(ref state, 2, (ProtoBuf.Serializers.SerializerFeatures)146, list, this);
             }
             {
                 var list = value.developers;
                 // Field 3 mirrors Read case 3. Changing the number here without changing it there
                 // would swap data between the two lists.
-                if (list is not null) ProtoBuf.Serializers.RepeatedSerializer.CreateList<StoreItem.BasicInfo.CreatorHomeLink>().WriteRepeated(ref state, 3, (ProtoBuf.Serializers.SerializerFeatures)146, list, (ProtoBuf.Serializers.ISerializer<StoreItem.BasicInfo.CreatorHomeLink>)this);
+                if (list is not null) ProtoBuf.Serializers.RepeatedSerializer.CreateList<StoreItem.BasicInfo.CreatorHomeLink>().WriteRepeated(ref state, 3, (ProtoBuf.Serializers.SerializerFeatures)146, list, this);
             }
             {
                 var list = value.franchises;
                 // Field 4 mirrors Read case 4.
-                if (list is not null) ProtoBuf.Serializers.RepeatedSerializer.CreateList<StoreItem.BasicInfo.CreatorHomeLink>().WriteRepeated(ref state, 4, (ProtoBuf.Serializers.SerializerFeatures)146, list, (ProtoBuf.Serializers.ISerializer<StoreItem.BasicInfo.CreatorHomeLink>)this);
+                if (list is not null) ProtoBuf.Serializers.RepeatedSerializer.CreateList<StoreItem.BasicInfo.CreatorHomeLink>().WriteRepeated(ref state, 4, (ProtoBuf.Serializers.SerializerFeatures)146, list, this);
             }
             if (value.ShouldSerializecapsule_headline()) state.WriteString(5, value.capsule_headline);
             // Writes back the unknown fields captured during Read.

@@ -246,7 +246,7 @@ namespace SteamKit2.Internal
               // are appended to it. A repeated field split over several occurrences therefore ends
               // up in a single list.
               List<PublishedFileDetails.Preview> previewList = value.previews;
-              List<PublishedFileDetails.Preview> source1 = ProtoBuf.Serializers.RepeatedSerializer.CreateList<PublishedFileDetails.Preview>().ReadRepeated(ref state, (SerializerFeatures) 146, previewList, (ISerializer<PublishedFileDetails.Preview>) this);
+              List<PublishedFileDetails.Preview> source1 = ProtoBuf.Serializers.RepeatedSerializer.CreateList<PublishedFileDetails.Preview>().ReadRepeated(ref state, (SerializerFeatures) 146, previewList, this);
               if (source1 != null)
               {
                 // The returned list is stored through the field accessor rather than through the
@@ -258,7 +258,7 @@ namespace SteamKit2.Internal
               continue;
             case 52:
               List<PublishedFileDetails.Tag> tagList = value.tags;
-              List<PublishedFileDetails.Tag> source2 = ProtoBuf.Serializers.RepeatedSerializer.CreateList<PublishedFileDetails.Tag>().ReadRepeated(ref state, (SerializerFeatures) 146, tagList, (ISerializer<PublishedFileDetails.Tag>) this);
+              List<PublishedFileDetails.Tag> source2 = ProtoBuf.Serializers.RepeatedSerializer.CreateList<PublishedFileDetails.Tag>().ReadRepeated(ref state, (SerializerFeatures) 146, tagList, this);
               if (source2 != null)
               {
                 Field_SteamKit2_Internal_PublishedFileDetails_tags(value) = source2;
@@ -267,7 +267,7 @@ namespace SteamKit2.Internal
               continue;
             case 53:
               List<PublishedFileDetails.Child> childList = value.children;
-              List<PublishedFileDetails.Child> source3 = ProtoBuf.Serializers.RepeatedSerializer.CreateList<PublishedFileDetails.Child>().ReadRepeated(ref state, (SerializerFeatures) 146, childList, (ISerializer<PublishedFileDetails.Child>) this);
+              List<PublishedFileDetails.Child> source3 = ProtoBuf.Serializers.RepeatedSerializer.CreateList<PublishedFileDetails.Child>().ReadRepeated(ref state, (SerializerFeatures) 146, childList, this);
               if (source3 != null)
               {
                 Field_SteamKit2_Internal_PublishedFileDetails_children(value) = source3;
@@ -276,7 +276,7 @@ namespace SteamKit2.Internal
               continue;
             case 54:
               List<PublishedFileDetails.KVTag> kvTagList = value.kvtags;
-              List<PublishedFileDetails.KVTag> source4 = ProtoBuf.Serializers.RepeatedSerializer.CreateList<PublishedFileDetails.KVTag>().ReadRepeated(ref state, (SerializerFeatures) 146, kvTagList, (ISerializer<PublishedFileDetails.KVTag>) this);
+              List<PublishedFileDetails.KVTag> source4 = ProtoBuf.Serializers.RepeatedSerializer.CreateList<PublishedFileDetails.KVTag>().ReadRepeated(ref state, (SerializerFeatures) 146, kvTagList, this);
               if (source4 != null)
               {
                 Field_SteamKit2_Internal_PublishedFileDetails_kvtags(value) = source4;
@@ -287,7 +287,7 @@ namespace SteamKit2.Internal
               // The existing vote_data is passed to ReadMessage so that a second occurrence of
               // field 55 merges into the same object instead of replacing it.
               PublishedFileDetails.VoteData vote = value.vote_data;
-              PublishedFileDetails.VoteData source5 = state.ReadMessage<PublishedFileDetails.VoteData>((SerializerFeatures) 0, vote, (ISerializer<PublishedFileDetails.VoteData>) this);
+              PublishedFileDetails.VoteData source5 = state.ReadMessage<PublishedFileDetails.VoteData>((SerializerFeatures) 0, vote, this);
               if (source5 != null)
               {
                 value.vote_data = source5;
@@ -301,7 +301,7 @@ namespace SteamKit2.Internal
               // for_sale_data follows the same merge rule as vote_data: an existing instance is
               // reused and filled further.
               PublishedFileDetails.ForSaleData forSaleData = value.for_sale_data;
-              PublishedFileDetails.ForSaleData source6 = state.ReadMessage<PublishedFileDetails.ForSaleData>((SerializerFeatures) 0, forSaleData, (ISerializer<PublishedFileDetails.ForSaleData>) this);
+              PublishedFileDetails.ForSaleData source6 = state.ReadMessage<PublishedFileDetails.ForSaleData>((SerializerFeatures) 0, forSaleData, this);
               if (source6 != null)
               {
                 value.for_sale_data = source6;
@@ -331,7 +331,7 @@ namespace SteamKit2.Internal
               // playtime_stats is merged in place when it already exists, matching the other
               // nested messages.
               PublishedFileDetails.PlaytimeStats playtimeStats = value.playtime_stats;
-              PublishedFileDetails.PlaytimeStats source7 = state.ReadMessage<PublishedFileDetails.PlaytimeStats>((SerializerFeatures) 0, playtimeStats, (ISerializer<PublishedFileDetails.PlaytimeStats>) this);
+              PublishedFileDetails.PlaytimeStats source7 = state.ReadMessage<PublishedFileDetails.PlaytimeStats>((SerializerFeatures) 0, playtimeStats, this);
               if (source7 != null)
               {
                 value.playtime_stats = source7;
@@ -358,7 +358,7 @@ namespace SteamKit2.Internal
               // Enum lists are read with a null element serializer and different feature flags
               // from the message lists above. The elements are plain numbers rather than nested
               // messages.
-              List<EPublishedFileRevision> source8 = ProtoBuf.Serializers.RepeatedSerializer.CreateList<EPublishedFileRevision>().ReadRepeated(ref state, (SerializerFeatures) 144, revisionList, (ISerializer<EPublishedFileRevision>) null);
+              List<EPublishedFileRevision> source8 = ProtoBuf.Serializers.RepeatedSerializer.CreateList<EPublishedFileRevision>().ReadRepeated(ref state, (SerializerFeatures) 144, revisionList, null);
               if (source8 != null)
               {
                 Field_SteamKit2_Internal_PublishedFileDetails_available_revisions(value) = source8;
@@ -367,7 +367,7 @@ namespace SteamKit2.Internal
               continue;
             case 70:
               List<PublishedFileDetails.Reaction> reactionList = value.reactions;
-              List<PublishedFileDetails.Reaction> source9 = ProtoBuf.Serializers.RepeatedSerializer.CreateList<PublishedFileDetails.Reaction>().ReadRepeated(ref state, (SerializerFeatures) 146, reactionList, (ISerializer<PublishedFileDetails.Reaction>) this);
+              List<PublishedFileDetails.Reaction> source9 = ProtoBuf.Serializers.RepeatedSerializer.CreateList<PublishedFileDetails.Reaction>().ReadRepeated(ref state, (SerializerFeatures) 146, reactionList, this);
               if (source9 != null)
               {
                 Field_SteamKit2_Internal_PublishedFileDetails_reactions(value) = source9;
@@ -382,7 +382,7 @@ namespace SteamKit2.Internal
               List<EContentDescriptorID> contentDescriptorIds = value.content_descriptorids;
               // Content descriptor IDs are appended to any list already present, in the order they
               // arrive. Duplicates are kept as they come.
-              List<EContentDescriptorID> source10 = ProtoBuf.Serializers.RepeatedSerializer.CreateList<EContentDescriptorID>().ReadRepeated(ref state, (SerializerFeatures) 144, contentDescriptorIds, (ISerializer<EContentDescriptorID>) null);
+              List<EContentDescriptorID> source10 = ProtoBuf.Serializers.RepeatedSerializer.CreateList<EContentDescriptorID>().ReadRepeated(ref state, (SerializerFeatures) 144, contentDescriptorIds, null);
               if (source10 != null)
               {
                 Field_SteamKit2_Internal_PublishedFileDetails_content_descriptorids(value) = source10;
@@ -400,7 +400,7 @@ namespace SteamKit2.Internal
               List<PublishedFileAuthorSnapshot> authorSnapshots = value.author_snapshots;
               // Author snapshots are merged into the existing list like the other repeated message
               // fields. Their order follows the stream.
-              List<PublishedFileAuthorSnapshot> source11 = ProtoBuf.Serializers.RepeatedSerializer.CreateList<PublishedFileAuthorSnapshot>().ReadRepeated(ref state, (SerializerFeatures) 146, authorSnapshots, (ISerializer<PublishedFileAuthorSnapshot>) this);
+              List<PublishedFileAuthorSnapshot> source11 = ProtoBuf.Serializers.RepeatedSerializer.CreateList<PublishedFileAuthorSnapshot>().ReadRepeated(ref state, (SerializerFeatures) 146, authorSnapshots, this);
               if (source11 != null)
               {
                 Field_SteamKit2_Internal_PublishedFileDetails_author_snapshots(value) = source11;

@@ -433,7 +433,7 @@ namespace SteamKit2.Internal
                     {
                         // Each Preview is written as its own length-delimited record tagged 51, in
                         // list order, using this class as the element serializer.
-                        global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<PublishedFileDetails.Preview>().WriteRepeated(ref state, 51, global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, tmpItems, (ProtoBuf.Serializers.ISerializer<PublishedFileDetails.Preview>)this);
+                        global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<PublishedFileDetails.Preview>().WriteRepeated(ref state, 51, global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, tmpItems, this);
                     }
                 }
                 {
@@ -442,7 +442,7 @@ namespace SteamKit2.Internal
                     {
                         // Tags go out as separate field-52 records, one per element, in the same
                         // way as the previews.
-                        global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<PublishedFileDetails.Tag>().WriteRepeated(ref state, 52, global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, tmpItems, (ProtoBuf.Serializers.ISerializer<PublishedFileDetails.Tag>)this);
+                        global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<PublishedFileDetails.Tag>().WriteRepeated(ref state, 52, global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, tmpItems, this);
                     }
                 }
                 {
@@ -451,7 +451,7 @@ namespace SteamKit2.Internal
                     {
                         // Child items are written as repeated field 53, one nested message per
                         // element.
-                        global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<PublishedFileDetails.Child>().WriteRepeated(ref state, 53, global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, tmpItems, (ProtoBuf.Serializers.ISerializer<PublishedFileDetails.Child>)this);
+                        global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<PublishedFileDetails.Child>().WriteRepeated(ref state, 53, global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, tmpItems, this);
                     }
                 }
                 {
@@ -459,7 +459,7 @@ namespace SteamKit2.Internal
                     if (tmpItems != null)
                     {
                         // Key-value tags are written as repeated field 54.
-                        global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<PublishedFileDetails.KVTag>().WriteRepeated(ref state, 54, global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, tmpItems, (ProtoBuf.Serializers.ISerializer<PublishedFileDetails.KVTag>)this);
+                        global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<PublishedFileDetails.KVTag>().WriteRepeated(ref state, 54, global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, tmpItems, this);
                     }
                 }
                 {
@@ -469,7 +469,7 @@ namespace SteamKit2.Internal
                     global::SteamKit2.Internal.PublishedFileDetails.VoteData tmpValue = value.vote_data;
                     // Passing this as the serializer sends the nested message back through this
                     // same generated class. It is written length-prefixed under field 55.
-                    state.WriteMessage<PublishedFileDetails.VoteData>(55, default(global::ProtoBuf.Serializers.SerializerFeatures), tmpValue, (ProtoBuf.Serializers.ISerializer<PublishedFileDetails.VoteData>)this);
+                    state.WriteMessage<PublishedFileDetails.VoteData>(55, default(global::ProtoBuf.Serializers.SerializerFeatures), tmpValue, this);
                 }
                 // The subscribe time sits between the two sub-messages, keeping the field numbers
                 // ascending at 56.
@@ -483,7 +483,7 @@ namespace SteamKit2.Internal
                     // The for-sale data sub-message follows the same rule as the vote data: it has
                     // no guard, and a null reference means field 57 is left out.
                     global::SteamKit2.Internal.PublishedFileDetails.ForSaleData tmpValue = value.for_sale_data;
-                    state.WriteMessage<PublishedFileDetails.ForSaleData>(57, default(global::ProtoBuf.Serializers.SerializerFeatures), tmpValue, (ProtoBuf.Serializers.ISerializer<PublishedFileDetails.ForSaleData>)this);
+                    state.WriteMessage<PublishedFileDetails.ForSaleData>(57, default(global::ProtoBuf.Serializers.SerializerFeatures), tmpValue, this);
                 }
                 if (value.ShouldSerializemetadata())
                 {
@@ -513,7 +513,7 @@ namespace SteamKit2.Internal
                     // Playtime stats are handled like the other sub-messages. A null reference
                     // leaves field 64 out, and a non-null one is nested through this class.
                     global::SteamKit2.Internal.PublishedFileDetails.PlaytimeStats tmpValue = value.playtime_stats;
-                    state.WriteMessage<PublishedFileDetails.PlaytimeStats>(64, default(global::ProtoBuf.Serializers.SerializerFeatures), tmpValue, (ProtoBuf.Serializers.ISerializer<PublishedFileDetails.PlaytimeStats>)this);
+                    state.WriteMessage<PublishedFileDetails.PlaytimeStats>(64, default(global::ProtoBuf.Serializers.SerializerFeatures), tmpValue, this);
                 }
                 if (value.ShouldSerializemaybe_inappropriate_sex())
                 {
@@ -548,7 +548,7 @@ namespace SteamKit2.Internal
                         // Enum lists pass a null serializer because enums need no message
                         // serializer. Each revision is encoded as a varint under field 69, one
                         // entry per element in list order.
-                        global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<EPublishedFileRevision>().WriteRepeated(ref state, 69, global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, tmpItems, (ProtoBuf.Serializers.ISerializer<EPublishedFileRevision>)null);
+                        global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<EPublishedFileRevision>().WriteRepeated(ref state, 69, global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, tmpItems, null);
                     }
                 }
                 {
@@ -557,7 +557,7 @@ namespace SteamKit2.Internal
                     {
                         // Reactions are written as repeated field 70, one nested message per
                         // element.
-                        global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<PublishedFileDetails.Reaction>().WriteRepeated(ref state, 70, global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, tmpItems, (ProtoBuf.Serializers.ISerializer<PublishedFileDetails.Reaction>)this);
+                        global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<PublishedFileDetails.Reaction>().WriteRepeated(ref state, 70, global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, tmpItems, this);
                     }
                 }
                 if (value.ShouldSerializeban_text_check_result())
@@ -573,7 +573,7 @@ namespace SteamKit2.Internal
                         // Content descriptor ids use the same null-serializer varint path as the
                         // revision list, under field 72. Duplicates are written as they appear in
                         // the list.
-                        global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<EContentDescriptorID>().WriteRepeated(ref state, 72, global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, tmpItems, (ProtoBuf.Serializers.ISerializer<EContentDescriptorID>)null);
+                        global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<EContentDescriptorID>().WriteRepeated(ref state, 72, global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, tmpItems, null);
                     }
                 }
                 if (value.ShouldSerializesearch_score())
@@ -595,7 +595,7 @@ namespace SteamKit2.Internal
                     {
                         // Author snapshots are the last known field and are written as repeated
                         // field 75, before the extension data.
-                        global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<PublishedFileAuthorSnapshot>().WriteRepeated(ref state, 75, global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, tmpItems, (ProtoBuf.Serializers.ISerializer<PublishedFileAuthorSnapshot>)this);
+                        global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<PublishedFileAuthorSnapshot>().WriteRepeated(ref state, 75, global::ProtoBuf.Serializers.SerializerFeatures.CategoryMessage | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, tmpItems, this);
                     }
                 }
                 // This comes last so that any unknown fields kept from an earlier parse go back

@@ -31,44 +31,44 @@ internal sealed partial class SteamTVProtobufModel : TypeModel {
                         // Passing the current takeover in lets a repeated field 2 merge into the
                         // same object instead of replacing it, which matches how protobuf treats a
                         // sub-message that appears twice.
-                        take = state.ReadMessage<CSteamTV_HomePageTemplate_Takeover>(default, take, (ISerializer<CSteamTV_HomePageTemplate_Takeover>)this);
+                        take = state.ReadMessage<CSteamTV_HomePageTemplate_Takeover>(default, take, this);
                         // The field is assigned only when the read produced an object, so a null
                         // result never wipes a value already held.
                         if (take is object) value.takeover = take;
                         break;
                     case 3:
                         CSteamTV_HomePageTemplate_SingleGame single_game = value.single_game;
-                        single_game = state.ReadMessage<CSteamTV_HomePageTemplate_SingleGame>(default, single_game, (ISerializer<CSteamTV_HomePageTemplate_SingleGame>)this);
+                        single_game = state.ReadMessage<CSteamTV_HomePageTemplate_SingleGame>(default, single_game, this);
                         if (single_game is object) value.single_game = single_game;
                         break;
                     case 4:
                         CSteamTV_HomePageTemplate_GameList game_list = value.game_list;
-                        game_list = state.ReadMessage<CSteamTV_HomePageTemplate_GameList>(default, game_list, (ISerializer<CSteamTV_HomePageTemplate_GameList>)this);
+                        game_list = state.ReadMessage<CSteamTV_HomePageTemplate_GameList>(default, game_list, this);
                         if (game_list is object) value.game_list = game_list;
                         break;
                     case 5:
                         CSteamTV_HomePageTemplate_QuickExplore quick_explore = value.quick_explore;
-                        quick_explore = state.ReadMessage<CSteamTV_HomePageTemplate_QuickExplore>(default, quick_explore, (ISerializer<CSteamTV_HomePageTemplate_QuickExplore>)this);
+                        quick_explore = state.ReadMessage<CSteamTV_HomePageTemplate_QuickExplore>(default, quick_explore, this);
                         if (quick_explore is object) value.quick_explore = quick_explore;
                         break;
                     case 6:
                         CSteamTV_HomePageTemplate_ConveyorBelt conveyor_belt = value.conveyor_belt;
-                        conveyor_belt = state.ReadMessage<CSteamTV_HomePageTemplate_ConveyorBelt>(default, conveyor_belt, (ISerializer<CSteamTV_HomePageTemplate_ConveyorBelt>)this);
+                        conveyor_belt = state.ReadMessage<CSteamTV_HomePageTemplate_ConveyorBelt>(default, conveyor_belt, this);
                         if (conveyor_belt is object) value.conveyor_belt = conveyor_belt;
                         break;
                     case 7:
                         CSteamTV_HomePageTemplate_WatchParty watch_party = value.watch_party;
-                        watch_party = state.ReadMessage<CSteamTV_HomePageTemplate_WatchParty>(default, watch_party, (ISerializer<CSteamTV_HomePageTemplate_WatchParty>)this);
+                        watch_party = state.ReadMessage<CSteamTV_HomePageTemplate_WatchParty>(default, watch_party, this);
                         if (watch_party is object) value.watch_party = watch_party;
                         break;
                     case 8:
                         CSteamTV_HomePageTemplate_Developer developer = value.developer;
-                        developer = state.ReadMessage<CSteamTV_HomePageTemplate_Developer>(default, developer, (ISerializer<CSteamTV_HomePageTemplate_Developer>)this);
+                        developer = state.ReadMessage<CSteamTV_HomePageTemplate_Developer>(default, developer, this);
                         if (developer is object) value.developer = developer;
                         break;
                     case 9:
                         CSteamTV_HomePageTemplate_Event @event = value.@event;
-                        @event = state.ReadMessage<CSteamTV_HomePageTemplate_Event>(default, @event, (ISerializer<CSteamTV_HomePageTemplate_Event>)this);
+                        @event = state.ReadMessage<CSteamTV_HomePageTemplate_Event>(default, @event, this);
                         if (@event is object) value.@event = @event;
                         break;
                     default:
@@ -97,21 +97,21 @@ internal sealed partial class SteamTVProtobufModel : TypeModel {
             // WriteMessage is called for every template without a null check here. Whether a null
             // template is left out is up to the library, and each non-null one is written under
             // its own field number.
-            state.WriteMessage<CSteamTV_HomePageTemplate_Takeover>(2, default, takeover, (ISerializer<CSteamTV_HomePageTemplate_Takeover>)this);
+            state.WriteMessage<CSteamTV_HomePageTemplate_Takeover>(2, default, takeover, this);
             CSteamTV_HomePageTemplate_SingleGame single_game = value.single_game;
-            state.WriteMessage<CSteamTV_HomePageTemplate_SingleGame>(3, default, single_game, (ISerializer<CSteamTV_HomePageTemplate_SingleGame>)this);
+            state.WriteMessage<CSteamTV_HomePageTemplate_SingleGame>(3, default, single_game, this);
             CSteamTV_HomePageTemplate_GameList game_list = value.game_list;
-            state.WriteMessage<CSteamTV_HomePageTemplate_GameList>(4, default, game_list, (ISerializer<CSteamTV_HomePageTemplate_GameList>)this);
+            state.WriteMessage<CSteamTV_HomePageTemplate_GameList>(4, default, game_list, this);
             CSteamTV_HomePageTemplate_QuickExplore quick_explore = value.quick_explore;
-            state.WriteMessage<CSteamTV_HomePageTemplate_QuickExplore>(5, default, quick_explore, (ISerializer<CSteamTV_HomePageTemplate_QuickExplore>)this);
+            state.WriteMessage<CSteamTV_HomePageTemplate_QuickExplore>(5, default, quick_explore, this);
             CSteamTV_HomePageTemplate_ConveyorBelt conveyor_belt = value.conveyor_belt;
-            state.WriteMessage<CSteamTV_HomePageTemplate_ConveyorBelt>(6, default, conveyor_belt, (ISerializer<CSteamTV_HomePageTemplate_ConveyorBelt>)this);
+            state.WriteMessage<CSteamTV_HomePageTemplate_ConveyorBelt>(6, default, conveyor_belt, this);
             CSteamTV_HomePageTemplate_WatchParty watch_party = value.watch_party;
-            state.WriteMessage<CSteamTV_HomePageTemplate_WatchParty>(7, default, watch_party, (ISerializer<CSteamTV_HomePageTemplate_WatchParty>)this);
+            state.WriteMessage<CSteamTV_HomePageTemplate_WatchParty>(7, default, watch_party, this);
             CSteamTV_HomePageTemplate_Developer developer = value.developer;
-            state.WriteMessage<CSteamTV_HomePageTemplate_Developer>(8, default, developer, (ISerializer<CSteamTV_HomePageTemplate_Developer>)this);
+            state.WriteMessage<CSteamTV_HomePageTemplate_Developer>(8, default, developer, this);
             CSteamTV_HomePageTemplate_Event @event = value.@event;
-            state.WriteMessage<CSteamTV_HomePageTemplate_Event>(9, default, @event, (ISerializer<CSteamTV_HomePageTemplate_Event>)this);
+            state.WriteMessage<CSteamTV_HomePageTemplate_Event>(9, default, @event, this);
             // Fields read earlier under unknown numbers are appended after the known ones, so a
             // read then write keeps data this client does not model.
             state.AppendExtensionData(value);
@@ -131,7 +131,7 @@ internal sealed partial class SteamTVProtobufModel : TypeModel {
                         List<GetBroadcastChannelEntry> b = value.broadcasts;
                         // Each conveyor belt entry is a separate length-delimited item under field
                         // 1.
-                        b = RepeatedSerializer.CreateList<GetBroadcastChannelEntry>().ReadRepeated(ref state, SerializerFeatures.CategoryScalar | SerializerFeatures.WireTypeString, b, (ISerializer<GetBroadcastChannelEntry>)this);
+                        b = RepeatedSerializer.CreateList<GetBroadcastChannelEntry>().ReadRepeated(ref state, SerializerFeatures.CategoryScalar | SerializerFeatures.WireTypeString, b, this);
                         // The list is stored through the generated field accessor instead of a
                         // property setter, which lets the read install a list when the property
                         // itself cannot be assigned.
@@ -154,7 +154,7 @@ internal sealed partial class SteamTVProtobufModel : TypeModel {
             List<GetBroadcastChannelEntry> i = value.broadcasts;
             // A null list writes nothing, and an empty list writes no items, so both decode back
             // as an empty list and not as null.
-            if (i is object) RepeatedSerializer.CreateList<GetBroadcastChannelEntry>().WriteRepeated(ref state, 1, SerializerFeatures.CategoryScalar | SerializerFeatures.WireTypeString, i, (ISerializer<GetBroadcastChannelEntry>)this);
+            if (i is object) RepeatedSerializer.CreateList<GetBroadcastChannelEntry>().WriteRepeated(ref state, 1, SerializerFeatures.CategoryScalar | SerializerFeatures.WireTypeString, i, this);
             // The title is written only when ShouldSerializetitle allows it, so an unset title
             // adds nothing to the output.
             if (value.ShouldSerializetitle()) {
@@ -173,7 +173,7 @@ internal sealed partial class SteamTVProtobufModel : TypeModel {
                         GetBroadcastChannelEntry broadcast = value.broadcast;
                         // As with the row templates, an existing broadcast entry is merged into
                         // rather than replaced when field 1 repeats.
-                        broadcast = state.ReadMessage<GetBroadcastChannelEntry>(default, broadcast, (ISerializer<GetBroadcastChannelEntry>)this);
+                        broadcast = state.ReadMessage<GetBroadcastChannelEntry>(default, broadcast, this);
                         if (broadcast is object) value.broadcast = broadcast;
                         break;
                     case 2:
@@ -192,7 +192,7 @@ internal sealed partial class SteamTVProtobufModel : TypeModel {
             GetBroadcastChannelEntry broadcast = value.broadcast;
             // The broadcast is field 1 and the title field 2, the same as the conveyor belt,
             // although here the broadcast is a single entry and not a list.
-            state.WriteMessage<GetBroadcastChannelEntry>(1, default, broadcast, (ISerializer<GetBroadcastChannelEntry>)this);
+            state.WriteMessage<GetBroadcastChannelEntry>(1, default, broadcast, this);
             if (value.ShouldSerializetitle()) {
                 string title = value.title;
                 state.WriteString(2, title);
@@ -236,7 +236,7 @@ internal sealed partial class SteamTVProtobufModel : TypeModel {
                         List<GameListEntry> b = value.entries;
                         // Game list entries accumulate in the existing list across repeated field
                         // 1 occurrences, following the same rule as the conveyor belt broadcasts.
-                        b = RepeatedSerializer.CreateList<GameListEntry>().ReadRepeated(ref state, SerializerFeatures.CategoryScalar | SerializerFeatures.WireTypeString, b, (ISerializer<GameListEntry>)this);
+                        b = RepeatedSerializer.CreateList<GameListEntry>().ReadRepeated(ref state, SerializerFeatures.CategoryScalar | SerializerFeatures.WireTypeString, b, this);
                         if (b is object) Field_SteamKit2_Internal_CSteamTV_HomePageTemplate_GameList_entries(value) = b;
                         break;
                     case 2:

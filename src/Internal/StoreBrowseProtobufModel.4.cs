@@ -54,7 +54,7 @@ namespace SteamKit2.Internal
                             // The existing list, if any, is passed in so that the decoded ids are
                             // appended to it, not swapped for a new list. Duplicate app ids are
                             // kept as they arrive.
-                            list2 = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<uint>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, list2, (global::ProtoBuf.Serializers.ISerializer<uint>) null);
+                            list2 = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<uint>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, list2, null);
                             if (list2 != null)
                                 Field_SteamKit2_Internal_CStoreBrowse_GetDLCForAppsSolr_Response_DLCList_dlc_appids(value) = list2;
                             break;
@@ -90,7 +90,7 @@ namespace SteamKit2.Internal
                 // missing one.
                 if (obj1 != null)
                 {
-                    global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<uint>().WriteRepeated(ref state, 2, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, obj1, (global::ProtoBuf.Serializers.ISerializer<uint>) null);
+                    global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<uint>().WriteRepeated(ref state, 2, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, obj1, null);
                 }
 
                 state.AppendExtensionData(value);
@@ -134,7 +134,7 @@ namespace SteamKit2.Internal
                             // Each StoreItemID is a nested length-delimited message decoded by
                             // this same model, which is why this is passed as the item serializer.
                             // Entries are appended to any list already present.
-                            list3 = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.StoreItemID>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, list3, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItemID>) this);
+                            list3 = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.StoreItemID>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, list3, this);
                             if (list3 != null)
                                 Field_SteamKit2_Internal_CStoreBrowse_GetDLCForApps_Request_appids(value) = list3;
                             break;
@@ -203,7 +203,7 @@ namespace SteamKit2.Internal
                             list1 = value.dlc_data;
                             // Each DLCData entry is decoded by the DLCData reader below. Entries
                             // add to the existing list rather than replacing it.
-                            list1 = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CStoreBrowse_GetDLCForApps_Response.DLCData>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, list1, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CStoreBrowse_GetDLCForApps_Response.DLCData>) this);
+                            list1 = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CStoreBrowse_GetDLCForApps_Response.DLCData>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, list1, this);
                             if (list1 != null)
                                 Field_SteamKit2_Internal_CStoreBrowse_GetDLCForApps_Response_dlc_data(value) = list1;
                             break;
@@ -212,7 +212,7 @@ namespace SteamKit2.Internal
                             list2 = value.playtime;
                             // Playtime entries are decoded by the PlaytimeForApp reader and
                             // appended in wire order, with no de-duplication by app id.
-                            list2 = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CStoreBrowse_GetDLCForApps_Response.PlaytimeForApp>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, list2, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CStoreBrowse_GetDLCForApps_Response.PlaytimeForApp>) this);
+                            list2 = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CStoreBrowse_GetDLCForApps_Response.PlaytimeForApp>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, list2, this);
                             if (list2 != null)
                                 Field_SteamKit2_Internal_CStoreBrowse_GetDLCForApps_Response_playtime(value) = list2;
                             break;
@@ -445,7 +445,7 @@ namespace SteamKit2.Internal
                             list1 = value.packageid;
                             // Package ids are appended to the existing list. Duplicates are kept,
                             // and the order follows the wire.
-                            list1 = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<uint>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, list1, (global::ProtoBuf.Serializers.ISerializer<uint>) null);
+                            list1 = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<uint>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, list1, null);
                             if (list1 != null)
                                 Field_SteamKit2_Internal_CStoreBrowse_GetHardwareItems_Request_packageid(value) = list1;
                             break;
@@ -474,7 +474,7 @@ namespace SteamKit2.Internal
                 // A null or empty packageid list produces no field 1.
                 if (obj1 != null)
                 {
-                    global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<uint>().WriteRepeated(ref state, 1, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, obj1, (global::ProtoBuf.Serializers.ISerializer<uint>) null);
+                    global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<uint>().WriteRepeated(ref state, 1, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, obj1, null);
                 }
 
                 var obj2 = value.context;
@@ -504,7 +504,7 @@ namespace SteamKit2.Internal
                             list1 = value.details;
                             // Each CHardwarePackageDetails entry is decoded through this model and
                             // appended to any existing details list.
-                            list1 = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CHardwarePackageDetails>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, list1, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CHardwarePackageDetails>) this);
+                            list1 = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CHardwarePackageDetails>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, list1, this);
                             if (list1 != null)
                                 Field_SteamKit2_Internal_CStoreBrowse_GetHardwareItems_Response_details(value) = list1;
                             break;

@@ -264,7 +264,7 @@ namespace SteamKit2.Internal
             // two links give three publishers.
             case 2:
               List<StoreItem.BasicInfo.CreatorHomeLink> creatorHomeLinkList = value.publishers;
-              List<StoreItem.BasicInfo.CreatorHomeLink> items1 = RepeatedSerializer.CreateList<StoreItem.BasicInfo.CreatorHomeLink>().ReadRepeated(ref state, SerializerFeatures.WireTypeString | SerializerFeatures.WireTypeSpecified | SerializerFeatures.CategoryRepeated, creatorHomeLinkList, (ISerializer<StoreItem.BasicInfo.CreatorHomeLink>) this);
+              List<StoreItem.BasicInfo.CreatorHomeLink> items1 = RepeatedSerializer.CreateList<StoreItem.BasicInfo.CreatorHomeLink>().ReadRepeated(ref state, SerializerFeatures.WireTypeString | SerializerFeatures.WireTypeSpecified | SerializerFeatures.CategoryRepeated, creatorHomeLinkList, this);
               if (items1 != null)
               {
                 // The returned list is stored through the generated field accessor rather than a
@@ -276,7 +276,7 @@ namespace SteamKit2.Internal
               continue;
             case 3:
               List<StoreItem.BasicInfo.CreatorHomeLink> values1 = value.developers;
-              List<StoreItem.BasicInfo.CreatorHomeLink> items2 = RepeatedSerializer.CreateList<StoreItem.BasicInfo.CreatorHomeLink>().ReadRepeated(ref state, SerializerFeatures.WireTypeString | SerializerFeatures.WireTypeSpecified | SerializerFeatures.CategoryRepeated, values1, (ISerializer<StoreItem.BasicInfo.CreatorHomeLink>) this);
+              List<StoreItem.BasicInfo.CreatorHomeLink> items2 = RepeatedSerializer.CreateList<StoreItem.BasicInfo.CreatorHomeLink>().ReadRepeated(ref state, SerializerFeatures.WireTypeString | SerializerFeatures.WireTypeSpecified | SerializerFeatures.CategoryRepeated, values1, this);
               if (items2 != null)
               {
                 Field_SteamKit2_Internal_StoreItem_BasicInfo_developers(value) = items2;
@@ -285,7 +285,7 @@ namespace SteamKit2.Internal
               continue;
             case 4:
               List<StoreItem.BasicInfo.CreatorHomeLink> values2 = value.franchises;
-              List<StoreItem.BasicInfo.CreatorHomeLink> items3 = RepeatedSerializer.CreateList<StoreItem.BasicInfo.CreatorHomeLink>().ReadRepeated(ref state, SerializerFeatures.WireTypeString | SerializerFeatures.WireTypeSpecified | SerializerFeatures.CategoryRepeated, values2, (ISerializer<StoreItem.BasicInfo.CreatorHomeLink>) this);
+              List<StoreItem.BasicInfo.CreatorHomeLink> items3 = RepeatedSerializer.CreateList<StoreItem.BasicInfo.CreatorHomeLink>().ReadRepeated(ref state, SerializerFeatures.WireTypeString | SerializerFeatures.WireTypeSpecified | SerializerFeatures.CategoryRepeated, values2, this);
               if (items3 != null)
               {
                 Field_SteamKit2_Internal_StoreItem_BasicInfo_franchises(value) = items3;
@@ -324,13 +324,13 @@ namespace SteamKit2.Internal
         // tell null from empty after a round trip.
         List<StoreItem.BasicInfo.CreatorHomeLink> publishers = value.publishers;
         if (publishers != null)
-          RepeatedSerializer.CreateList<StoreItem.BasicInfo.CreatorHomeLink>().WriteRepeated(ref state, 2, SerializerFeatures.WireTypeString | SerializerFeatures.WireTypeSpecified | SerializerFeatures.CategoryRepeated, publishers, (ISerializer<StoreItem.BasicInfo.CreatorHomeLink>) this);
+          RepeatedSerializer.CreateList<StoreItem.BasicInfo.CreatorHomeLink>().WriteRepeated(ref state, 2, SerializerFeatures.WireTypeString | SerializerFeatures.WireTypeSpecified | SerializerFeatures.CategoryRepeated, publishers, this);
         List<StoreItem.BasicInfo.CreatorHomeLink> developers = value.developers;
         if (developers != null)
-          RepeatedSerializer.CreateList<StoreItem.BasicInfo.CreatorHomeLink>().WriteRepeated(ref state, 3, SerializerFeatures.WireTypeString | SerializerFeatures.WireTypeSpecified | SerializerFeatures.CategoryRepeated, developers, (ISerializer<StoreItem.BasicInfo.CreatorHomeLink>) this);
+          RepeatedSerializer.CreateList<StoreItem.BasicInfo.CreatorHomeLink>().WriteRepeated(ref state, 3, SerializerFeatures.WireTypeString | SerializerFeatures.WireTypeSpecified | SerializerFeatures.CategoryRepeated, developers, this);
         List<StoreItem.BasicInfo.CreatorHomeLink> franchises = value.franchises;
         if (franchises != null)
-          RepeatedSerializer.CreateList<StoreItem.BasicInfo.CreatorHomeLink>().WriteRepeated(ref state, 4, SerializerFeatures.WireTypeString | SerializerFeatures.WireTypeSpecified | SerializerFeatures.CategoryRepeated, franchises, (ISerializer<StoreItem.BasicInfo.CreatorHomeLink>) this);
+          RepeatedSerializer.CreateList<StoreItem.BasicInfo.CreatorHomeLink>().WriteRepeated(ref state, 4, SerializerFeatures.WireTypeString | SerializerFeatures.WireTypeSpecified | SerializerFeatures.CategoryRepeated, franchises, this);
         if (value.ShouldSerializecapsule_headline())
         {
           string str = value.capsule_headline;
@@ -418,7 +418,7 @@ namespace SteamKit2.Internal
             // any list already on the object.
             case 2:
               List<uint> values1 = value.supported_player_categoryids;
-              List<uint> items1 = RepeatedSerializer.CreateList<uint>().ReadRepeated(ref state, SerializerFeatures.WireTypeVarint | SerializerFeatures.WireTypeSpecified | SerializerFeatures.CategoryRepeated, values1, (ISerializer<uint>) null);
+              List<uint> items1 = RepeatedSerializer.CreateList<uint>().ReadRepeated(ref state, SerializerFeatures.WireTypeVarint | SerializerFeatures.WireTypeSpecified | SerializerFeatures.CategoryRepeated, values1, null);
               if (items1 != null)
               {
                 // Stored through the field accessor so the list returned by ReadRepeated becomes
@@ -429,7 +429,7 @@ namespace SteamKit2.Internal
               continue;
             case 3:
               List<uint> values2 = value.feature_categoryids;
-              List<uint> items2 = RepeatedSerializer.CreateList<uint>().ReadRepeated(ref state, SerializerFeatures.WireTypeVarint | SerializerFeatures.WireTypeSpecified | SerializerFeatures.CategoryRepeated, values2, (ISerializer<uint>) null);
+              List<uint> items2 = RepeatedSerializer.CreateList<uint>().ReadRepeated(ref state, SerializerFeatures.WireTypeVarint | SerializerFeatures.WireTypeSpecified | SerializerFeatures.CategoryRepeated, values2, null);
               if (items2 != null)
               {
                 Field_SteamKit2_Internal_StoreItem_Categories_feature_categoryids(value) = items2;
@@ -438,7 +438,7 @@ namespace SteamKit2.Internal
               continue;
             case 4:
               List<uint> values3 = value.controller_categoryids;
-              List<uint> items3 = RepeatedSerializer.CreateList<uint>().ReadRepeated(ref state, SerializerFeatures.WireTypeVarint | SerializerFeatures.WireTypeSpecified | SerializerFeatures.CategoryRepeated, values3, (ISerializer<uint>) null);
+              List<uint> items3 = RepeatedSerializer.CreateList<uint>().ReadRepeated(ref state, SerializerFeatures.WireTypeVarint | SerializerFeatures.WireTypeSpecified | SerializerFeatures.CategoryRepeated, values3, null);
               if (items3 != null)
               {
                 Field_SteamKit2_Internal_StoreItem_Categories_controller_categoryids(value) = items3;
@@ -462,13 +462,13 @@ namespace SteamKit2.Internal
         // removes repeats.
         List<uint> playerCategoryids = value.supported_player_categoryids;
         if (playerCategoryids != null)
-          RepeatedSerializer.CreateList<uint>().WriteRepeated(ref state, 2, SerializerFeatures.WireTypeVarint | SerializerFeatures.WireTypeSpecified | SerializerFeatures.CategoryRepeated, playerCategoryids, (ISerializer<uint>) null);
+          RepeatedSerializer.CreateList<uint>().WriteRepeated(ref state, 2, SerializerFeatures.WireTypeVarint | SerializerFeatures.WireTypeSpecified | SerializerFeatures.CategoryRepeated, playerCategoryids, null);
         List<uint> featureCategoryids = value.feature_categoryids;
         if (featureCategoryids != null)
-          RepeatedSerializer.CreateList<uint>().WriteRepeated(ref state, 3, SerializerFeatures.WireTypeVarint | SerializerFeatures.WireTypeSpecified | SerializerFeatures.CategoryRepeated, featureCategoryids, (ISerializer<uint>) null);
+          RepeatedSerializer.CreateList<uint>().WriteRepeated(ref state, 3, SerializerFeatures.WireTypeVarint | SerializerFeatures.WireTypeSpecified | SerializerFeatures.CategoryRepeated, featureCategoryids, null);
         List<uint> categoryids = value.controller_categoryids;
         if (categoryids != null)
-          RepeatedSerializer.CreateList<uint>().WriteRepeated(ref state, 4, SerializerFeatures.WireTypeVarint | SerializerFeatures.WireTypeSpecified | SerializerFeatures.CategoryRepeated, categoryids, (ISerializer<uint>) null);
+          RepeatedSerializer.CreateList<uint>().WriteRepeated(ref state, 4, SerializerFeatures.WireTypeVarint | SerializerFeatures.WireTypeSpecified | SerializerFeatures.CategoryRepeated, categoryids, null);
         state.AppendExtensionData((IExtensible) value);
       }
 

@@ -145,7 +145,7 @@ namespace SteamKit2.Internal
                             // occurrences of field 3 in one message add to the list rather than
                             // replacing it.
                             __list = value.episode_appids;
-                            __list = ProtoBuf.Serializers.RepeatedSerializer.CreateList<uint>().ReadRepeated(ref state, (ProtoBuf.Serializers.SerializerFeatures)144, __list, (ProtoBuf.Serializers.ISerializer<uint>)null);
+                            __list = ProtoBuf.Serializers.RepeatedSerializer.CreateList<uint>().ReadRepeated(ref state, (ProtoBuf.Serializers.SerializerFeatures)144, __list, null);
                             // The result is stored only when non-null, so a read that yields no
                             // list leaves whatever was already there.
                             if (__list is not null)
@@ -179,7 +179,7 @@ namespace SteamKit2.Internal
                 // A null list writes nothing for field 3, and a reader then sees the same thing as
                 // an absent field.
                 if (__value2 is not null)
-                    ProtoBuf.Serializers.RepeatedSerializer.CreateList<uint>().WriteRepeated(ref state, 3, (ProtoBuf.Serializers.SerializerFeatures)144, __value2, (ProtoBuf.Serializers.ISerializer<uint>)null);
+                    ProtoBuf.Serializers.RepeatedSerializer.CreateList<uint>().WriteRepeated(ref state, 3, (ProtoBuf.Serializers.SerializerFeatures)144, __value2, null);
                 // Kept unknown fields are emitted after the known ones, so a message read and
                 // written again keeps them.
                 state.AppendExtensionData(value);
@@ -212,7 +212,7 @@ namespace SteamKit2.Internal
                                 // also implements ISerializer for PlatformRequirements; dropping
                                 // that interface breaks both reading and writing of the platforms
                                 // list.
-                                __value = ProtoBuf.Serializers.RepeatedSerializer.CreateList<StoreItem.ExtraDetails.SystemRequirements.PlatformRequirements>().ReadRepeated(ref state, (ProtoBuf.Serializers.SerializerFeatures)146, __value, (ProtoBuf.Serializers.ISerializer<StoreItem.ExtraDetails.SystemRequirements.PlatformRequirements>)this);
+                                __value = ProtoBuf.Serializers.RepeatedSerializer.CreateList<StoreItem.ExtraDetails.SystemRequirements.PlatformRequirements>().ReadRepeated(ref state, (ProtoBuf.Serializers.SerializerFeatures)146, __value, this);
                                 if (__value is not null)
                                     Field_SteamKit2_Internal_StoreItem_ExtraDetails_SystemRequirements_platforms(value) = __value;
                             }
@@ -232,7 +232,7 @@ namespace SteamKit2.Internal
                 var __value2 = value.platforms;
                 // With a null platforms list no field 1 is written at all.
                 if (__value2 is not null)
-                    ProtoBuf.Serializers.RepeatedSerializer.CreateList<StoreItem.ExtraDetails.SystemRequirements.PlatformRequirements>().WriteRepeated(ref state, 1, (ProtoBuf.Serializers.SerializerFeatures)146, __value2, (ProtoBuf.Serializers.ISerializer<StoreItem.ExtraDetails.SystemRequirements.PlatformRequirements>)this);
+                    ProtoBuf.Serializers.RepeatedSerializer.CreateList<StoreItem.ExtraDetails.SystemRequirements.PlatformRequirements>().WriteRepeated(ref state, 1, (ProtoBuf.Serializers.SerializerFeatures)146, __value2, this);
                 state.AppendExtensionData(value);
             }
             #endregion
@@ -269,7 +269,7 @@ namespace SteamKit2.Internal
                             // field 2, or a Read into a populated object, merges into the existing
                             // Requirements instead of starting a new one.
                             __value = value.minimum;
-                            __value = state.ReadMessage<StoreItem.ExtraDetails.SystemRequirements.Requirements>((ProtoBuf.Serializers.SerializerFeatures)0, __value, (ProtoBuf.Serializers.ISerializer<StoreItem.ExtraDetails.SystemRequirements.Requirements>)this);
+                            __value = state.ReadMessage<StoreItem.ExtraDetails.SystemRequirements.Requirements>((ProtoBuf.Serializers.SerializerFeatures)0, __value, this);
                             if (__value is not null)
                                 value.minimum = __value;
                             break;
@@ -277,7 +277,7 @@ namespace SteamKit2.Internal
                             // Field 3 follows the same merge rule for recommended as field 2 does
                             // for minimum.
                             __value = value.recommended;
-                            __value = state.ReadMessage<StoreItem.ExtraDetails.SystemRequirements.Requirements>((ProtoBuf.Serializers.SerializerFeatures)0, __value, (ProtoBuf.Serializers.ISerializer<StoreItem.ExtraDetails.SystemRequirements.Requirements>)this);
+                            __value = state.ReadMessage<StoreItem.ExtraDetails.SystemRequirements.Requirements>((ProtoBuf.Serializers.SerializerFeatures)0, __value, this);
                             if (__value is not null)
                                 value.recommended = __value;
                             break;
@@ -313,9 +313,9 @@ namespace SteamKit2.Internal
                 // Unlike the scalar fields, minimum and recommended are not gated by a
                 // ShouldSerialize check; what is emitted for a null value is left to WriteMessage.
                 global::SteamKit2.Internal.StoreItem.ExtraDetails.SystemRequirements.Requirements __value2 = value.minimum;
-                state.WriteMessage<StoreItem.ExtraDetails.SystemRequirements.Requirements>(2, (ProtoBuf.Serializers.SerializerFeatures)0, __value2, (ProtoBuf.Serializers.ISerializer<StoreItem.ExtraDetails.SystemRequirements.Requirements>)this);
+                state.WriteMessage<StoreItem.ExtraDetails.SystemRequirements.Requirements>(2, (ProtoBuf.Serializers.SerializerFeatures)0, __value2, this);
                 global::SteamKit2.Internal.StoreItem.ExtraDetails.SystemRequirements.Requirements __value3 = value.recommended;
-                state.WriteMessage<StoreItem.ExtraDetails.SystemRequirements.Requirements>(3, (ProtoBuf.Serializers.SerializerFeatures)0, __value3, (ProtoBuf.Serializers.ISerializer<StoreItem.ExtraDetails.SystemRequirements.Requirements>)this);
+                state.WriteMessage<StoreItem.ExtraDetails.SystemRequirements.Requirements>(3, (ProtoBuf.Serializers.SerializerFeatures)0, __value3, this);
                 if (value.ShouldSerializerequires_64bit())
                 {
                     bool __value = value.requires_64bit;

@@ -70,7 +70,7 @@ namespace SteamKit2.Internal {
                             // field 20 in one message append to the same list rather than
                             // replacing it; each element is a length-delimited Discount message
                             // decoded by the Discount Read below.
-                            activeDiscounts = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.StoreItem.PurchaseOption.Discount>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, activeDiscounts, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItem.PurchaseOption.Discount>)this);
+                            activeDiscounts = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.StoreItem.PurchaseOption.Discount>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, activeDiscounts, this);
                             // The backing field is written only when a list came back, so an
                             // absent or failed read never clears discounts already held by value.
                             if (activeDiscounts is not null)
@@ -101,7 +101,7 @@ namespace SteamKit2.Internal {
                             // Passing the current recurrence_info lets a second occurrence of
                             // field 46 merge into the existing object instead of discarding it,
                             // matching protobuf's merge rule for embedded messages.
-                            var recurrenceInfo = state.ReadMessage<global::SteamKit2.Internal.StoreItem.PurchaseOption.RecurrenceInfo>(default, value.recurrence_info, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItem.PurchaseOption.RecurrenceInfo>)this);
+                            var recurrenceInfo = state.ReadMessage<global::SteamKit2.Internal.StoreItem.PurchaseOption.RecurrenceInfo>(default, value.recurrence_info, this);
                             if (recurrenceInfo is not null)
                                 value.recurrence_info = recurrenceInfo;
                             break;
@@ -227,7 +227,7 @@ namespace SteamKit2.Internal {
                     {
                         // Each Discount is written as its own length-prefixed field 20 entry, not
                         // packed, which the CategoryScalar plus WireTypeString flags here select.
-                        global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.StoreItem.PurchaseOption.Discount>().WriteRepeated(ref state, 20, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, list, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItem.PurchaseOption.Discount>)this);
+                        global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.StoreItem.PurchaseOption.Discount>().WriteRepeated(ref state, 20, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeSpecified | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, list, this);
                     }
                 }
                 if (value.ShouldSerializeuser_can_purchase_as_gift())
@@ -266,7 +266,7 @@ namespace SteamKit2.Internal {
                 }
                 // No ShouldSerialize check here; WriteMessage is relied on to emit nothing when
                 // recurrence_info is null, so field 46 is omitted rather than written empty.
-                state.WriteMessage<global::SteamKit2.Internal.StoreItem.PurchaseOption.RecurrenceInfo>(46, default, value.recurrence_info, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.StoreItem.PurchaseOption.RecurrenceInfo>)this);
+                state.WriteMessage<global::SteamKit2.Internal.StoreItem.PurchaseOption.RecurrenceInfo>(46, default, value.recurrence_info, this);
                 if (value.ShouldSerializefree_to_keep_ends())
                 {
                     state.WriteFieldHeader(47, global::ProtoBuf.WireType.Varint);

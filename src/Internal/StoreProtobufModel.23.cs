@@ -189,20 +189,20 @@ namespace SteamKit2.Internal {
 						global::System.Collections.Generic.List<StoreItem.Demo> __pbn__demos = value.demos;
 						// Each Demo element is a nested message decoded by this same services
 						// class, which is why this is passed as the element serializer.
-						__pbn__demos = ProtoBuf.Serializers.RepeatedSerializer.CreateList<StoreItem.Demo>().ReadRepeated(ref state, ProtoBuf.Serializers.SerializerFeatures.CategoryRepeated | ProtoBuf.Serializers.SerializerFeatures.WireTypeString, __pbn__demos, (ProtoBuf.Serializers.ISerializer<StoreItem.Demo>)this);
+						__pbn__demos = ProtoBuf.Serializers.RepeatedSerializer.CreateList<StoreItem.Demo>().ReadRepeated(ref state, ProtoBuf.Serializers.SerializerFeatures.CategoryRepeated | ProtoBuf.Serializers.SerializerFeatures.WireTypeString, __pbn__demos, this);
 						if (__pbn__demos is not null)
 							Field_SteamKit2_Internal_StoreItem_RelatedItems_demos(value) = __pbn__demos;
 						continue;
 					case 5:
 						global::System.Collections.Generic.List<StoreItem.Demo> __pbn__standalone_demos = value.standalone_demos;
-						__pbn__standalone_demos = ProtoBuf.Serializers.RepeatedSerializer.CreateList<StoreItem.Demo>().ReadRepeated(ref state, ProtoBuf.Serializers.SerializerFeatures.CategoryRepeated | ProtoBuf.Serializers.SerializerFeatures.WireTypeString, __pbn__standalone_demos, (ProtoBuf.Serializers.ISerializer<StoreItem.Demo>)this);
+						__pbn__standalone_demos = ProtoBuf.Serializers.RepeatedSerializer.CreateList<StoreItem.Demo>().ReadRepeated(ref state, ProtoBuf.Serializers.SerializerFeatures.CategoryRepeated | ProtoBuf.Serializers.SerializerFeatures.WireTypeString, __pbn__standalone_demos, this);
 						if (__pbn__standalone_demos is not null)
 							Field_SteamKit2_Internal_StoreItem_RelatedItems_standalone_demos(value) = __pbn__standalone_demos;
 						continue;
 					case 6:
 						global::System.Collections.Generic.List<StoreItem.Playtest> __pbn__playtests = value.playtests;
 						// Playtest elements are decoded by this class's own Playtest serializer.
-						__pbn__playtests = ProtoBuf.Serializers.RepeatedSerializer.CreateList<StoreItem.Playtest>().ReadRepeated(ref state, ProtoBuf.Serializers.SerializerFeatures.CategoryRepeated | ProtoBuf.Serializers.SerializerFeatures.WireTypeString, __pbn__playtests, (ProtoBuf.Serializers.ISerializer<StoreItem.Playtest>)this);
+						__pbn__playtests = ProtoBuf.Serializers.RepeatedSerializer.CreateList<StoreItem.Playtest>().ReadRepeated(ref state, ProtoBuf.Serializers.SerializerFeatures.CategoryRepeated | ProtoBuf.Serializers.SerializerFeatures.WireTypeString, __pbn__playtests, this);
 						if (__pbn__playtests is not null)
 							Field_SteamKit2_Internal_StoreItem_RelatedItems_playtests(value) = __pbn__playtests;
 						continue;
@@ -210,7 +210,7 @@ namespace SteamKit2.Internal {
 						StoreItem.RelatedF2P __pbn__related_f2p = value.related_f2p;
 						// A second related_f2p occurrence merges into the existing object rather
 						// than replacing it, following protobuf rules for embedded messages.
-						__pbn__related_f2p = state.ReadMessage<StoreItem.RelatedF2P>(default(ProtoBuf.Serializers.SerializerFeatures), __pbn__related_f2p, (ProtoBuf.Serializers.ISerializer<StoreItem.RelatedF2P>)this);
+						__pbn__related_f2p = state.ReadMessage<StoreItem.RelatedF2P>(default(ProtoBuf.Serializers.SerializerFeatures), __pbn__related_f2p, this);
 						if (__pbn__related_f2p is not null)
 							value.related_f2p = __pbn__related_f2p;
 						continue;

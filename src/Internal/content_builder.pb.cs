@@ -59,7 +59,7 @@ namespace SteamKit2.Internal
                         case 2:
                             {
                                 var obj = value.depot_manifests;
-                                obj = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CContentBuilder_CommitAppBuild_Request.Depots>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)0x92, obj, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CContentBuilder_CommitAppBuild_Request.Depots>)this);
+                                obj = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CContentBuilder_CommitAppBuild_Request.Depots>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)0x92, obj, this);
                                 if (obj is not null)
                                 {
                                     Field_SteamKit2_Internal_CContentBuilder_CommitAppBuild_Request_depot_manifests(value) = obj;
@@ -106,7 +106,7 @@ namespace SteamKit2.Internal
 
                 if (value.depot_manifests is {} __value)
                 {
-                    global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CContentBuilder_CommitAppBuild_Request.Depots>().WriteRepeated(ref state, 2, (global::ProtoBuf.Serializers.SerializerFeatures)0x92, __value, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CContentBuilder_CommitAppBuild_Request.Depots>)this);
+                    global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CContentBuilder_CommitAppBuild_Request.Depots>().WriteRepeated(ref state, 2, (global::ProtoBuf.Serializers.SerializerFeatures)0x92, __value, this);
                 }
 
                 if (value.ShouldSerializebuild_notes() && value.build_notes is string __build_notes_)
@@ -364,7 +364,7 @@ namespace SteamKit2.Internal
                         case 1:
                             {
                                 var obj = value.missing_chunks;
-                                obj = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CContentBuilder_GetMissingDepotChunks_Response.Chunks>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)0x92, obj, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CContentBuilder_GetMissingDepotChunks_Response.Chunks>)this);
+                                obj = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CContentBuilder_GetMissingDepotChunks_Response.Chunks>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)0x92, obj, this);
                                 if (obj is not null)
                                 {
                                     Field_SteamKit2_Internal_CContentBuilder_GetMissingDepotChunks_Response_missing_chunks(value) = obj;
@@ -390,7 +390,7 @@ namespace SteamKit2.Internal
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype<global::SteamKit2.Internal.CContentBuilder_GetMissingDepotChunks_Response>(value);
                 if (value.missing_chunks is {} __value)
                 {
-                    global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CContentBuilder_GetMissingDepotChunks_Response.Chunks>().WriteRepeated(ref state, 1, (global::ProtoBuf.Serializers.SerializerFeatures)0x92, __value, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.Internal.CContentBuilder_GetMissingDepotChunks_Response.Chunks>)this);
+                    global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.Internal.CContentBuilder_GetMissingDepotChunks_Response.Chunks>().WriteRepeated(ref state, 1, (global::ProtoBuf.Serializers.SerializerFeatures)0x92, __value, this);
                 }
 
                 if (value.ShouldSerializetotal_missing_chunks())

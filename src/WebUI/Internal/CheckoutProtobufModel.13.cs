@@ -129,7 +129,7 @@ namespace SteamKit2.WebUI.Internal
                                     // included_apps.
                                     var bubbleExposeTmp = value.included_apps;
                                     bubbleExposeTmp = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.StoreItem>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)(146),
-                                        bubbleExposeTmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem>)this);
+                                        bubbleExposeTmp, this);
                                     // The list goes back through the backing-field accessor, so
                                     // this works even when the property exposes no setter. A null
                                     // result leaves the existing list untouched.
@@ -142,7 +142,7 @@ namespace SteamKit2.WebUI.Internal
                                     // included_packages.
                                     var bubbleExposeTmp = value.included_packages;
                                     bubbleExposeTmp = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.StoreItem>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)(146),
-                                        bubbleExposeTmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem>)this);
+                                        bubbleExposeTmp, this);
                                     if (bubbleExposeTmp != null) { Field_SteamKit2_WebUI_Internal_StoreItem_IncludedItems_included_packages(value) = bubbleExposeTmp;}
                                     break;
                                 }
@@ -152,7 +152,7 @@ namespace SteamKit2.WebUI.Internal
                                     // included_bundles.
                                     var bubbleExposeTmp = value.included_bundles;
                                     bubbleExposeTmp = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.StoreItem>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)(146),
-                                        bubbleExposeTmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem>)this);
+                                        bubbleExposeTmp, this);
                                     if (bubbleExposeTmp != null) { Field_SteamKit2_WebUI_Internal_StoreItem_IncludedItems_included_bundles(value) = bubbleExposeTmp;}
                                     break;
                                 }
@@ -162,7 +162,7 @@ namespace SteamKit2.WebUI.Internal
                                     // included_creators.
                                     var bubbleExposeTmp = value.included_creators;
                                     bubbleExposeTmp = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.StoreItem>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)(146),
-                                        bubbleExposeTmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem>)this);
+                                        bubbleExposeTmp, this);
                                     if (bubbleExposeTmp != null) { Field_SteamKit2_WebUI_Internal_StoreItem_IncludedItems_included_creators(value) = bubbleExposeTmp;}
                                     break;
                                 }
@@ -190,19 +190,19 @@ namespace SteamKit2.WebUI.Internal
                     var bubbleExposeTmp = value.included_apps;
                     if (bubbleExposeTmp != null)
                         global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.StoreItem>().WriteRepeated(ref state, 1, (global::ProtoBuf.Serializers.SerializerFeatures)(146),
-                            bubbleExposeTmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem>)this);
+                            bubbleExposeTmp, this);
                     bubbleExposeTmp = value.included_packages;
                     if (bubbleExposeTmp != null)
                         global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.StoreItem>().WriteRepeated(ref state, 2, (global::ProtoBuf.Serializers.SerializerFeatures)(146),
-                            bubbleExposeTmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem>)this);
+                            bubbleExposeTmp, this);
                     bubbleExposeTmp = value.included_bundles;
                     if (bubbleExposeTmp != null)
                         global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.StoreItem>().WriteRepeated(ref state, 3, (global::ProtoBuf.Serializers.SerializerFeatures)(146),
-                            bubbleExposeTmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem>)this);
+                            bubbleExposeTmp, this);
                     bubbleExposeTmp = value.included_creators;
                     if (bubbleExposeTmp != null)
                         global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.StoreItem>().WriteRepeated(ref state, 4, (global::ProtoBuf.Serializers.SerializerFeatures)(146),
-                            bubbleExposeTmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem>)this);
+                            bubbleExposeTmp, this);
                     // Extension data goes last, after all known fields. That way unknown fields
                     // that were read are sent back unchanged.
                     state.AppendExtensionData(value);
@@ -419,7 +419,7 @@ namespace SteamKit2.WebUI.Internal
                                     // ReadMessage merges into it. A second field 10 on the wire
                                     // updates the same object instead of replacing it.
                                     var bubbleExposeTmp = value.vr_support;
-                                    bubbleExposeTmp = state.ReadMessage((global::ProtoBuf.Serializers.SerializerFeatures)(0), bubbleExposeTmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem_Platforms_VRSupport>)this);
+                                    bubbleExposeTmp = state.ReadMessage((global::ProtoBuf.Serializers.SerializerFeatures)(0), bubbleExposeTmp, this);
                                     // vr_support is assigned only when a message came back, so a
                                     // present value is never cleared to null here.
                                     if (bubbleExposeTmp != null)
@@ -475,7 +475,7 @@ namespace SteamKit2.WebUI.Internal
                         // vr_support has no ShouldSerialize check here, and the nested message is
                         // handed straight to WriteMessage under field 10.
                         var bubbleExposeTmp = value.vr_support;
-                        state.WriteMessage(10, (global::ProtoBuf.Serializers.SerializerFeatures)(0), bubbleExposeTmp, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem_Platforms_VRSupport>)this);
+                        state.WriteMessage(10, (global::ProtoBuf.Serializers.SerializerFeatures)(0), bubbleExposeTmp, this);
                     }
                     if (value.ShouldSerializesteam_deck_compat_category())
                         state.WriteInt32Varint(11, (int)value.steam_deck_compat_category);

@@ -129,7 +129,7 @@ namespace SteamKit2.WebUI.Internal
                             // it. If field 6 occurs several times in the stream, every occurrence
                             // adds to the same list instead of replacing it.
                             global::System.Collections.Generic.List<global::SteamKit2.WebUI.Internal.CCommunity_SanctionComment_Request_Sanction> sanctions = value.sanctions;
-                            sanctions = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.CCommunity_SanctionComment_Request_Sanction>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146u, sanctions, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CCommunity_SanctionComment_Request_Sanction>)this);
+                            sanctions = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.CCommunity_SanctionComment_Request_Sanction>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146u, sanctions, this);
                             if (sanctions != null)
                                 Field_SteamKit2_WebUI_Internal_CCommunity_SanctionComment_Request_sanctions(value) = sanctions;
                             break;
@@ -192,7 +192,7 @@ namespace SteamKit2.WebUI.Internal
                 var sanctions = value.sanctions;
                 // Each Sanction element is written with this same class as its serializer, so the
                 // rules in the Sanction Write method apply to every item.
-                if (sanctions != null) global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.CCommunity_SanctionComment_Request_Sanction>().WriteRepeated(ref state, 6, (global::ProtoBuf.Serializers.SerializerFeatures)146u, sanctions, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CCommunity_SanctionComment_Request_Sanction>)this);
+                if (sanctions != null) global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.CCommunity_SanctionComment_Request_Sanction>().WriteRepeated(ref state, 6, (global::ProtoBuf.Serializers.SerializerFeatures)146u, sanctions, this);
                 if (value.ShouldSerializeskip_lock())
                 {
                     var tmp = value.skip_lock;
@@ -293,7 +293,7 @@ namespace SteamKit2.WebUI.Internal
                             var reviewLabels = value.review_labels;
                             // Review labels accumulate across repeated occurrences of field 1, in
                             // the same way as sanctions.
-                            reviewLabels = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.CCommunity_SetRecommendationBotReviewStatus_Request_ReviewLabel>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146u, reviewLabels, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CCommunity_SetRecommendationBotReviewStatus_Request_ReviewLabel>)this);
+                            reviewLabels = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.CCommunity_SetRecommendationBotReviewStatus_Request_ReviewLabel>().ReadRepeated(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146u, reviewLabels, this);
                             // A null result keeps the existing review_labels reference.
                             if (reviewLabels != null) Field_SteamKit2_WebUI_Internal_CCommunity_SetRecommendationBotReviewStatus_Request_review_labels(value) = reviewLabels;
                             break;
@@ -311,7 +311,7 @@ namespace SteamKit2.WebUI.Internal
                 var reviewLabels = value.review_labels;
                 // A null list sends no field 1 at all. The receiver then sees no labels rather
                 // than an explicit empty set.
-                if (reviewLabels != null) global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.CCommunity_SetRecommendationBotReviewStatus_Request_ReviewLabel>().WriteRepeated(ref state, 1, (global::ProtoBuf.Serializers.SerializerFeatures)146u, reviewLabels, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CCommunity_SetRecommendationBotReviewStatus_Request_ReviewLabel>)this);
+                if (reviewLabels != null) global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.CCommunity_SetRecommendationBotReviewStatus_Request_ReviewLabel>().WriteRepeated(ref state, 1, (global::ProtoBuf.Serializers.SerializerFeatures)146u, reviewLabels, this);
                 state.AppendExtensionData((global::ProtoBuf.IExtensible)value);
             }
 

@@ -28,7 +28,7 @@ namespace SteamKit2.WebUI.Internal {
                     // occurrence of field 9 merges into the first rather than discarding it. The
                     // null check below keeps an already-set value from being cleared.
                     global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Anticheat _anticheat = value.anticheat;
-                    _anticheat = state.ReadMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Anticheat>(0, _anticheat, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Anticheat>)this);
+                    _anticheat = state.ReadMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Anticheat>(0, _anticheat, this);
                     if(_anticheat != null) value.anticheat = _anticheat;
                     break;
                   case 16:
@@ -46,7 +46,7 @@ namespace SteamKit2.WebUI.Internal {
                     // Like anticheat, the AI generation service sub-message merges into any value
                     // already present on the target.
                     global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_AIGeneratedContentService _ai_generation_service = value.ai_generation_service;
-                    _ai_generation_service = state.ReadMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_AIGeneratedContentService>(0, _ai_generation_service, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_AIGeneratedContentService>)this);
+                    _ai_generation_service = state.ReadMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_AIGeneratedContentService>(0, _ai_generation_service, this);
                     if(_ai_generation_service != null) value.ai_generation_service = _ai_generation_service;
                     break;
                   case 21:
@@ -54,7 +54,7 @@ namespace SteamKit2.WebUI.Internal {
                     // matching interface. That keeps nested types inside the generated model
                     // instead of going back to runtime reflection.
                     global::SteamKit2.WebUI.Internal.CSeasonPass _season_pass = value.season_pass;
-                    _season_pass = state.ReadMessage<global::SteamKit2.WebUI.Internal.CSeasonPass>(0, _season_pass, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CSeasonPass>)this);
+                    _season_pass = state.ReadMessage<global::SteamKit2.WebUI.Internal.CSeasonPass>(0, _season_pass, this);
                     if(_season_pass != null) value.season_pass = _season_pass;
                     break;
                   case 10:
@@ -66,14 +66,14 @@ namespace SteamKit2.WebUI.Internal {
                     // Each EULA element is length-delimited (WireTypeString), so one occurrence of
                     // field 10 carries exactly one element. Many elements arrive as many
                     // occurrences, and each one appends.
-                    ___unknown_fields_eula = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Eula>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, ___unknown_fields_eula, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Eula>)this);
+                    ___unknown_fields_eula = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Eula>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, ___unknown_fields_eula, this);
                     if(___unknown_fields_eula != null) Field_SteamKit2_WebUI_Internal_StoreItem_ExtraDetails_eula(value) = ___unknown_fields_eula;
                     break;
                   case 1:
                     // Steam awards follow the same append rule. Reading the same bytes twice into
                     // one instance would duplicate every award.
                     var ___unknown_fields_steam_award = value.steam_award;
-                    ___unknown_fields_steam_award = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.SteamAward>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, ___unknown_fields_steam_award, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.SteamAward>)this);
+                    ___unknown_fields_steam_award = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.SteamAward>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, ___unknown_fields_steam_award, this);
                     if(___unknown_fields_steam_award != null) Field_SteamKit2_WebUI_Internal_StoreItem_ExtraDetails_steam_award(value) = ___unknown_fields_steam_award;
                     break;
                   case 2:
@@ -109,7 +109,7 @@ namespace SteamKit2.WebUI.Internal {
                     // Page sections are repeated messages. Elements are kept in wire order, which
                     // preserves the order in which the writer emitted them.
                     var ___unknown_fields_section = value.section;
-                    ___unknown_fields_section = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_PageSection>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, ___unknown_fields_section, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_PageSection>)this);
+                    ___unknown_fields_section = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_PageSection>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, ___unknown_fields_section, this);
                     if(___unknown_fields_section != null) Field_SteamKit2_WebUI_Internal_StoreItem_ExtraDetails_section(value) = ___unknown_fields_section;
                     break;
                   case 14:
@@ -127,7 +127,7 @@ namespace SteamKit2.WebUI.Internal {
                     break;
                   case 18:
                     var ___unknown_fields_press_review = value.press_review;
-                    ___unknown_fields_press_review = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_PressReview>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, ___unknown_fields_press_review, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_PressReview>)this);
+                    ___unknown_fields_press_review = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_PressReview>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, ___unknown_fields_press_review, this);
                     if(___unknown_fields_press_review != null) Field_SteamKit2_WebUI_Internal_StoreItem_ExtraDetails_press_review(value) = ___unknown_fields_press_review;
                     break;
                   case 19:
@@ -136,12 +136,12 @@ namespace SteamKit2.WebUI.Internal {
                     break;
                   case 20:
                     global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_EarlyAccess _early_access = value.early_access;
-                    _early_access = state.ReadMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_EarlyAccess>(0, _early_access, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_EarlyAccess>)this);
+                    _early_access = state.ReadMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_EarlyAccess>(0, _early_access, this);
                     if(_early_access != null) value.early_access = _early_access;
                     break;
                   case 22:
                     global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_LinksAndInfo _links_and_info = value.links_and_info;
-                    _links_and_info = state.ReadMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_LinksAndInfo>(0, _links_and_info, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_LinksAndInfo>)this);
+                    _links_and_info = state.ReadMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_LinksAndInfo>(0, _links_and_info, this);
                     if(_links_and_info != null) value.links_and_info = _links_and_info;
                     break;
                   case 23:
@@ -152,17 +152,17 @@ namespace SteamKit2.WebUI.Internal {
                     break;
                   case 26:
                     global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Metacritic _metacritic = value.metacritic;
-                    _metacritic = state.ReadMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Metacritic>(0, _metacritic, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Metacritic>)this);
+                    _metacritic = state.ReadMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Metacritic>(0, _metacritic, this);
                     if(_metacritic != null) value.metacritic = _metacritic;
                     break;
                   case 27:
                     global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_CastAndCrew _cast_and_crew = value.cast_and_crew;
-                    _cast_and_crew = state.ReadMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_CastAndCrew>(0, _cast_and_crew, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_CastAndCrew>)this);
+                    _cast_and_crew = state.ReadMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_CastAndCrew>(0, _cast_and_crew, this);
                     if(_cast_and_crew != null) value.cast_and_crew = _cast_and_crew;
                     break;
                   case 28:
                     global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_SystemRequirements _system_requirements = value.system_requirements;
-                    _system_requirements = state.ReadMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_SystemRequirements>(0, _system_requirements, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_SystemRequirements>)this);
+                    _system_requirements = state.ReadMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_SystemRequirements>(0, _system_requirements, this);
                     if(_system_requirements != null) value.system_requirements = _system_requirements;
                     break;
                   case 29:
@@ -172,12 +172,12 @@ namespace SteamKit2.WebUI.Internal {
                     break;
                   case 30:
                     global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Episode _episode = value.episode;
-                    _episode = state.ReadMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Episode>(0, _episode, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Episode>)this);
+                    _episode = state.ReadMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Episode>(0, _episode, this);
                     if(_episode != null) value.episode = _episode;
                     break;
                   case 31:
                     var ___unknown_fields_seasons = value.seasons;
-                    ___unknown_fields_seasons = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Season>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, ___unknown_fields_seasons, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Season>)this);
+                    ___unknown_fields_seasons = global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Season>().ReadRepeated(ref state, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, ___unknown_fields_seasons, this);
                     if(___unknown_fields_seasons != null) Field_SteamKit2_WebUI_Internal_StoreItem_ExtraDetails_seasons(value) = ___unknown_fields_seasons;
                     break;
                   case 32:
@@ -208,7 +208,7 @@ namespace SteamKit2.WebUI.Internal {
               List<global::SteamKit2.WebUI.Internal.SteamAward> ___unknown_fields_steam_award = value.steam_award;
               // A null list writes nothing. An empty list also produces no bytes, so after a round
               // trip null and empty cannot be told apart.
-              if(___unknown_fields_steam_award != null) global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.SteamAward>().WriteRepeated(ref state, 1, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, ___unknown_fields_steam_award, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.SteamAward>)this);
+              if(___unknown_fields_steam_award != null) global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.SteamAward>().WriteRepeated(ref state, 1, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, ___unknown_fields_steam_award, this);
               // ShouldSerialize gates each scalar, so a field that was never set is left off the
               // wire and reads back as its default. Without the gate, defaults would be written
               // explicitly and would overwrite values when merging into an existing instance.
@@ -254,18 +254,18 @@ namespace SteamKit2.WebUI.Internal {
               global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Anticheat _anticheat = value.anticheat;
               // The sub-message is length-prefixed. Field 9 with a 3-byte body becomes tag 0x4A,
               // then length 0x03, then the body, because (9 << 3) | 2 = 74.
-              state.WriteMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Anticheat>(9, default(global::ProtoBuf.Serializers.SerializerFeatures), _anticheat, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Anticheat>)this);
+              state.WriteMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Anticheat>(9, default(global::ProtoBuf.Serializers.SerializerFeatures), _anticheat, this);
               List<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Eula> ___unknown_fields_eula = value.eula;
-              if(___unknown_fields_eula != null) global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Eula>().WriteRepeated(ref state, 10, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, ___unknown_fields_eula, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Eula>)this);
+              if(___unknown_fields_eula != null) global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Eula>().WriteRepeated(ref state, 10, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, ___unknown_fields_eula, this);
               global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_AIGeneratedContentService _ai_generation_service = value.ai_generation_service;
-              state.WriteMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_AIGeneratedContentService>(11, default(global::ProtoBuf.Serializers.SerializerFeatures), _ai_generation_service, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_AIGeneratedContentService>)this);
+              state.WriteMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_AIGeneratedContentService>(11, default(global::ProtoBuf.Serializers.SerializerFeatures), _ai_generation_service, this);
               if(value.ShouldSerializerefund_checks_ea_playtime()) {
                 var ___refund_checks_ea_playtime = value.refund_checks_ea_playtime;
                 state.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint);
                 state.WriteBoolean(___refund_checks_ea_playtime);
               }
               List<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_PageSection> ___unknown_fields_section = value.section;
-              if(___unknown_fields_section != null) global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_PageSection>().WriteRepeated(ref state, 13, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, ___unknown_fields_section, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_PageSection>)this);
+              if(___unknown_fields_section != null) global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_PageSection>().WriteRepeated(ref state, 13, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, ___unknown_fields_section, this);
               if(value.ShouldSerializelegal_notice_bbcode()) {
                 var ___legal_notice_bbcode = value.legal_notice_bbcode;
                 state.WriteString(14, ___legal_notice_bbcode, null);
@@ -283,19 +283,19 @@ namespace SteamKit2.WebUI.Internal {
                 state.WriteString(17, ___content_survey_ai_notes, null);
               }
               List<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_PressReview> ___unknown_fields_press_review = value.press_review;
-              if(___unknown_fields_press_review != null) global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_PressReview>().WriteRepeated(ref state, 18, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, ___unknown_fields_press_review, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_PressReview>)this);
+              if(___unknown_fields_press_review != null) global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_PressReview>().WriteRepeated(ref state, 18, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, ___unknown_fields_press_review, this);
               if(value.ShouldSerializepartner_awards_bbcode()) {
                 var ___partner_awards_bbcode = value.partner_awards_bbcode;
                 state.WriteString(19, ___partner_awards_bbcode, null);
               }
               global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_EarlyAccess _early_access = value.early_access;
-              state.WriteMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_EarlyAccess>(20, default(global::ProtoBuf.Serializers.SerializerFeatures), _early_access, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_EarlyAccess>)this);
+              state.WriteMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_EarlyAccess>(20, default(global::ProtoBuf.Serializers.SerializerFeatures), _early_access, this);
               global::SteamKit2.WebUI.Internal.CSeasonPass _season_pass = value.season_pass;
               // The season pass is field 21 and sits between early_access (20) and links_and_info
               // (22), which keeps the ascending order.
-              state.WriteMessage<global::SteamKit2.WebUI.Internal.CSeasonPass>(21, default(global::ProtoBuf.Serializers.SerializerFeatures), _season_pass, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.CSeasonPass>)this);
+              state.WriteMessage<global::SteamKit2.WebUI.Internal.CSeasonPass>(21, default(global::ProtoBuf.Serializers.SerializerFeatures), _season_pass, this);
               global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_LinksAndInfo _links_and_info = value.links_and_info;
-              state.WriteMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_LinksAndInfo>(22, default(global::ProtoBuf.Serializers.SerializerFeatures), _links_and_info, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_LinksAndInfo>)this);
+              state.WriteMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_LinksAndInfo>(22, default(global::ProtoBuf.Serializers.SerializerFeatures), _links_and_info, this);
               if(value.ShouldSerializeitem_store_eligible()) {
                 var ___item_store_eligible = value.item_store_eligible;
                 state.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint);
@@ -309,11 +309,11 @@ namespace SteamKit2.WebUI.Internal {
               // There is no field 25. Metacritic follows point-shop eligibility directly, and a
               // field 25 arriving from the wire goes through extension data.
               global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Metacritic _metacritic = value.metacritic;
-              state.WriteMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Metacritic>(26, default(global::ProtoBuf.Serializers.SerializerFeatures), _metacritic, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Metacritic>)this);
+              state.WriteMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Metacritic>(26, default(global::ProtoBuf.Serializers.SerializerFeatures), _metacritic, this);
               global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_CastAndCrew _cast_and_crew = value.cast_and_crew;
-              state.WriteMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_CastAndCrew>(27, default(global::ProtoBuf.Serializers.SerializerFeatures), _cast_and_crew, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_CastAndCrew>)this);
+              state.WriteMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_CastAndCrew>(27, default(global::ProtoBuf.Serializers.SerializerFeatures), _cast_and_crew, this);
               global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_SystemRequirements _system_requirements = value.system_requirements;
-              state.WriteMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_SystemRequirements>(28, default(global::ProtoBuf.Serializers.SerializerFeatures), _system_requirements, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_SystemRequirements>)this);
+              state.WriteMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_SystemRequirements>(28, default(global::ProtoBuf.Serializers.SerializerFeatures), _system_requirements, this);
               if(value.ShouldSerializerunning_time_minutes()) {
                 var ___running_time_minutes = value.running_time_minutes;
                 state.WriteFieldHeader(29, global::ProtoBuf.WireType.Varint);
@@ -322,9 +322,9 @@ namespace SteamKit2.WebUI.Internal {
                 state.WriteUInt32(___running_time_minutes);
               }
               global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Episode _episode = value.episode;
-              state.WriteMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Episode>(30, default(global::ProtoBuf.Serializers.SerializerFeatures), _episode, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Episode>)this);
+              state.WriteMessage<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Episode>(30, default(global::ProtoBuf.Serializers.SerializerFeatures), _episode, this);
               List<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Season> ___unknown_fields_seasons = value.seasons;
-              if(___unknown_fields_seasons != null) global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Season>().WriteRepeated(ref state, 31, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, ___unknown_fields_seasons, (global::ProtoBuf.Serializers.ISerializer<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Season>)this);
+              if(___unknown_fields_seasons != null) global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<global::SteamKit2.WebUI.Internal.StoreItem_ExtraDetails_Season>().WriteRepeated(ref state, 31, global::ProtoBuf.Serializers.SerializerFeatures.CategoryScalar | global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, ___unknown_fields_seasons, this);
               if(value.ShouldSerializevideo_extras_note()) {
                 var ___video_extras_note = value.video_extras_note;
                 state.WriteInt32Varint(32, ___video_extras_note);
