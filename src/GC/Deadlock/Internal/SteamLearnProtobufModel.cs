@@ -1946,7 +1946,7 @@ namespace SteamKit2.GC.Deadlock.Internal
                             var Dictionary = value.app_info;
                             // app_info is a map keyed by unsigned app id. Each map entry on the
                             // wire adds or replaces one key in the existing dictionary.
-                            Dictionary = global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, global::SteamKit2.GC.Deadlock.Internal.CMsgSteamLearn_InferenceMetadata_Response.AppInfo>().ReadMap(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, Dictionary, (global::ProtoBuf.Serializers.SerializerFeatures)16, (global::ProtoBuf.Serializers.SerializerFeatures)18, default, this);
+                            Dictionary = global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, global::SteamKit2.GC.Deadlock.Internal.CMsgSteamLearn_InferenceMetadata_Response.AppInfo>().ReadMap(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, Dictionary, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, default, this);
                             if (Dictionary is not null) Field_SteamKit2_GC_Deadlock_Internal_CMsgSteamLearn_InferenceMetadata_Response_app_info(value) = Dictionary;
                             break;
                         case 9:
@@ -2017,7 +2017,7 @@ namespace SteamKit2.GC.Deadlock.Internal
                     {
                         // Map entries are written in the dictionary's enumeration order, so the
                         // byte output for the same content can differ between runs.
-                        global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, global::SteamKit2.GC.Deadlock.Internal.CMsgSteamLearn_InferenceMetadata_Response.AppInfo>().WriteMap(ref state, 8, (global::ProtoBuf.Serializers.SerializerFeatures)146, __value0, (global::ProtoBuf.Serializers.SerializerFeatures)16, (global::ProtoBuf.Serializers.SerializerFeatures)18, default, this);
+                        global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, global::SteamKit2.GC.Deadlock.Internal.CMsgSteamLearn_InferenceMetadata_Response.AppInfo>().WriteMap(ref state, 8, (global::ProtoBuf.Serializers.SerializerFeatures)146, __value0, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, default, this);
                     }
                 }
                 {
@@ -2161,12 +2161,12 @@ namespace SteamKit2.GC.Deadlock.Internal
                             }
                         case 2:
                             var Dictionary = value.map_values;
-                            Dictionary = global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, global::SteamKit2.GC.Deadlock.Internal.CMsgSteamLearn_InferenceMetadata_Response.CompactTable.Entry>().ReadMap(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, Dictionary, (global::ProtoBuf.Serializers.SerializerFeatures)16, (global::ProtoBuf.Serializers.SerializerFeatures)18, default, this);
+                            Dictionary = global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, global::SteamKit2.GC.Deadlock.Internal.CMsgSteamLearn_InferenceMetadata_Response.CompactTable.Entry>().ReadMap(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, Dictionary, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, default, this);
                             if (Dictionary is not null) Field_SteamKit2_GC_Deadlock_Internal_CMsgSteamLearn_InferenceMetadata_Response_CompactTable_map_values(value) = Dictionary;
                             break;
                         case 3:
                             var Dictionary0 = value.map_mappings;
-                            Dictionary0 = global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, global::SteamKit2.GC.Deadlock.Internal.CMsgSteamLearn_InferenceMetadata_Response.CompactTable.Entry>().ReadMap(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, Dictionary0, (global::ProtoBuf.Serializers.SerializerFeatures)16, (global::ProtoBuf.Serializers.SerializerFeatures)18, default, this);
+                            Dictionary0 = global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, global::SteamKit2.GC.Deadlock.Internal.CMsgSteamLearn_InferenceMetadata_Response.CompactTable.Entry>().ReadMap(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, Dictionary0, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, default, this);
                             if (Dictionary0 is not null) Field_SteamKit2_GC_Deadlock_Internal_CMsgSteamLearn_InferenceMetadata_Response_CompactTable_map_mappings(value) = Dictionary0;
                             break;
                         default:
@@ -2190,14 +2190,14 @@ namespace SteamKit2.GC.Deadlock.Internal
                     var __value0 = value.map_values;
                     if (__value0 is not null)
                     {
-                        global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, global::SteamKit2.GC.Deadlock.Internal.CMsgSteamLearn_InferenceMetadata_Response.CompactTable.Entry>().WriteMap(ref state, 2, (global::ProtoBuf.Serializers.SerializerFeatures)146, __value0, (global::ProtoBuf.Serializers.SerializerFeatures)16, (global::ProtoBuf.Serializers.SerializerFeatures)18, default, this);
+                        global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, global::SteamKit2.GC.Deadlock.Internal.CMsgSteamLearn_InferenceMetadata_Response.CompactTable.Entry>().WriteMap(ref state, 2, (global::ProtoBuf.Serializers.SerializerFeatures)146, __value0, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, default, this);
                     }
                 }
                 {
                     var __value0 = value.map_mappings;
                     if (__value0 is not null)
                     {
-                        global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, global::SteamKit2.GC.Deadlock.Internal.CMsgSteamLearn_InferenceMetadata_Response.CompactTable.Entry>().WriteMap(ref state, 3, (global::ProtoBuf.Serializers.SerializerFeatures)146, __value0, (global::ProtoBuf.Serializers.SerializerFeatures)16, (global::ProtoBuf.Serializers.SerializerFeatures)18, default, this);
+                        global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, global::SteamKit2.GC.Deadlock.Internal.CMsgSteamLearn_InferenceMetadata_Response.CompactTable.Entry>().WriteMap(ref state, 3, (global::ProtoBuf.Serializers.SerializerFeatures)146, __value0, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, default, this);
                     }
                 }
                 state.AppendExtensionData(value);
@@ -2541,14 +2541,14 @@ namespace SteamKit2.GC.Deadlock.Internal
                             }
                         case 2:
                             var Dictionary = value.map_values;
-                            Dictionary = global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, global::SteamKit2.GC.Deadlock.Internal.CMsgSteamLearn_InferenceMetadata_Response.SequenceTable.Entry>().ReadMap(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, Dictionary, (global::ProtoBuf.Serializers.SerializerFeatures)16, (global::ProtoBuf.Serializers.SerializerFeatures)18, default, this);
+                            Dictionary = global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, global::SteamKit2.GC.Deadlock.Internal.CMsgSteamLearn_InferenceMetadata_Response.SequenceTable.Entry>().ReadMap(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, Dictionary, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, default, this);
                             if (Dictionary is not null) Field_SteamKit2_GC_Deadlock_Internal_CMsgSteamLearn_InferenceMetadata_Response_SequenceTable_map_values(value) = Dictionary;
                             break;
                         case 3:
                             var Dictionary0 = value.map_mappings;
                             // The string-keyed map is read with the same key setting that Write
                             // uses at field 3. Changing only one side breaks the round trip.
-                            Dictionary0 = global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<string, global::SteamKit2.GC.Deadlock.Internal.CMsgSteamLearn_InferenceMetadata_Response.SequenceTable.Entry>().ReadMap(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, Dictionary0, (global::ProtoBuf.Serializers.SerializerFeatures)18, (global::ProtoBuf.Serializers.SerializerFeatures)18, default, this);
+                            Dictionary0 = global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<string, global::SteamKit2.GC.Deadlock.Internal.CMsgSteamLearn_InferenceMetadata_Response.SequenceTable.Entry>().ReadMap(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, Dictionary0, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, default, this);
                             if (Dictionary0 is not null) Field_SteamKit2_GC_Deadlock_Internal_CMsgSteamLearn_InferenceMetadata_Response_SequenceTable_map_mappings(value) = Dictionary0;
                             break;
                         case 4:
@@ -2575,14 +2575,14 @@ namespace SteamKit2.GC.Deadlock.Internal
                     var __value0 = value.map_values;
                     if (__value0 is not null)
                     {
-                        global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, global::SteamKit2.GC.Deadlock.Internal.CMsgSteamLearn_InferenceMetadata_Response.SequenceTable.Entry>().WriteMap(ref state, 2, (global::ProtoBuf.Serializers.SerializerFeatures)146, __value0, (global::ProtoBuf.Serializers.SerializerFeatures)16, (global::ProtoBuf.Serializers.SerializerFeatures)18, default, this);
+                        global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, global::SteamKit2.GC.Deadlock.Internal.CMsgSteamLearn_InferenceMetadata_Response.SequenceTable.Entry>().WriteMap(ref state, 2, (global::ProtoBuf.Serializers.SerializerFeatures)146, __value0, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, default, this);
                     }
                 }
                 {
                     var __value0 = value.map_mappings;
                     if (__value0 is not null)
                     {
-                        global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<string, global::SteamKit2.GC.Deadlock.Internal.CMsgSteamLearn_InferenceMetadata_Response.SequenceTable.Entry>().WriteMap(ref state, 3, (global::ProtoBuf.Serializers.SerializerFeatures)146, __value0, (global::ProtoBuf.Serializers.SerializerFeatures)18, (global::ProtoBuf.Serializers.SerializerFeatures)18, default, this);
+                        global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<string, global::SteamKit2.GC.Deadlock.Internal.CMsgSteamLearn_InferenceMetadata_Response.SequenceTable.Entry>().WriteMap(ref state, 3, (global::ProtoBuf.Serializers.SerializerFeatures)146, __value0, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, default, this);
                     }
                 }
                 if (value.ShouldSerializetotal_count())

@@ -1152,7 +1152,7 @@ namespace SteamKit2.GC.Dota.Internal
                             // Maps take separate feature values for the key (16) and the value
                             // (18), in addition to the one for the map as a whole. The read call
                             // and the write call must pass the same three.
-                            app_info = global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, CMsgSteamLearn_InferenceMetadata_Response.AppInfo>().ReadMap(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, app_info, (global::ProtoBuf.Serializers.SerializerFeatures)16, (global::ProtoBuf.Serializers.SerializerFeatures)18, null, this);
+                            app_info = global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, CMsgSteamLearn_InferenceMetadata_Response.AppInfo>().ReadMap(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, app_info, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, null, this);
                             if (app_info is not null) Field_SteamKit2_GC_Dota_Internal_CMsgSteamLearn_InferenceMetadata_Response_app_info(value) = app_info;
                             break;
                         case 9:
@@ -1185,7 +1185,7 @@ namespace SteamKit2.GC.Dota.Internal
                 var snapshot_histogram = value.snapshot_histogram;
                 state.WriteMessage<CMsgSteamLearn_InferenceMetadata_Response.SnapshotHistogram>(7, (global::ProtoBuf.Serializers.SerializerFeatures)0, snapshot_histogram, this);
                 var app_info = value.app_info;
-                if (app_info is not null) global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, CMsgSteamLearn_InferenceMetadata_Response.AppInfo>().WriteMap(ref state, 8, (global::ProtoBuf.Serializers.SerializerFeatures)146, app_info, (global::ProtoBuf.Serializers.SerializerFeatures)16, (global::ProtoBuf.Serializers.SerializerFeatures)18, null, this);
+                if (app_info is not null) global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, CMsgSteamLearn_InferenceMetadata_Response.AppInfo>().WriteMap(ref state, 8, (global::ProtoBuf.Serializers.SerializerFeatures)146, app_info, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, null, this);
                 var sequence_tables = value.sequence_tables;
                 if (sequence_tables is not null) global::ProtoBuf.Serializers.RepeatedSerializer.CreateList<CMsgSteamLearn_InferenceMetadata_Response.SequenceTable>().WriteRepeated(ref state, 9, (global::ProtoBuf.Serializers.SerializerFeatures)146, sequence_tables, this);
                 state.AppendExtensionData(value);
@@ -1281,12 +1281,12 @@ namespace SteamKit2.GC.Dota.Internal
                             break;
                         case 2:
                             var map_values = value.map_values;
-                            map_values = global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, CMsgSteamLearn_InferenceMetadata_Response.CompactTable.Entry>().ReadMap(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, map_values, (global::ProtoBuf.Serializers.SerializerFeatures)16, (global::ProtoBuf.Serializers.SerializerFeatures)18, null, this);
+                            map_values = global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, CMsgSteamLearn_InferenceMetadata_Response.CompactTable.Entry>().ReadMap(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, map_values, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, null, this);
                             if (map_values is not null) Field_SteamKit2_GC_Dota_Internal_CMsgSteamLearn_InferenceMetadata_Response_CompactTable_map_values(value) = map_values;
                             break;
                         case 3:
                             var map_mappings = value.map_mappings;
-                            map_mappings = global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, CMsgSteamLearn_InferenceMetadata_Response.CompactTable.Entry>().ReadMap(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, map_mappings, (global::ProtoBuf.Serializers.SerializerFeatures)16, (global::ProtoBuf.Serializers.SerializerFeatures)18, null, this);
+                            map_mappings = global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, CMsgSteamLearn_InferenceMetadata_Response.CompactTable.Entry>().ReadMap(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, map_mappings, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, null, this);
                             if (map_mappings is not null) Field_SteamKit2_GC_Dota_Internal_CMsgSteamLearn_InferenceMetadata_Response_CompactTable_map_mappings(value) = map_mappings;
                             break;
                         default:
@@ -1302,9 +1302,9 @@ namespace SteamKit2.GC.Dota.Internal
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype<CMsgSteamLearn_InferenceMetadata_Response.CompactTable>(value);
                 if (value.ShouldSerializename()) state.WriteString(1, value.name, null);
                 var map_values = value.map_values;
-                if (map_values is not null) global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, CMsgSteamLearn_InferenceMetadata_Response.CompactTable.Entry>().WriteMap(ref state, 2, (global::ProtoBuf.Serializers.SerializerFeatures)146, map_values, (global::ProtoBuf.Serializers.SerializerFeatures)16, (global::ProtoBuf.Serializers.SerializerFeatures)18, null, this);
+                if (map_values is not null) global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, CMsgSteamLearn_InferenceMetadata_Response.CompactTable.Entry>().WriteMap(ref state, 2, (global::ProtoBuf.Serializers.SerializerFeatures)146, map_values, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, null, this);
                 var map_mappings = value.map_mappings;
-                if (map_mappings is not null) global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, CMsgSteamLearn_InferenceMetadata_Response.CompactTable.Entry>().WriteMap(ref state, 3, (global::ProtoBuf.Serializers.SerializerFeatures)146, map_mappings, (global::ProtoBuf.Serializers.SerializerFeatures)16, (global::ProtoBuf.Serializers.SerializerFeatures)18, null, this);
+                if (map_mappings is not null) global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, CMsgSteamLearn_InferenceMetadata_Response.CompactTable.Entry>().WriteMap(ref state, 3, (global::ProtoBuf.Serializers.SerializerFeatures)146, map_mappings, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, null, this);
                 state.AppendExtensionData(value);
             }
 
@@ -1568,7 +1568,7 @@ namespace SteamKit2.GC.Dota.Internal
                             break;
                         case 2:
                             var map_values = value.map_values;
-                            map_values = global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, CMsgSteamLearn_InferenceMetadata_Response.SequenceTable.Entry>().ReadMap(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, map_values, (global::ProtoBuf.Serializers.SerializerFeatures)16, (global::ProtoBuf.Serializers.SerializerFeatures)18, null, this);
+                            map_values = global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, CMsgSteamLearn_InferenceMetadata_Response.SequenceTable.Entry>().ReadMap(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, map_values, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, null, this);
                             if (map_values is not null) Field_SteamKit2_GC_Dota_Internal_CMsgSteamLearn_InferenceMetadata_Response_SequenceTable_map_values(value) = map_values;
                             break;
                         case 3:
@@ -1576,7 +1576,7 @@ namespace SteamKit2.GC.Dota.Internal
                             // This map has string keys and passes a key feature of 18, unlike the
                             // uint-keyed maps, which pass 16. The write at 1516 must pass the same
                             // values.
-                            map_mappings = global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<string, CMsgSteamLearn_InferenceMetadata_Response.SequenceTable.Entry>().ReadMap(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, map_mappings, (global::ProtoBuf.Serializers.SerializerFeatures)18, (global::ProtoBuf.Serializers.SerializerFeatures)18, null, this);
+                            map_mappings = global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<string, CMsgSteamLearn_InferenceMetadata_Response.SequenceTable.Entry>().ReadMap(ref state, (global::ProtoBuf.Serializers.SerializerFeatures)146, map_mappings, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, null, this);
                             if (map_mappings is not null) Field_SteamKit2_GC_Dota_Internal_CMsgSteamLearn_InferenceMetadata_Response_SequenceTable_map_mappings(value) = map_mappings;
                             break;
                         case 4:
@@ -1595,9 +1595,9 @@ namespace SteamKit2.GC.Dota.Internal
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype<CMsgSteamLearn_InferenceMetadata_Response.SequenceTable>(value);
                 if (value.ShouldSerializename()) state.WriteString(1, value.name, null);
                 var map_values = value.map_values;
-                if (map_values is not null) global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, CMsgSteamLearn_InferenceMetadata_Response.SequenceTable.Entry>().WriteMap(ref state, 2, (global::ProtoBuf.Serializers.SerializerFeatures)146, map_values, (global::ProtoBuf.Serializers.SerializerFeatures)16, (global::ProtoBuf.Serializers.SerializerFeatures)18, null, this);
+                if (map_values is not null) global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<uint, CMsgSteamLearn_InferenceMetadata_Response.SequenceTable.Entry>().WriteMap(ref state, 2, (global::ProtoBuf.Serializers.SerializerFeatures)146, map_values, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeVarint, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, null, this);
                 var map_mappings = value.map_mappings;
-                if (map_mappings is not null) global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<string, CMsgSteamLearn_InferenceMetadata_Response.SequenceTable.Entry>().WriteMap(ref state, 3, (global::ProtoBuf.Serializers.SerializerFeatures)146, map_mappings, (global::ProtoBuf.Serializers.SerializerFeatures)18, (global::ProtoBuf.Serializers.SerializerFeatures)18, null, this);
+                if (map_mappings is not null) global::ProtoBuf.Serializers.MapSerializer.CreateDictionary<string, CMsgSteamLearn_InferenceMetadata_Response.SequenceTable.Entry>().WriteMap(ref state, 3, (global::ProtoBuf.Serializers.SerializerFeatures)146, map_mappings, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, global::ProtoBuf.Serializers.SerializerFeatures.WireTypeString, null, this);
                 if (value.ShouldSerializetotal_count())
                 {
                     state.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint);
