@@ -393,7 +393,7 @@ internal static class LzmaDecoder
 		public uint DecodeLength(ref ushort probs, int posState)
 		{
 			// Ranges are low 0-7 (per posState), mid 8-15 (per posState) and high 16-271.
-			if (DecodeBit(ref Unsafe.Add(ref probs, 0)) == 0)
+			if (DecodeBit(ref Unsafe.Add(ref probs, LengthChoice)) == 0)
 			{
 				return DecodeBitTree(ref Unsafe.Add(ref probs, LengthLow + (posState << 3)), 3);
 			}
