@@ -14,7 +14,7 @@ namespace SteamKit2.Internal
         /// messageAuthPubkey defaults to 0 and is passed to the base class unchanged; this
         /// constructor adds no state of its own.
         /// </summary>
-        public Store(SteamUnifiedMessages unifiedService, uint messageAuthPubkey = (uint)0) : base(unifiedService, messageAuthPubkey)
+        public Store(SteamUnifiedMessages unifiedService, uint messageAuthPubkey = 0) : base(unifiedService, messageAuthPubkey)
         {
         }
 
@@ -378,7 +378,7 @@ namespace SteamKit2.Internal
         /// This service shares the base class and the constructor signature of Store; it is a
         /// separate service only in its routed name prefix.
         /// </summary>
-        public SteamDeckCompatibility(SteamUnifiedMessages unifiedService, uint messageAuthPubkey = (uint)0) : base(unifiedService, messageAuthPubkey)
+        public SteamDeckCompatibility(SteamUnifiedMessages unifiedService, uint messageAuthPubkey = 0) : base(unifiedService, messageAuthPubkey)
         {
         }
 
