@@ -151,10 +151,10 @@ internal sealed partial class SteamTVProtobufModel : TypeModel {
         }
         void ISerializer<CSteamTV_HomePageTemplate_ConveyorBelt>.Write(ref ProtoWriter.State state, CSteamTV_HomePageTemplate_ConveyorBelt value) {
             TypeModel.ThrowUnexpectedSubtype<CSteamTV_HomePageTemplate_ConveyorBelt>(value);
-            List<GetBroadcastChannelEntry> i = value.broadcasts;
+            List<GetBroadcastChannelEntry> broadcasts = value.broadcasts;
             // A null list writes nothing, and an empty list writes no items, so both decode back
             // as an empty list and not as null.
-            if (i is object) RepeatedSerializer.CreateList<GetBroadcastChannelEntry>().WriteRepeated(ref state, 1, SerializerFeatures.CategoryScalar | SerializerFeatures.WireTypeString, i, this);
+            if (broadcasts is object) RepeatedSerializer.CreateList<GetBroadcastChannelEntry>().WriteRepeated(ref state, 1, SerializerFeatures.CategoryScalar | SerializerFeatures.WireTypeString, broadcasts, this);
             // The title is written only when ShouldSerializetitle allows it, so an unset title
             // adds nothing to the output.
             if (value.ShouldSerializetitle()) {
