@@ -13,7 +13,6 @@ namespace SteamKit2.Internal
     // members in the other part of the class. Because the class is internal, callers outside this
     // assembly cannot use the model directly and have to go through the assembly's own
     // serialization entry points.
-    [ProtoModel]
     [ProtoSerializable(typeof(CSteamDeckCompatibility_SetFeedback_Request))]
     [ProtoSerializable(typeof(CSteamDeckCompatibility_SetFeedback_Response))]
     [ProtoSerializable(typeof(CSteamDeckCompatibility_ShouldPrompt_Request))]
